@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace b
+{
+	internal sealed class ActionContext
+	{
+		protected internal static readonly ActionContext colorAvailable;
+	}
+}

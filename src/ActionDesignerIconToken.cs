@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActionDesignerIconToken
+	{
+		internal static readonly ActionDesignerIconToken colorAvailable;
+	}
+}

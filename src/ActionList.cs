@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace b
+{
+	internal sealed class ActionList
+	{
+		internal static readonly ActionList colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ActionOptions
+    {
+        internal static readonly ActionOptions colorAvailable;
+    }
+}

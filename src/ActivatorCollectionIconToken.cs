@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivatorCollectionIconToken
+	{
+		protected internal static readonly ActivatorCollectionIconToken colorAvailable;
+	}
+}

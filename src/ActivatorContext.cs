@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivatorContext
+	{
+		protected internal static readonly ActivatorContext colorAvailable;
+	}
+}

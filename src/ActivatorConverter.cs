@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivatorConverter
+	{
+		protected internal static readonly ActivatorConverter colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ActivatorEditor
+    {
+        internal static readonly ActivatorEditor colorAvailable;
+    }
+}

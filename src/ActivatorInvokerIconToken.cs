@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivatorInvokerIconToken
+	{
+		protected internal static readonly ActivatorInvokerIconToken colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivatorLayout
+	{
+		internal static readonly ActivatorLayout colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivatorList
+	{
+		internal static readonly ActivatorList colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivatorOptions
+	{
+		protected internal static readonly ActivatorOptions colorAvailable;
+	}
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace b
+{
+	internal sealed class ActivatorProvider
+	{
+		protected internal static readonly ActivatorProvider colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivatorQueueIconToken
+	{
+		protected internal static readonly ActivatorQueueIconToken colorAvailable;
+	}
+}

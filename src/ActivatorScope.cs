@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivatorScope
+	{
+		protected internal static readonly ActivatorScope colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ActivatorSite
+    {
+        internal static readonly ActivatorSite colorAvailable;
+    }
+}

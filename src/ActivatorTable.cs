@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ActivatorTable
+    {
+        protected internal static readonly ActivatorTable colorAvailable;
+    }
+}

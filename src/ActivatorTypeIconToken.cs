@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivatorTypeIconToken
+	{
+		protected internal static readonly ActivatorTypeIconToken colorAvailable;
+	}
+}

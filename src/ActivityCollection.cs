@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace b
+{
+	internal sealed class ActivityCollection
+	{
+		internal static readonly ActivityCollection colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivityDesigner
+	{
+		internal static readonly ActivityDesigner colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivityEditor
+	{
+		protected internal static readonly ActivityEditor colorAvailable;
+	}
+}

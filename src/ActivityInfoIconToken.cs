@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivityInfoIconToken
+	{
+		internal static readonly ActivityInfoIconToken colorAvailable;
+	}
+}

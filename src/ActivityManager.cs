@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivityManager
+	{
+		protected internal static readonly ActivityManager colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivityOptions
+	{
+		protected internal static readonly ActivityOptions colorAvailable;
+	}
+}

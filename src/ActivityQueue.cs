@@ -1,0 +1,47 @@
+using System;
+
+namespace b
+{
+	/// <summary>
+	/// Owns one unmanaged pointer and frees it according to kind. The pointer is zeroed afterwards,
+	/// so a second Dispose does nothing.
+	/// </summary>
+	internal sealed class ActivityQueue : IDisposable
+	{
+		private IntPtr handle;
+		private ActivityLayout kind;
+		internal ActivityQueue(IntPtr pointer, ActivityLayout layout)
+		{
+			this.kind = layout;
+			this.handle = pointer;
+		}
+		private void Dispose(bool disposing)
+		{
+			if (ResourceSiteIconToken.DisablePage(this.handle, IntPtr.Zero))
+			{
+				if (this.kind == ActivityLayout.colorAvailable)
+				{
+					SelectionConverterIconToken.DisablePage(this.handle);
+				}
+				else if (this.kind == ActivityLayout.outputCount)
+				{
+					LineStackIconToken.DisablePage(this.handle);
+				}
+				this.handle = IntPtr.Zero;
+			}
+			if (disposing)
+			{
+				// Runs only when called from Dispose(), not during finalization.
+				DirectoryInfo.DisablePage(this);
+			}
+		}
+		public void Dispose()
+		{
+			this.Dispose(true);
+		}
+		public static IntPtr DisablePage(ActivityQueue memory)
+		{
+			return memory.handle;
+		}
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivityResolverIconToken
+	{
+		protected internal static readonly ActivityResolverIconToken colorAvailable;
+	}
+}

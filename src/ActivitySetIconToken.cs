@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivitySetIconToken
+	{
+		protected internal static readonly ActivitySetIconToken colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivitySite
+	{
+		protected internal static readonly ActivitySite colorAvailable;
+	}
+}

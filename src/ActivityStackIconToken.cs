@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace b
+{
+	internal sealed class ActivityStackIconToken
+	{
+		protected internal static readonly ActivityStackIconToken colorAvailable;
+	}
+}

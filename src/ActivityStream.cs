@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivityStream
+	{
+		internal static readonly ActivityStream colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ActivityToken
+	{
+		internal static readonly ActivityToken colorAvailable;
+	}
+}

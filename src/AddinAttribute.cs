@@ -1,0 +1,10 @@
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace b
+{
+	internal sealed class AddinAttribute
+	{
+		protected internal static readonly AddinAttribute colorAvailable;
+	}
+}

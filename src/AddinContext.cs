@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace b
+{
+	internal sealed class AddinContext
+	{
+		protected internal static readonly AddinContext colorAvailable;
+	}
+}

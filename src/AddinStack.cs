@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AddinStack
+	{
+		protected internal static readonly AddinStack colorAvailable;
+	}
+}

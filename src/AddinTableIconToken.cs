@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AddinTableIconToken
+	{
+		internal static readonly AddinTableIconToken colorAvailable;
+	}
+}

@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace b
+{
+	internal sealed class AddinTreeIconToken
+	{
+		protected internal static readonly AddinTreeIconToken colorAvailable;
+	}
+}

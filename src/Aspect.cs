@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace b
+{
+	internal sealed class Aspect
+	{
+		internal static readonly Aspect colorAvailable;
+	}
+}

@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace b
+{
+	internal sealed class AspectCollection
+	{
+		protected internal static readonly AspectCollection colorAvailable;
+	}
+}

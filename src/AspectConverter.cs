@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AspectConverter
+	{
+		protected internal static readonly AspectConverter colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AspectDesigner
+	{
+		internal static readonly AspectDesigner colorAvailable;
+	}
+}

@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace b
+{
+    internal sealed class AspectLoader
+    {
+        protected internal static readonly AspectLoader colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AspectProvider
+	{
+		protected internal static readonly AspectProvider colorAvailable;
+	}
+}

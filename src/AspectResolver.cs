@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AspectResolver
+	{
+		protected internal static readonly AspectResolver colorAvailable;
+	}
+}

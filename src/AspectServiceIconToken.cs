@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace b
+{
+	internal sealed class AspectServiceIconToken
+	{
+		protected internal static readonly AspectServiceIconToken colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AspectSet
+	{
+		protected internal static readonly AspectSet colorAvailable;
+	}
+}

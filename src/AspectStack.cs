@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AspectStack
+	{
+		protected internal static readonly AspectStack colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AspectType
+	{
+		protected internal static readonly AspectType colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssemblyConverterIconToken
+	{
+		protected internal static readonly AssemblyConverterIconToken colorAvailable;
+	}
+}

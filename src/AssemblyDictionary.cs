@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssemblyDictionary
+	{
+		internal static readonly AssemblyDictionary colorAvailable;
+	}
+}

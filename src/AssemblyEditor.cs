@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssemblyEditor
+	{
+		internal static readonly AssemblyEditor colorAvailable;
+	}
+}

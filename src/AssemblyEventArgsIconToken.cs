@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace b
+{
+	internal sealed class AssemblyEventArgsIconToken
+	{
+		internal static readonly AssemblyEventArgsIconToken colorAvailable;
+	}
+}

@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace b
+{
+	internal sealed class AssemblyFactory
+	{
+		protected internal static readonly AssemblyFactory colorAvailable;
+	}
+}

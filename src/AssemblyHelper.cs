@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class AssemblyHelper
+    {
+        protected internal static readonly AssemblyHelper colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class AssemblyIconToken
+    {
+        protected internal static readonly AssemblyIconToken colorAvailable;
+    }
+}

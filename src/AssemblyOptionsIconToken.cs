@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssemblyOptionsIconToken
+	{
+		internal static readonly AssemblyOptionsIconToken colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssemblyScope
+	{
+		protected internal static readonly AssemblyScope colorAvailable;
+	}
+}

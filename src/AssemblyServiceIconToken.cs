@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssemblyServiceIconToken
+	{
+		internal static readonly AssemblyServiceIconToken colorAvailable;
+	}
+}

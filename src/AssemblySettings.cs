@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace b
+{
+	internal sealed class AssemblySettings
+	{
+		protected internal static readonly AssemblySettings colorAvailable;
+	}
+}

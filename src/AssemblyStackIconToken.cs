@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssemblyStackIconToken
+	{
+		protected internal static readonly AssemblyStackIconToken colorAvailable;
+	}
+}

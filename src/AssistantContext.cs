@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace b
+{
+	internal sealed class AssistantContext
+	{
+		internal static readonly AssistantContext colorAvailable;
+	}
+}

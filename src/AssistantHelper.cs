@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class AssistantHelper
+    {
+        protected internal static readonly AssistantHelper colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssistantInvokerIconToken
+	{
+		internal static readonly AssistantInvokerIconToken colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssistantList
+	{
+		protected internal static readonly AssistantList colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssistantResolver
+	{
+		internal static readonly AssistantResolver colorAvailable;
+	}
+}

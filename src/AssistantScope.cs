@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssistantScope
+	{
+		protected internal static readonly AssistantScope colorAvailable;
+	}
+}

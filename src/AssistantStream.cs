@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssistantStream
+	{
+		protected internal static readonly AssistantStream colorAvailable;
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssistantTable
+	{
+		protected internal static readonly AssistantTable colorAvailable;
+	}
+}

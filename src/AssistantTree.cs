@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class AssistantTree
+	{
+		protected internal static readonly AssistantTree colorAvailable;
+	}
+}

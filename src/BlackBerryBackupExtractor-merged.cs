@@ -1,0 +1,730 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Text;
+
+namespace b
+{
+    internal sealed class ActivityContext
+    {
+        private static readonly Assembly resourceAssembly;
+
+        /// <summary>
+        /// Both resolve handlers are passed on before resourceAssembly is loaded. Until line 23
+        /// completes, OnResourceResolve answers null.
+        /// </summary>
+        static ActivityContext()
+        {
+            PartitionIconToken.DisablePage(ConditionConverter.DisablePage(), new ResolveEventHandler(ActivityContext.OnResourceResolve));
+            ActivatorTypeIconToken.DisablePage(ConditionConverter.DisablePage(), new ResolveEventHandler(ActivityContext.OnAssemblyResolve));
+            Assembly executingAssembly = AspectInfo.DisablePage();
+            string dllName = ActivityContext.GetResourceName(executingAssembly);
+            ActivityContext.resourceAssembly = AssistantInvokerIconToken.DisablePage(dllName);
+        }
+
+        public ActivityContext()
+        {
+        }
+
+        /// <summary>
+        /// An empty static method. Calling it runs the static constructor first, so the handlers
+        /// get set up at a chosen point.
+        /// </summary>
+        internal static void DisablePage()
+        {
+            return;
+        }
+
+        /// <summary>
+        /// Serves only a request whose name matches the name built from the executing assembly. Any
+        /// other request gets null. A matching request reads its bytes from the manifest resource.
+        /// </summary>
+        private static Assembly OnAssemblyResolve(object sender, ResolveEventArgs args)
+        {
+            Assembly executingAssembly = AspectInfo.DisablePage();
+            string dllName = ActivityContext.GetResourceName(executingAssembly);
+            if (BuilderInvoker.DisablePage(DiskEventArgsIconToken.DisablePage(args), dllName))
+            {
+                Stream manifestResourceStream = GroupQueue.DisablePage(executingAssembly, dllName);
+                byte[] rawAssembly = SolutionSettings.DisablePage(97L, manifestResourceStream);
+                return ImageInvokerIconToken.DisablePage(rawAssembly);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Keeps the part of the string before the first comma, or the whole string when there is
+        /// no comma, before the '&amp;' step.
+        /// </summary>
+        private static string GetResourceName(Assembly assembly)
+        {
+            string str = NetworkScope.DisablePage(assembly);
+            int length = AssistantToken.DisablePage(str, ',');
+            if (length >= 0)
+                str = AssistantLayout.DisablePage(str, 0, length);
+            return ProcessTree.DisablePage(str, (object)'&');
+        }
+
+        /// <summary>
+        /// Returns resourceAssembly when one of its manifest resource names matches the requested
+        /// name. Otherwise it returns null, including while resourceAssembly is still unset.
+        /// </summary>
+        private static Assembly OnResourceResolve(object sender, ResolveEventArgs args)
+        {
+            if (ActivityContext.resourceAssembly != null)
+            {
+                foreach (string resourceName in ContextConverterIconToken.DisablePage(ActivityContext.resourceAssembly))
+                {
+                    if (QueueHelper.DisablePage(resourceName, DiskEventArgsIconToken.DisablePage(args)))
+                        return ActivityContext.resourceAssembly;
+                }
+                return null;
+            }
+            return ActivityContext.resourceAssembly;
+        }
+    }
+}
+
+namespace b
+{
+    internal sealed class DeploymentTable
+    {
+        public DeploymentTable()
+        {
+        }
+
+        private static string Quote(string value)
+        {
+            // The value is split at each double quote and rejoined with entry 6674, then wrapped
+            // in entry 6671 on both sides.
+            return RegistryStream.DisablePage(ComponentSerializer.DisablePage(6671), TreeNodeEventArgs.DisablePage(ComponentSerializer.DisablePage(6674), ComponentQueue.DisablePage(value, new char[1] { '"' })), ComponentSerializer.DisablePage(6671));
+        }
+
+        /// <summary>
+        /// Returns the empty string for empty input. A value with a comma, double quote, CR or LF
+        /// is quoted; any other value is returned unchanged.
+        /// </summary>
+        private static string EscapeField(string value)
+        {
+            if (QueueHelper.DisablePage(value, string.Empty))
+                return string.Empty;
+            if (AssistantToken.DisablePage(value, ',') >= 0 || AssistantToken.DisablePage(value, '"') >= 0 || AssistantToken.DisablePage(value, '\n') >= 0 || AssistantToken.DisablePage(value, '\r') >= 0)
+                return DeploymentTable.Quote(value);
+            return value;
+        }
+
+        private static string[] EscapeFields(string[] fields)
+        {
+            int length = fields.Length;
+            string[] strArray = new string[length];
+            for (int index = 0; index < length; ++index)
+                strArray[index] = DeploymentTable.EscapeField(fields[index]);
+            return strArray;
+        }
+
+        /// <summary>
+        /// Builds one table line: the escaped fields joined by entry 6679, with entry 3053
+        /// appended.
+        /// </summary>
+        public static string DisablePage(string[] fields)
+        {
+            return SelectionSettings.DisablePage(TreeNodeEventArgs.DisablePage(ComponentSerializer.DisablePage(6679), DeploymentTable.EscapeFields(fields)), ComponentSerializer.DisablePage(3053));
+        }
+
+        /// <summary>
+        /// The header line is written only when header has entries. Rows are appended exactly as
+        /// given, so each must already be a finished line.
+        /// </summary>
+        public static string DisablePage(string[] header, string[] rows)
+        {
+            StringBuilder analysisResult = ConditionHelper.DisablePage();
+            if (header.Length > 0)
+                ControlToken.DisablePage(analysisResult, DeploymentTable.DisablePage(header));
+            foreach (string str in rows)
+                ControlToken.DisablePage(analysisResult, str);
+            // Every entry 3053 in the finished text is replaced by the LineLayout.DisablePage()
+            // result, so rows built elsewhere get the same line ending.
+            return DomainHelper.DisablePage(ComponentAttribute.DisablePage(analysisResult), ComponentSerializer.DisablePage(3053), LineLayout.DisablePage());
+        }
+
+        /// <summary>
+        /// Escapes text for one property value, then splits it into pieces. Escaping runs first, so
+        /// the piece lengths count the escaped characters.
+        /// </summary>
+        private static string FoldLines(string text)
+        {
+            // Entry 6687 is removed, and the text is split on '\n' and rejoined with entry 6682.
+            text = TreeNodeEventArgs.DisablePage(ComponentSerializer.DisablePage(6682), ComponentQueue.DisablePage(DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(6687), string.Empty), new char[1] { '\n' }));
+            // Two more replacements run in order: 6679 becomes 6690, then 6695 becomes 6698.
+            text = DomainHelper.DisablePage(DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(6679), ComponentSerializer.DisablePage(6690)), ComponentSerializer.DisablePage(6695), ComponentSerializer.DisablePage(6698));
+            StringBuilder analysisResult = ConditionHelper.DisablePage();
+            int start = 0;
+            while (start < DirectoryType.DisablePage(text))
+            {
+                int count;
+                // The first piece holds at most 59 characters and each later piece at most 70. A
+                // later piece is preceded by entry 1318. For example, 150 characters give pieces
+                // of 59, 70 and 21.
+                if (start == 0)
+                {
+                    count = MenuItemTree.DisablePage(DirectoryType.DisablePage(text) - start, 59);
+                }
+                else
+                {
+                    count = MenuItemTree.DisablePage(DirectoryType.DisablePage(text) - start, 70);
+                    ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(1318));
+                }
+                ControlToken.DisablePage(analysisResult, AssistantLayout.DisablePage(text, start, count));
+                // count is at least 1 while characters remain, so the loop always ends. Empty text
+                // yields an empty result.
+                start += count;
+            }
+            return ComponentAttribute.DisablePage(analysisResult);
+        }
+
+        /// <summary>
+        /// Empty input returns the empty string without parsing. Other input is parsed, and six
+        /// date parts are placed into template 6703.
+        /// </summary>
+        private static string FormatDate(string value)
+        {
+            if (DirectoryType.DisablePage(value) == 0)
+                return string.Empty;
+            DateTime date = RegistryLoader.DisablePage(value);
+            return WindowQueue.DisablePage(ComponentSerializer.DisablePage(6703), new object[] { StubHelper.DisablePage(ref date), FunctionContext.DisablePage(ref date), ContextQueue.DisablePage(ref date), StreamManager.DisablePage(ref date), WindowDesigner.DisablePage(ref date), NetworkList.DisablePage(ref date) });
+        }
+
+        /// <summary>
+        /// Builds one calendar event. The start and end lines are always written, even when
+        /// FormatDate returns the empty string for them.
+        /// </summary>
+        public static string DisablePage(string startDate, string endDate, string summary, string location, AssemblyContext recurrence, int interval, string untilDate, string description)
+        {
+            StringBuilder analysisResult = ConditionHelper.DisablePage();
+            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(6780));
+            ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6807), DeploymentTable.FormatDate(startDate)));
+            ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6836), DeploymentTable.FormatDate(endDate)));
+            // The recurrence block is written only when recurrence is not the default value.
+            if (recurrence != default(AssemblyContext))
+            {
+                ControlToken.DisablePage(ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(6861)), ToolbarToken.DisablePage(recurrence));
+                // The part built from startDate is skipped for AssemblyContext.outputCount.
+                if (recurrence != AssemblyContext.outputCount)
+                    ControlToken.DisablePage(analysisResult, ToolbarToken.DisablePage(startDate, recurrence));
+                // Only intervals above 1 are written, so 0 and 1 produce no interval part.
+                if (interval > 1)
+                    ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6884), (object)interval));
+                if (EditorResolver.DisablePage(untilDate, string.Empty))
+                    ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6911), DeploymentTable.FormatDate(untilDate)));
+                // The '\n' closes the recurrence line; it is appended only inside this block.
+                GroupAttribute.DisablePage(analysisResult, '\n');
+            }
+            // Summary, location and description go through FoldLines, so long text is split into
+            // pieces.
+            ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6932), DeploymentTable.FoldLines(summary)));
+            ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6961), DeploymentTable.FoldLines(location)));
+            ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6992), DeploymentTable.FoldLines(description)));
+            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(7029));
+            return ComponentAttribute.DisablePage(analysisResult);
+        }
+
+        /// <summary>
+        /// Builds one task from template 7052. The due date part is added only when dueDate is
+        /// non-empty, and entry 7228 always comes last.
+        /// </summary>
+        public static string DisableQueue(string text, string state, string date, string dueDate)
+        {
+            string format = FileCollection.DisablePage(ComponentSerializer.DisablePage(7052), DeploymentTable.FormatDate(date), state, DeploymentTable.FoldLines(text));
+            if (DirectoryType.DisablePage(dueDate) > 0)
+                format = SelectionSettings.DisablePage(format, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(7151), DeploymentTable.FormatDate(dueDate)));
+            format = SelectionSettings.DisablePage(format, ComponentSerializer.DisablePage(7228));
+            return format;
+        }
+
+        /// <summary>
+        /// Wraps the given lines between entries 7249, 7306 and 7423 without changing them.
+        /// </summary>
+        public static string DisablePage(List<string> lines)
+        {
+            StringBuilder analysisResult = ConditionHelper.DisablePage();
+            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(7249));
+            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(7306));
+            List<string>.Enumerator enumerator = ConditionLayout.DisablePage(lines);
+            try
+            {
+                while (AspectQueue.DisablePage(ref enumerator))
+                {
+                    string str = AspectLayout.DisablePage(ref enumerator);
+                    ControlToken.DisablePage(analysisResult, str);
+                }
+            }
+            finally
+            {
+                // The explicit enumerator is released even when appending a line throws.
+                enumerator.Dispose();
+            }
+            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(7423));
+            return ComponentAttribute.DisablePage(analysisResult);
+        }
+
+        /// <summary>
+        /// Removes entry 4073 from the name before formatting; the value goes through
+        /// ActionManager.
+        /// </summary>
+        public static string UnregisterDeployment(string name, string value)
+        {
+            return ConnectionFactory.DisablePage(ComponentSerializer.DisablePage(7452), DomainHelper.DisablePage(name, ComponentSerializer.DisablePage(4073), string.Empty), ActionManager.DisablePage(value));
+        }
+
+        /// <summary>
+        /// Runs the value through StreamStack.DisableQueue, then replaces every entry 3053 in it
+        /// with entry 6695.
+        /// </summary>
+        public static string ViewDatabase(string name, string value)
+        {
+            return ConnectionFactory.DisablePage(ComponentSerializer.DisablePage(7557), name, DomainHelper.DisablePage(StreamStack.DisableQueue(value), ComponentSerializer.DisablePage(3053), ComponentSerializer.DisablePage(6695)));
+        }
+
+        /// <summary>
+        /// Builds one contact card. Labels 7757, 7798 and 7839 are each used twice, so two values
+        /// share each of those labels.
+        /// </summary>
+        public static string DisablePage(string prefix, string firstName, string lastName, string value4, string value5, string value6, string value7, string value8, string value9, string value10, string value11, string value12, string value13, string value14, string value15, string value16, string value17, string value18, string value19, string value20, string value21, string value22, string value23, string value24, byte[] photo = null)
+        {
+            StringBuilder analysisResult = ConditionHelper.DisablePage();
+            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(7580));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(7629), FileCollection.DisablePage(ComponentSerializer.DisablePage(7632), lastName, firstName, prefix)));
+            StringBuilder stringBuilder1 = analysisResult;
+            string filter1 = ComponentSerializer.DisablePage(7669);
+            string format1 = ComponentSerializer.DisablePage(7674);
+            string str1;
+            // The prefix and its 1318 separator are added only when a prefix exists, so the field
+            // never starts with a bare separator.
+            if (DirectoryType.DisablePage(prefix) > 0)
+                str1 = SelectionSettings.DisablePage(prefix, ComponentSerializer.DisablePage(1318));
+            else
+                str1 = string.Empty;
+            ControlToken.DisablePage(stringBuilder1, DeploymentTable.UnregisterDeployment(filter1, FileCollection.DisablePage(format1, str1, firstName, lastName)));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(7707), value4));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(7724), value5));
+            string str2 = value7;
+            // value8 is joined to value7 with entry 1318 only when value8 is non-empty.
+            if (DirectoryType.DisablePage(value8) > 0)
+                str2 = RegistryStream.DisablePage(str2, ComponentSerializer.DisablePage(1318), value8);
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7731), str2));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7744), value6));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7757), value9));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7757), value10));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7798), value11));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7798), value12));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7839), value13));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7839), value14));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7880), value15));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7923), value16));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7960), value17));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7997), value18));
+            // value19 goes through UnregisterDeployment, unlike the fields around it.
+            ControlToken.DisablePage(analysisResult, DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(8028), value19));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8037), value20));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8070), value21));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8103), value22));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8114), value23));
+            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8139), value24));
+            // The photo is added only when it is non-null and non-empty. InsertLineBreaks wraps
+            // the Base64 text at 76 characters. For example, a 3000-byte photo gives 4000
+            // characters: 52 full lines plus one of 48.
+            if (photo != null && photo.Length > 0)
+                ControlToken.DisablePage(analysisResult, RegistryStream.DisablePage(ComponentSerializer.DisablePage(8148), DomainHelper.DisablePage(Convert.ToBase64String(photo, 0, photo.Length, Base64FormattingOptions.InsertLineBreaks), ComponentSerializer.DisablePage(3053), ComponentSerializer.DisablePage(8217)), ComponentSerializer.DisablePage(3053)));
+            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(8222));
+            return ComponentAttribute.DisablePage(analysisResult);
+        }
+    }
+
+    internal sealed class Plugin
+    {
+        public string colorAvailable = string.Empty;
+        public string outputCount = string.Empty;
+        public string parentColor = string.Empty;
+        public string sessionMap = string.Empty;
+        public bool af;
+        public bool ag;
+
+        public Plugin()
+        {
+        }
+
+        /// <summary>
+        /// The header entries line up one-to-one with DisableQueue, so both must keep the same
+        /// length and order.
+        /// </summary>
+        public static string[] DisablePage()
+        {
+            return new string[5] { ComponentSerializer.DisablePage(8243), ComponentSerializer.DisablePage(8252), ComponentSerializer.DisablePage(8261), ComponentSerializer.DisablePage(8274), ComponentSerializer.DisablePage(8283) };
+        }
+
+        public string[] DisableQueue()
+        {
+            string[] strArray = new string[5];
+            int index1 = 0;
+            string str1 = this.parentColor;
+            strArray[index1] = str1;
+            int index2 = 1;
+            string str2;
+            // ag takes precedence over af. The column is 8292 when ag is set, else 1301 when af is
+            // set, else 8307.
+            if (this.ag)
+                str2 = ComponentSerializer.DisablePage(8292);
+            else
+                str2 = !this.af ? ComponentSerializer.DisablePage(8307) : ComponentSerializer.DisablePage(1301);
+            strArray[index2] = str2;
+            int index3 = 2;
+            string str3 = this.colorAvailable;
+            strArray[index3] = str3;
+            int index4 = 3;
+            string str4 = this.outputCount;
+            strArray[index4] = str4;
+            int index5 = 4;
+            string str5 = this.sessionMap;
+            strArray[index5] = str5;
+            return strArray;
+        }
+    }
+
+    internal sealed class WindowDictionary
+    {
+        public string colorAvailable = string.Empty;
+        public string outputCount = string.Empty;
+
+        public WindowDictionary()
+        {
+        }
+
+        /// <summary>
+        /// One header for one value.
+        /// </summary>
+        public static string[] DisablePage()
+        {
+            return new string[1] { ComponentSerializer.DisablePage(8316) };
+        }
+
+        public string[] DisableQueue()
+        {
+            return new string[1] { this.outputCount };
+        }
+    }
+
+    internal sealed class PaneQueue
+    {
+        public string colorAvailable = string.Empty;
+        public string outputCount = string.Empty;
+        public string parentColor = string.Empty;
+        public string sessionMap = string.Empty;
+        public string containerMap = string.Empty;
+        public string lastHandler = string.Empty;
+        public string optionsCount = string.Empty;
+        public string versionInitialized = string.Empty;
+        public string lockHeader = string.Empty;
+        public string versionInstance = string.Empty;
+        public string filterMap = string.Empty;
+        public string wrapperInstance = string.Empty;
+        public string rootData = string.Empty;
+        public string fontSet = string.Empty;
+        public string optionsInitialized = string.Empty;
+        public int ah;
+        public AssemblyContext ai;
+        public int aj;
+
+        public PaneQueue()
+        {
+        }
+
+        /// <summary>
+        /// The 14 headers match DisableQueue position by position. optionsInitialized is not a
+        /// column; it is used only by axc.
+        /// </summary>
+        public static string[] DisablePage()
+        {
+            return new string[14] { ComponentSerializer.DisablePage(8331), ComponentSerializer.DisablePage(8342), ComponentSerializer.DisablePage(8349), ComponentSerializer.DisablePage(8366), ComponentSerializer.DisablePage(8381), ComponentSerializer.DisablePage(8398), ComponentSerializer.DisablePage(8411), ComponentSerializer.DisablePage(8426), ComponentSerializer.DisablePage(8443), ComponentSerializer.DisablePage(8464), ComponentSerializer.DisablePage(8483), ComponentSerializer.DisablePage(1055), ComponentSerializer.DisablePage(8498), ComponentSerializer.DisablePage(6019) };
+        }
+
+        public string[] DisableQueue()
+        {
+            return new string[14] { this.parentColor, this.sessionMap, this.containerMap, this.colorAvailable, this.outputCount, this.lastHandler, this.lockHeader, this.optionsCount, this.versionInitialized, this.versionInstance, this.filterMap, this.wrapperInstance, this.rootData, this.fontSet };
+        }
+
+        /// <summary>
+        /// This five-column header uses the same table entry for each field as the full header, for
+        /// example 8331 for parentColor.
+        /// </summary>
+        public static string[] UnregisterDeployment()
+        {
+            return new string[5] { ComponentSerializer.DisablePage(8331), ComponentSerializer.DisablePage(8349), ComponentSerializer.DisablePage(8366), ComponentSerializer.DisablePage(8443), ComponentSerializer.DisablePage(8381) };
+        }
+
+        public string[] ViewDatabase()
+        {
+            return new string[5] { this.parentColor, this.containerMap, this.colorAvailable, this.versionInitialized, this.outputCount };
+        }
+
+        /// <summary>
+        /// Argument order: parentColor as start, sessionMap as end, colorAvailable as summary,
+        /// outputCount as location, then ai, aj, optionsInitialized as until date and fontSet as
+        /// description.
+        /// </summary>
+        public string axc()
+        {
+            return DeploymentTable.DisablePage(this.parentColor, this.sessionMap, this.colorAvailable, this.outputCount, this.ai, this.aj, this.optionsInitialized, this.fontSet);
+        }
+    }
+
+    internal sealed class ImageSite
+    {
+        public string colorAvailable = string.Empty;
+        public string outputCount = string.Empty;
+        public string parentColor = string.Empty;
+        public string sessionMap = string.Empty;
+        public string containerMap = string.Empty;
+
+        public ImageSite()
+        {
+        }
+
+        /// <summary>
+        /// The header order must match DisableQueue.
+        /// </summary>
+        public static string[] DisablePage()
+        {
+            return new string[5] { ComponentSerializer.DisablePage(8515), ComponentSerializer.DisablePage(8534), ComponentSerializer.DisablePage(8274), ComponentSerializer.DisablePage(8261), ComponentSerializer.DisablePage(8349) };
+        }
+
+        public string[] DisableQueue()
+        {
+            return new string[5] { this.colorAvailable, this.sessionMap, this.parentColor, this.outputCount, this.containerMap };
+        }
+    }
+
+    internal sealed class AssemblyConverter
+    {
+        public string colorAvailable = string.Empty;
+        public string outputCount = string.Empty;
+        public string parentColor = string.Empty;
+
+        public AssemblyConverter()
+        {
+        }
+
+        /// <summary>
+        /// The header order must match DisableQueue.
+        /// </summary>
+        public static string[] DisablePage()
+        {
+            return new string[3] { ComponentSerializer.DisablePage(8366), ComponentSerializer.DisablePage(8553), ComponentSerializer.DisablePage(6019) };
+        }
+
+        public string[] DisableQueue()
+        {
+            return new string[3] { this.colorAvailable, this.outputCount, this.parentColor };
+        }
+    }
+}
+
+namespace b
+{
+    public sealed class BookmarkEventArgs
+    {
+        public byte[] ak;
+        public string colorAvailable;
+        public string outputCount;
+
+        public BookmarkEventArgs(string first, string second)
+        {
+            this.colorAvailable = first;
+            this.outputCount = second;
+        }
+    }
+}
+
+namespace b
+{
+    internal sealed class ComponentSerializer
+    {
+        internal static readonly byte[] colorAvailable;
+
+        /// <summary>
+        /// Fills the table once, before the first DisablePage lookup, so every offset used
+        /// elsewhere is read against the same bytes.
+        /// </summary>
+        static ComponentSerializer()
+        {
+            if (ComponentSerializer.colorAvailable != null)
+                return;
+            string s = "QmxhY2tCZXJyeUJhY2t1cEV4dHJhY3Rvci1tZXJnZWQk";
+            byte[] bytes = Convert.FromBase64String(s);
+            s = Encoding.UTF8.GetString(bytes, 0, bytes.Length);
+            Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(s);
+            ComponentSerializer.colorAvailable = SolutionSettings.DisablePage(97L, manifestResourceStream);
+        }
+
+        public ComponentSerializer()
+        {
+        }
+
+        /// <summary>
+        /// Reads one string from the table by byte offset. The offset must be the start of an
+        /// entry; any other offset reads a wrong length prefix. The first byte's top bits set the
+        /// prefix size: 0xxxxxxx is 1 byte, 10xxxxxx is 2 bytes and 11xxxxxx is 4 bytes.
+        /// </summary>
+        internal static string DisablePage(int offset)
+        {
+            int length = 0;
+            if ((ComponentSerializer.colorAvailable[offset] & 128) == 0)
+            {
+                length = ComponentSerializer.colorAvailable[offset];
+                ++offset;
+            }
+            else if ((ComponentSerializer.colorAvailable[offset] & 64) == 0)
+            {
+                // Masking with -129 clears bit 7, leaving a 14-bit length. For example, bytes 0x81
+                // 0x04 give (0x01 << 8) | 0x04 = 260 bytes.
+                length = (ComponentSerializer.colorAvailable[offset] & -129) << 8;
+                length |= ComponentSerializer.colorAvailable[offset + 1];
+                offset += 2;
+            }
+            else
+            {
+                // Masking with -193 clears bits 7 and 6, leaving a 30-bit length spread over four
+                // bytes.
+                length = (ComponentSerializer.colorAvailable[offset] & -193) << 24;
+                length |= ComponentSerializer.colorAvailable[offset + 1] << 16;
+                length |= ComponentSerializer.colorAvailable[offset + 2] << 8;
+                length |= ComponentSerializer.colorAvailable[offset + 3];
+                offset += 4;
+            }
+            // A zero length returns the empty string without reading any text bytes.
+            if (length < 1)
+                return string.Empty;
+            // The length counts bytes, not characters. UTF-16 uses two bytes per character, so 260
+            // bytes decode to 130 characters.
+            string s = Encoding.Unicode.GetString(ComponentSerializer.colorAvailable, offset, length);
+            // Interning makes repeated lookups of the same entry return one shared instance.
+            return string.Intern(s);
+        }
+    }
+}
+
+namespace b
+{
+    public sealed class DeviceInvoker
+    {
+        public Dictionary<int, BookmarkEventArgs> colorAvailable;
+        public Dictionary<string, string> al;
+        public string am;
+        public string outputCount;
+        public List<string> an;
+        public bool ao;
+
+        public DeviceInvoker()
+        {
+        }
+    }
+}
+
+namespace b
+{
+    internal sealed class SelectionQueue
+    {
+        public string colorAvailable = string.Empty;
+        public string outputCount = string.Empty;
+        public string parentColor = string.Empty;
+        public string sessionMap = string.Empty;
+        public bool ap;
+        public bool aq;
+
+        /// <summary>
+        /// ap starts true, so a new instance uses parentColor and entry 1301 until ap is cleared.
+        /// </summary>
+        public SelectionQueue()
+        {
+            this.ap = true;
+        }
+
+        public static string[] DisablePage()
+        {
+            return new string[4] { ComponentSerializer.DisablePage(8515), ComponentSerializer.DisablePage(8574), ComponentSerializer.DisablePage(8591), ComponentSerializer.DisablePage(8606) };
+        }
+
+        public string[] DisableQueue()
+        {
+            string[] strArray = new string[4];
+            int index1 = 0;
+            string str1;
+            // ap selects both the first column's source and the second column's entry, so the two
+            // columns always agree.
+            if (this.ap)
+                str1 = this.parentColor;
+            else
+                str1 = this.outputCount;
+            strArray[index1] = str1;
+            strArray[1] = !this.ap ? ComponentSerializer.DisablePage(8307) : ComponentSerializer.DisablePage(1301);
+            // The third column is colorAvailable prefixed with entry 8621.
+            strArray[2] = SelectionSettings.DisablePage(ComponentSerializer.DisablePage(8621), this.colorAvailable);
+            strArray[3] = this.sessionMap;
+            return strArray;
+        }
+    }
+}
+
+namespace b
+{
+    public sealed class DirectoryEventArgs
+    {
+        public string colorAvailable;
+        public string outputCount;
+        public string parentColor;
+        public string sessionMap;
+        public string containerMap;
+        public string lastHandler;
+        public string optionsCount;
+        public string versionInitialized;
+        public string lockHeader;
+        public AssemblyContext ar;
+        public int at;
+
+        /// <summary>
+        /// Every string starts empty, so FormatDate and FoldLines receive empty text, not null, for
+        /// fields left unset.
+        /// </summary>
+        public DirectoryEventArgs()
+        {
+            this.colorAvailable = string.Empty;
+            this.outputCount = string.Empty;
+            this.parentColor = string.Empty;
+            this.sessionMap = string.Empty;
+            this.containerMap = string.Empty;
+            this.lastHandler = string.Empty;
+            this.optionsCount = string.Empty;
+            this.versionInitialized = string.Empty;
+            this.lockHeader = string.Empty;
+        }
+
+        public static string[] DisablePage()
+        {
+            return new string[8] { ComponentSerializer.DisablePage(8624), ComponentSerializer.DisablePage(8641), ComponentSerializer.DisablePage(8398), ComponentSerializer.DisablePage(8366), ComponentSerializer.DisablePage(8553), ComponentSerializer.DisablePage(6019), ComponentSerializer.DisablePage(8426), ComponentSerializer.DisablePage(8443) };
+        }
+
+        public string[] DisableQueue()
+        {
+            return new string[8] { this.sessionMap, this.parentColor, this.outputCount, this.colorAvailable, this.optionsCount, this.versionInitialized, this.containerMap, this.lastHandler };
+        }
+
+        /// <summary>
+        /// colorAvailable is the task text, outputCount the state, sessionMap the date and
+        /// containerMap the due date.
+        /// </summary>
+        public string axd()
+        {
+            return DeploymentTable.DisableQueue(this.colorAvailable, this.outputCount, this.sessionMap, this.containerMap);
+        }
+    }
+}

@@ -1,0 +1,128 @@
+namespace b {
+	using System.IO;
+	using System.Security.Cryptography;
+
+	/// <summary>
+	/// Holds one 32-byte key and one 32-byte IV, used for both directions. The length is stored
+	/// after the data so the zero padding can be removed again.
+	/// </summary>
+	internal sealed class Partition {
+		private byte[] key = new byte[32];
+		private byte[] initializationVector = new byte[32];
+
+		public Partition() {
+		}
+
+		/// <summary>
+		/// Copies exactly 32 bytes from each argument. Any failure, such as a shorter array,
+		/// returns false and leaves the earlier key contents in place.
+		/// </summary>
+		public bool DisablePage(byte[] primaryclientkey, byte[] primaryclientiv) {
+			try {
+				XmlFileCollection.DisablePage(primaryclientkey, key, key.Length);
+				XmlFileCollection.DisablePage(primaryclientiv, initializationVector, initializationVector.Length);
+				return true;
+			} catch {
+				return false;
+			}
+		}
+
+		public byte[] DisablePage(string value) {
+			byte[] uniEncoding = VectorInvoker.DisablePage(CommandStack.DisablePage(), value);
+			return DisablePage(uniEncoding);
+		}
+
+		public string DisableQueue(byte[] value) {
+			try {
+				byte[] uniStringArray = bgt(value);
+				return uniStringArray == null ? null : ToolboxSerializer.DisablePage(CommandStack.DisablePage(), uniStringArray);
+			} catch {
+				return null;
+			}
+		}
+
+		/// <summary>
+		/// Pads the input with zeros to a multiple of 32, because PaddingMode.None needs whole
+		/// blocks. For example, 45 bytes become 64 bytes of output plus 4 length bytes, 68 in all.
+		/// </summary>
+		public byte[] DisablePage(byte[] encException) {
+			int originalLength = encException.Length;
+			int fullParts = (originalLength + 31) / 32;
+			int newLength = fullParts * 32;
+			byte[] paddedEncException = new byte[newLength];
+			XmlFileCollection.DisablePage(encException, paddedEncException, originalLength);
+
+			RijndaelManaged rijndaelManaged = PageInvokerIconToken.DisablePage();
+			ImageLoader.DisablePage(rijndaelManaged, 256);
+			DriveType.DisablePage(rijndaelManaged, key);
+			ActivityInvoker.DisablePage(rijndaelManaged, initializationVector);
+			BookmarkManager.DisablePage(rijndaelManaged, PaddingMode.None);
+
+			ICryptoTransform codeSignerTransform = ReferenceQueueIconToken.DisablePage(rijndaelManaged);
+			MemoryStream outputStream = ReferenceOptions.DisablePage(paddedEncException, 0, newLength);
+			CryptoStream codeSigner = MethodStream.DisablePage(outputStream, codeSignerTransform, CryptoStreamMode.Read);
+
+			byte[] encResult = new byte[newLength + 4];
+			DockingPaneAttribute.DisablePage(codeSigner, encResult, 0, newLength);
+
+			// Appends the original length low byte first, which is the order bgt reads it back in.
+			int challengeResult = originalLength;
+			int tmpIndex = newLength;
+			encResult[tmpIndex++] = (byte)(challengeResult);
+			challengeResult >>= 8;
+			encResult[tmpIndex++] = (byte)(challengeResult);
+			challengeResult >>= 8;
+			encResult[tmpIndex++] = (byte)(challengeResult);
+			challengeResult >>= 8;
+			encResult[tmpIndex] = (byte)(challengeResult);
+
+			return encResult;
+		}
+
+		/// <summary>
+		/// Returns null for null input, for input shorter than the 4-byte trailer, and for any
+		/// decryption error.
+		/// </summary>
+		public byte[] bgt(byte[] decSignature) {
+			if (decSignature == null) {
+				return null;
+			}
+
+			try {
+				int length = decSignature.Length;
+				int fullLength = length - 4;
+				int originalLength = 0;
+
+				// Reads the 4-byte little-endian length trailer, starting from the last byte.
+				int tmpIndex = fullLength + 3;
+				originalLength |= decSignature[tmpIndex--];
+				originalLength <<= 8;
+				originalLength |= decSignature[tmpIndex--];
+				originalLength <<= 8;
+				originalLength |= decSignature[tmpIndex--];
+				originalLength <<= 8;
+				originalLength |= decSignature[tmpIndex];
+
+				RijndaelManaged rijndaelManaged = PageInvokerIconToken.DisablePage();
+				ImageLoader.DisablePage(rijndaelManaged, 256);
+				DriveType.DisablePage(rijndaelManaged, key);
+				ActivityInvoker.DisablePage(rijndaelManaged, initializationVector);
+				BookmarkManager.DisablePage(rijndaelManaged, PaddingMode.None);
+
+				ICryptoTransform rijndaelDecryptor = VectorList.DisablePage(rijndaelManaged);
+				MemoryStream inputStream = ReferenceOptions.DisablePage(decSignature, 0, fullLength);
+				CryptoStream codeVerifier = MethodStream.DisablePage(inputStream, rijndaelDecryptor, CryptoStreamMode.Read);
+				byte[] paddedDecSignature = new byte[fullLength];
+				DockingPaneAttribute.DisablePage(codeVerifier, paddedDecSignature, 0, fullLength);
+
+				// Only the original length is kept, which drops the zero padding added when
+				// encrypting.
+				byte[] decResult = new byte[originalLength];
+				XmlFileCollection.DisablePage(paddedDecSignature, decResult, originalLength);
+				return decResult;
+			} catch {
+				return null;
+			}
+		}
+	}
+}

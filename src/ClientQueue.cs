@@ -1,0 +1,55 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace b
+{
+    internal sealed class ClientQueue
+    {
+        [DllImport("Wintrust.dll", EntryPoint = "WinVerifyTrust")]
+        internal static extern uint DisablePage(IntPtr windowHandle, IntPtr actionId, IntPtr data);
+
+        /// <summary>
+        /// Asks WinVerifyTrust about filePath and returns its raw result code. Zero is the API's
+        /// value for a trusted signature.
+        /// </summary>
+        internal static uint DisablePage(string filePath)
+        {
+            Guid action = default(Guid);
+            ViewQueueIconToken.DisablePage(ref action, ComponentSerializer.DisablePage(92354));
+            OutlineSettings fileInfo = new OutlineSettings(filePath, Guid.Empty);
+            DeviceManager trustData = new DeviceManager(fileInfo);
+            uint result = 0u;
+            ActivityQueue actionMemory = new ActivityQueue(OutlineDictionaryIconToken.DisablePage(ProjectHelperIconToken.DisablePage(ComponentEventArgs.DisablePage(typeof(Guid).TypeHandle))), ActivityLayout.colorAvailable);
+            // Nested finally blocks free both unmanaged blocks even if marshaling or the call
+            // throws.
+            try
+            {
+                ActivityQueue dataMemory = new ActivityQueue(OutlineDictionaryIconToken.DisablePage(ProjectHelperIconToken.DisablePage(ComponentEventArgs.DisablePage(typeof(DeviceManager).TypeHandle))), ActivityLayout.colorAvailable);
+                try
+                {
+                    IntPtr actionPointer = ActivityQueue.DisablePage(actionMemory);
+                    IntPtr dataPointer = ActivityQueue.DisablePage(dataMemory);
+                    DriveStackIconToken.DisablePage(action, actionPointer, true);
+                    // Marshaling with true first releases whatever the target block already holds.
+                    DriveStackIconToken.DisablePage(trustData, dataPointer, true);
+                    result = ClientQueue.DisablePage(IntPtr.Zero, actionPointer, dataPointer);
+                }
+                finally
+                {
+                    if (dataMemory != null)
+                    {
+                        QueueType.DisablePage(dataMemory);
+                    }
+                }
+            }
+            finally
+            {
+                if (actionMemory != null)
+                {
+                    QueueType.DisablePage(actionMemory);
+                }
+            }
+            return result;
+        }
+    }
+}

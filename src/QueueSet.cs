@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class QueueSet
+    {
+        protected internal static readonly QueueSet colorAvailable;
+    }
+}

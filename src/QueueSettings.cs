@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class QueueSettings
+    {
+        internal static readonly QueueSettings colorAvailable;
+    }
+}

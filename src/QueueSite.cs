@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class QueueSite
+    {
+        protected internal static readonly QueueSite colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class QueueStack
+    {
+        protected internal static readonly QueueStack colorAvailable;
+    }
+}

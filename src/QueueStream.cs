@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class QueueStream
+    {
+        internal static readonly QueueStream colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class QueueTable
+    {
+        protected internal static readonly QueueTable colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class QueueToken
+    {
+        internal static readonly QueueToken colorAvailable;
+    }
+}

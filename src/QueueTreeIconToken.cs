@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class QueueTreeIconToken
+    {
+        protected internal static readonly QueueTreeIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class QueueType
+    {
+        protected internal static readonly QueueType colorAvailable;
+    }
+}

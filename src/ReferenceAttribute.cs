@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceAttribute
+    {
+        internal static readonly ReferenceAttribute colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceCollection
+    {
+        protected internal static readonly ReferenceCollection colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceContext
+    {
+        protected internal static readonly ReferenceContext colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceConverterIconToken
+    {
+        internal static readonly ReferenceConverterIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceDesigner
+    {
+        protected internal static readonly ReferenceDesigner colorAvailable;
+    }
+}

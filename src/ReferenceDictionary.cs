@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceDictionary
+    {
+        internal static readonly ReferenceDictionary colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceEditor
+    {
+        protected internal static readonly ReferenceEditor colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceEventArgs
+    {
+        internal static readonly ReferenceEventArgs colorAvailable;
+    }
+}

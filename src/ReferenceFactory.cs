@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceFactory
+    {
+        internal static readonly ReferenceFactory colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceHelper
+    {
+        internal static readonly ReferenceHelper colorAvailable;
+    }
+}

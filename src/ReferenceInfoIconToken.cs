@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceInfoIconToken
+    {
+        protected internal static readonly ReferenceInfoIconToken colorAvailable;
+    }
+}

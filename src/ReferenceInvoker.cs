@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceInvoker
+    {
+        protected internal static readonly ReferenceInvoker colorAvailable;
+    }
+}

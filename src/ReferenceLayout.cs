@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceLayout
+    {
+        internal static readonly ReferenceLayout colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceList
+    {
+        protected internal static readonly ReferenceList colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceLoader
+    {
+        protected internal static readonly ReferenceLoader colorAvailable;
+    }
+}

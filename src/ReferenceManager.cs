@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceManager
+    {
+        internal static readonly ReferenceManager colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceOptions
+    {
+        internal static readonly ReferenceOptions colorAvailable;
+    }
+}

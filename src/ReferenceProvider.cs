@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceProvider
+    {
+        protected internal static readonly ReferenceProvider colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceQueueIconToken
+    {
+        protected internal static readonly ReferenceQueueIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceScope
+    {
+        internal static readonly ReferenceScope colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceSerializer
+    {
+        protected internal static readonly ReferenceSerializer colorAvailable;
+    }
+}

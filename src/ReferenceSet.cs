@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceSet
+    {
+        internal static readonly ReferenceSet colorAvailable;
+    }
+}

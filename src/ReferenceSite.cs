@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceSite
+    {
+        internal static readonly ReferenceSite colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceStack
+    {
+        protected internal static readonly ReferenceStack colorAvailable;
+    }
+}

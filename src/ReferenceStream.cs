@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceStream
+    {
+        internal static readonly ReferenceStream colorAvailable;
+    }
+}

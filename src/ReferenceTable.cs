@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceTable
+    {
+        protected internal static readonly ReferenceTable colorAvailable;
+    }
+}

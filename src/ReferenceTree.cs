@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceTree
+    {
+        internal static readonly ReferenceTree colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ReferenceTypeIconToken
+    {
+        internal static readonly ReferenceTypeIconToken colorAvailable;
+    }
+}

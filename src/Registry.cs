@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class Registry
+    {
+        internal static readonly Registry colorAvailable;
+    }
+}

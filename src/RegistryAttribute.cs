@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryAttribute
+    {
+        protected internal static readonly RegistryAttribute colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryCollection
+    {
+        protected internal static readonly RegistryCollection colorAvailable;
+    }
+}

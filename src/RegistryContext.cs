@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryContext
+    {
+        protected internal static readonly RegistryContext colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryConverter
+    {
+        protected internal static readonly RegistryConverter colorAvailable;
+    }
+}

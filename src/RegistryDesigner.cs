@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryDesigner
+    {
+        internal static readonly RegistryDesigner colorAvailable;
+    }
+}

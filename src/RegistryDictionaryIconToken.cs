@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryDictionaryIconToken
+    {
+        internal static readonly RegistryDictionaryIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryEventArgs
+    {
+        internal static readonly RegistryEventArgs colorAvailable;
+    }
+}

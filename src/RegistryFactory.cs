@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryFactory
+    {
+        internal static readonly RegistryFactory colorAvailable;
+    }
+}

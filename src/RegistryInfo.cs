@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryInfo
+    {
+        protected internal static readonly RegistryInfo colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryInvoker
+    {
+        internal static readonly RegistryInvoker colorAvailable;
+    }
+}

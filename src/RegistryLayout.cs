@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryLayout
+    {
+        internal static readonly RegistryLayout colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryLoader
+    {
+        internal static readonly RegistryLoader colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryManager
+    {
+        internal static readonly RegistryManager colorAvailable;
+    }
+}

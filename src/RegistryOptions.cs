@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryOptions
+    {
+        protected internal static readonly RegistryOptions colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryProvider
+    {
+        protected internal static readonly RegistryProvider colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryQueue
+    {
+        protected internal static readonly RegistryQueue colorAvailable;
+    }
+}

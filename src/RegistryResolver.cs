@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryResolver
+    {
+        protected internal static readonly RegistryResolver colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryScope
+    {
+        internal static readonly RegistryScope colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistrySerializer
+    {
+        protected internal static readonly RegistrySerializer colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryService
+    {
+        internal static readonly RegistryService colorAvailable;
+    }
+}

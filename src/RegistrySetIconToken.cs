@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistrySetIconToken
+    {
+        internal static readonly RegistrySetIconToken colorAvailable;
+    }
+}

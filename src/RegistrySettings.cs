@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistrySettings
+    {
+        protected internal static readonly RegistrySettings colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistrySite
+    {
+        internal static readonly RegistrySite colorAvailable;
+    }
+}

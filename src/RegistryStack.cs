@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryStack
+    {
+        internal static readonly RegistryStack colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryStream
+    {
+        internal static readonly RegistryStream colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryTable
+    {
+        internal static readonly RegistryTable colorAvailable;
+    }
+}

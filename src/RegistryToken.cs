@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryToken
+    {
+        protected internal static readonly RegistryToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryTree
+    {
+        internal static readonly RegistryTree colorAvailable;
+    }
+}

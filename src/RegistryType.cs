@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class RegistryType
+    {
+        internal static readonly RegistryType colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class Resource
+    {
+        internal static readonly Resource colorAvailable;
+    }
+}

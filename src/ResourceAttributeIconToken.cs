@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceAttributeIconToken
+    {
+        protected internal static readonly ResourceAttributeIconToken colorAvailable;
+    }
+}

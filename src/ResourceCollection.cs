@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceCollection
+    {
+        internal static readonly ResourceCollection colorAvailable;
+    }
+}

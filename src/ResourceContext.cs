@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceContext
+    {
+        protected internal static readonly ResourceContext colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceDesigner
+    {
+        internal static readonly ResourceDesigner colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceDictionary
+    {
+        protected internal static readonly ResourceDictionary colorAvailable;
+    }
+}

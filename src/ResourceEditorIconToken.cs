@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceEditorIconToken
+    {
+        protected internal static readonly ResourceEditorIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceEventArgs
+    {
+        protected internal static readonly ResourceEventArgs colorAvailable;
+    }
+}

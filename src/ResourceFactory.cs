@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceFactory
+    {
+        protected internal static readonly ResourceFactory colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceInfo
+    {
+        internal static readonly ResourceInfo colorAvailable;
+    }
+}

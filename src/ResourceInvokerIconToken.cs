@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceInvokerIconToken
+    {
+        protected internal static readonly ResourceInvokerIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceLayout
+    {
+        internal static readonly ResourceLayout colorAvailable;
+    }
+}

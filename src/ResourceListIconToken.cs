@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceListIconToken
+    {
+        internal static readonly ResourceListIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceLoader
+    {
+        protected internal static readonly ResourceLoader colorAvailable;
+    }
+}

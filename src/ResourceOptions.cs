@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceOptions
+    {
+        internal static readonly ResourceOptions colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceProvider
+    {
+        internal static readonly ResourceProvider colorAvailable;
+    }
+}

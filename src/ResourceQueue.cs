@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceQueue
+    {
+        internal static readonly ResourceQueue colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceResolver
+    {
+        protected internal static readonly ResourceResolver colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceScope
+    {
+        protected internal static readonly ResourceScope colorAvailable;
+    }
+}

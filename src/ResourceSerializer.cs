@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceSerializer
+    {
+        protected internal static readonly ResourceSerializer colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceSet
+    {
+        internal static readonly ResourceSet colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceSettings
+    {
+        internal static readonly ResourceSettings colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceSiteIconToken
+    {
+        internal static readonly ResourceSiteIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceStackIconToken
+    {
+        protected internal static readonly ResourceStackIconToken colorAvailable;
+    }
+}

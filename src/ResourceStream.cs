@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceStream
+    {
+        protected internal static readonly ResourceStream colorAvailable;
+    }
+}

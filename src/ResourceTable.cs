@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceTable
+    {
+        internal static readonly ResourceTable colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceTokenIconToken
+    {
+        protected internal static readonly ResourceTokenIconToken colorAvailable;
+    }
+}

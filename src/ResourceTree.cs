@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceTree
+    {
+        protected internal static readonly ResourceTree colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ResourceType
+    {
+        internal static readonly ResourceType colorAvailable;
+    }
+}

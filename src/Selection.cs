@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class Selection
+    {
+        internal static readonly Selection colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionAttributeIconToken
+    {
+        protected internal static readonly SelectionAttributeIconToken colorAvailable;
+    }
+}

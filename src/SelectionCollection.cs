@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionCollection
+    {
+        protected internal static readonly SelectionCollection colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionContext
+    {
+        protected internal static readonly SelectionContext colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionConverterIconToken
+    {
+        internal static readonly SelectionConverterIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionDesignerIconToken
+    {
+        protected internal static readonly SelectionDesignerIconToken colorAvailable;
+    }
+}

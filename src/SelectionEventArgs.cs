@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionEventArgs
+    {
+        internal static readonly SelectionEventArgs colorAvailable;
+    }
+}

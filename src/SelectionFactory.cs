@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionFactory
+    {
+        internal static readonly SelectionFactory colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionHelper
+    {
+        protected internal static readonly SelectionHelper colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionInfoIconToken
+    {
+        protected internal static readonly SelectionInfoIconToken colorAvailable;
+    }
+}

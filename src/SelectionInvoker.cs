@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionInvoker
+    {
+        protected internal static readonly SelectionInvoker colorAvailable;
+    }
+}

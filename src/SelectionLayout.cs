@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionLayout
+    {
+        protected internal static readonly SelectionLayout colorAvailable;
+    }
+}

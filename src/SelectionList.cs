@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionList
+    {
+        protected internal static readonly SelectionList colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionLoader
+    {
+        internal static readonly SelectionLoader colorAvailable;
+    }
+}

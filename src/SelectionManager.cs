@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionManager
+    {
+        internal static readonly SelectionManager colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionQueueIconToken
+    {
+        protected internal static readonly SelectionQueueIconToken colorAvailable;
+    }
+}

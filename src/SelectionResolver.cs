@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionResolver
+    {
+        internal static readonly SelectionResolver colorAvailable;
+    }
+}

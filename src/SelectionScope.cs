@@ -1,0 +1,9 @@
+namespace b
+{
+    internal sealed class SelectionScope
+    {
+        protected internal static readonly SelectionScope colorAvailable;
+
+        internal static readonly SelectionScope outputCount;
+    }
+}

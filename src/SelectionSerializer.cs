@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionSerializer
+    {
+        protected internal static readonly SelectionSerializer colorAvailable;
+    }
+}

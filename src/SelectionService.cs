@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionService
+    {
+        internal static readonly SelectionService colorAvailable;
+    }
+}

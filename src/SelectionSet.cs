@@ -1,0 +1,9 @@
+using System.ComponentModel.Design;
+
+namespace b
+{
+    internal sealed class SelectionSet
+    {
+        protected internal static readonly SelectionSet colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionSiteIconToken
+    {
+        protected internal static readonly SelectionSiteIconToken colorAvailable;
+    }
+}

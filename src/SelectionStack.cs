@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionStack
+    {
+        protected internal static readonly SelectionStack colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionStream
+    {
+        internal static readonly SelectionStream colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionTable
+    {
+        protected internal static readonly SelectionTable colorAvailable;
+    }
+}

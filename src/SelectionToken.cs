@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionToken
+    {
+        protected internal static readonly SelectionToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionTree
+    {
+        internal static readonly SelectionTree colorAvailable;
+    }
+}

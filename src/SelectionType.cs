@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SelectionType
+    {
+        internal static readonly SelectionType colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerAttribute
+    {
+        protected internal static readonly ServerAttribute colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerCollection
+    {
+        internal static readonly ServerCollection colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerContext
+    {
+        protected internal static readonly ServerContext colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerConverter
+    {
+        protected internal static readonly ServerConverter colorAvailable;
+    }
+}

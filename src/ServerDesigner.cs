@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerDesigner
+    {
+        protected internal static readonly ServerDesigner colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerDictionaryIconToken
+    {
+        protected internal static readonly ServerDictionaryIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerEventArgs
+    {
+        protected internal static readonly ServerEventArgs colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerFactory
+    {
+        internal static readonly ServerFactory colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerHelper
+    {
+        protected internal static readonly ServerHelper colorAvailable;
+    }
+}

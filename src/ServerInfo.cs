@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerInfo
+    {
+        internal static readonly ServerInfo colorAvailable;
+    }
+}

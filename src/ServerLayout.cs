@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerLayout
+    {
+        protected internal static readonly ServerLayout colorAvailable;
+    }
+}

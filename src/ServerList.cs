@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerList
+    {
+        protected internal static readonly ServerList colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerLoaderIconToken
+    {
+        protected internal static readonly ServerLoaderIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerManagerIconToken
+    {
+        internal static readonly ServerManagerIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerOptionsIconToken
+    {
+        internal static readonly ServerOptionsIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerProvider
+    {
+        internal static readonly ServerProvider colorAvailable;
+    }
+}

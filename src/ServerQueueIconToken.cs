@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerQueueIconToken
+    {
+        protected internal static readonly ServerQueueIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerResolver
+    {
+        protected internal static readonly ServerResolver colorAvailable;
+    }
+}

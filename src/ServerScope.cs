@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerScope
+    {
+        internal static readonly ServerScope colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerSerializer
+    {
+        internal static readonly ServerSerializer colorAvailable;
+    }
+}

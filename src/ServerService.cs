@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerService
+    {
+        internal static readonly ServerService colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerSet
+    {
+        internal static readonly ServerSet colorAvailable;
+    }
+}

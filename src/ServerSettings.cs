@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerSettings
+    {
+        internal static readonly ServerSettings colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerSite
+    {
+        protected internal static readonly ServerSite colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerStack
+    {
+        internal static readonly ServerStack colorAvailable;
+    }
+}

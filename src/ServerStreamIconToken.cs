@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerStreamIconToken
+    {
+        internal static readonly ServerStreamIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerTable
+    {
+        internal static readonly ServerTable colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerTokenIconToken
+    {
+        protected internal static readonly ServerTokenIconToken colorAvailable;
+    }
+}

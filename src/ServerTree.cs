@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerTree
+    {
+        internal static readonly ServerTree colorAvailable;
+    }
+}

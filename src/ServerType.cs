@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ServerType
+    {
+        protected internal static readonly ServerType colorAvailable;
+    }
+}

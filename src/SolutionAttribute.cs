@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionAttribute
+    {
+        internal static readonly SolutionAttribute colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionCollection
+    {
+        internal static readonly SolutionCollection colorAvailable;
+    }
+}

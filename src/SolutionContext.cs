@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionContext
+    {
+        internal static readonly SolutionContext colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionConverterIconToken
+    {
+        protected internal static readonly SolutionConverterIconToken colorAvailable;
+    }
+}

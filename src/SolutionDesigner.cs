@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionDesigner
+    {
+        protected internal static readonly SolutionDesigner colorAvailable;
+    }
+}

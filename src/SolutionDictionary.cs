@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionDictionary
+    {
+        internal static readonly SolutionDictionary colorAvailable;
+    }
+}

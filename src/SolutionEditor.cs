@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionEditor
+    {
+        internal static readonly SolutionEditor colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionFactory
+    {
+        internal static readonly SolutionFactory colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionHelperIconToken
+    {
+        protected internal static readonly SolutionHelperIconToken colorAvailable;
+    }
+}

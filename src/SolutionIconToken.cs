@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionIconToken
+    {
+        protected internal static readonly SolutionIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionInfo
+    {
+        internal static readonly SolutionInfo colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionInvoker
+    {
+        internal static readonly SolutionInvoker colorAvailable;
+    }
+}

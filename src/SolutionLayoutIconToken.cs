@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionLayoutIconToken
+    {
+        protected internal static readonly SolutionLayoutIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionListIconToken
+    {
+        internal static readonly SolutionListIconToken colorAvailable;
+    }
+}

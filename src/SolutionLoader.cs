@@ -1,0 +1,9 @@
+using System.ComponentModel.Design;
+
+namespace b
+{
+    internal sealed class SolutionLoader
+    {
+        protected internal static readonly SolutionLoader colorAvailable;
+    }
+}

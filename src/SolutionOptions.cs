@@ -1,0 +1,9 @@
+using System.ComponentModel.Design;
+
+namespace b
+{
+    internal sealed class SolutionOptions
+    {
+        internal static readonly SolutionOptions colorAvailable;
+    }
+}

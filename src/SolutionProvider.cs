@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionProvider
+    {
+        protected internal static readonly SolutionProvider colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionQueueIconToken
+    {
+        internal static readonly SolutionQueueIconToken colorAvailable;
+    }
+}

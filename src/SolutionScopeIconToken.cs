@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionScopeIconToken
+    {
+        internal static readonly SolutionScopeIconToken colorAvailable;
+    }
+}

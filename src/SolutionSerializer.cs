@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionSerializer
+    {
+        internal static readonly SolutionSerializer colorAvailable;
+    }
+}

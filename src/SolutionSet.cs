@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionSet
+    {
+        protected internal static readonly SolutionSet colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionSite
+    {
+        internal static readonly SolutionSite colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionStack
+    {
+        protected internal static readonly SolutionStack colorAvailable;
+    }
+}

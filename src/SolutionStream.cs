@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionStream
+    {
+        internal static readonly SolutionStream colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionToken
+    {
+        protected internal static readonly SolutionToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class SolutionType
+    {
+        protected internal static readonly SolutionType colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreAttribute
+    {
+        internal static readonly StoreAttribute colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreCollection
+    {
+        protected internal static readonly StoreCollection colorAvailable;
+    }
+}

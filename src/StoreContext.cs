@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreContext
+    {
+        protected internal static readonly StoreContext colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreConverterIconToken
+    {
+        internal static readonly StoreConverterIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreDesigner
+    {
+        internal static readonly StoreDesigner colorAvailable;
+    }
+}

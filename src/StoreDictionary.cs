@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreDictionary
+    {
+        protected internal static readonly StoreDictionary colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreEditor
+    {
+        protected internal static readonly StoreEditor colorAvailable;
+    }
+}

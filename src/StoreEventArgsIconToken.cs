@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreEventArgsIconToken
+    {
+        protected internal static readonly StoreEventArgsIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreFactoryIconToken
+    {
+        protected internal static readonly StoreFactoryIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreHelper
+    {
+        internal static readonly StoreHelper colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreInfoIconToken
+    {
+        internal static readonly StoreInfoIconToken colorAvailable;
+    }
+}

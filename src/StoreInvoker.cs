@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreInvoker
+    {
+        protected internal static readonly StoreInvoker colorAvailable;
+    }
+}

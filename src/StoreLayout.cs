@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreLayout
+    {
+        internal static readonly StoreLayout colorAvailable;
+    }
+}

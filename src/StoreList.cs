@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreList
+    {
+        protected internal static readonly StoreList colorAvailable;
+    }
+}

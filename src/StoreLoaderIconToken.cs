@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreLoaderIconToken
+    {
+        internal static readonly StoreLoaderIconToken colorAvailable;
+    }
+}

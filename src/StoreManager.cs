@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreManager
+    {
+        protected internal static readonly StoreManager colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreOptionsIconToken
+    {
+        internal static readonly StoreOptionsIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreProvider
+    {
+        protected internal static readonly StoreProvider colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreQueueIconToken
+    {
+        protected internal static readonly StoreQueueIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreResolver
+    {
+        internal static readonly StoreResolver colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreScopeIconToken
+    {
+        internal static readonly StoreScopeIconToken colorAvailable;
+    }
+}

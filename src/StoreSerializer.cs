@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreSerializer
+    {
+        protected internal static readonly StoreSerializer colorAvailable;
+    }
+}

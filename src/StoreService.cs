@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreService
+    {
+        internal static readonly StoreService colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreSettings
+    {
+        protected internal static readonly StoreSettings colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreSite
+    {
+        internal static readonly StoreSite colorAvailable;
+    }
+}

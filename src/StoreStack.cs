@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreStack
+    {
+        protected internal static readonly StoreStack colorAvailable;
+    }
+}

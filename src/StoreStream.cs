@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreStream
+    {
+        protected internal static readonly StoreStream colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreTableIconToken
+    {
+        protected internal static readonly StoreTableIconToken colorAvailable;
+    }
+}

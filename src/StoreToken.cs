@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreToken
+    {
+        protected internal static readonly StoreToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreTree
+    {
+        internal static readonly StoreTree colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StoreType
+    {
+        protected internal static readonly StoreType colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamAttribute
+    {
+        protected internal static readonly StreamAttribute colorAvailable;
+    }
+}

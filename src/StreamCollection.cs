@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamCollection
+    {
+        protected internal static readonly StreamCollection colorAvailable;
+    }
+}

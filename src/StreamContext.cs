@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamContext
+    {
+        internal static readonly StreamContext colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamConverter
+    {
+        protected internal static readonly StreamConverter colorAvailable;
+    }
+}

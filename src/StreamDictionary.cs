@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamDictionary
+    {
+        protected internal static readonly StreamDictionary colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamEditor
+    {
+        protected internal static readonly StreamEditor colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamEventArgs
+    {
+        protected internal static readonly StreamEventArgs colorAvailable;
+    }
+}

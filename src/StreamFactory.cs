@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamFactory
+    {
+        protected internal static readonly StreamFactory colorAvailable;
+    }
+}

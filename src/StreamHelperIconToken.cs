@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamHelperIconToken
+    {
+        protected internal static readonly StreamHelperIconToken colorAvailable;
+    }
+}

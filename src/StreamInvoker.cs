@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamInvoker
+    {
+        protected internal static readonly StreamInvoker colorAvailable;
+    }
+}

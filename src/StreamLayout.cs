@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamLayout
+    {
+        protected internal static readonly StreamLayout colorAvailable;
+    }
+}

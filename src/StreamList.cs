@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamList
+    {
+        internal static readonly StreamList colorAvailable;
+    }
+}

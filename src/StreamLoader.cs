@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamLoader
+    {
+        internal static readonly StreamLoader colorAvailable;
+    }
+}

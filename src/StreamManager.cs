@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamManager
+    {
+        internal static readonly StreamManager colorAvailable;
+    }
+}

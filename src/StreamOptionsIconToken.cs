@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamOptionsIconToken
+    {
+        internal static readonly StreamOptionsIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamProviderIconToken
+    {
+        protected internal static readonly StreamProviderIconToken colorAvailable;
+    }
+}

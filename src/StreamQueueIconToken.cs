@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamQueueIconToken
+    {
+        protected internal static readonly StreamQueueIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamResolverIconToken
+    {
+        internal static readonly StreamResolverIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamSerializer
+    {
+        internal static readonly StreamSerializer colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamService
+    {
+        internal static readonly StreamService colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamSetIconToken
+    {
+        internal static readonly StreamSetIconToken colorAvailable;
+    }
+}

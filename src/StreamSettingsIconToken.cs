@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamSettingsIconToken
+    {
+        protected internal static readonly StreamSettingsIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamSite
+    {
+        internal static readonly StreamSite colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamStackIconToken
+    {
+        protected internal static readonly StreamStackIconToken colorAvailable;
+    }
+}

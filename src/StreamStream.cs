@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamStream
+    {
+        protected internal static readonly StreamStream colorAvailable;
+    }
+}

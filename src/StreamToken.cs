@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamToken
+    {
+        protected internal static readonly StreamToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamTreeIconToken
+    {
+        protected internal static readonly StreamTreeIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StreamType
+    {
+        protected internal static readonly StreamType colorAvailable;
+    }
+}

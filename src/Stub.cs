@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class Stub
+    {
+        internal static readonly Stub colorAvailable;
+    }
+}

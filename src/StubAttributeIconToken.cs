@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubAttributeIconToken
+    {
+        protected internal static readonly StubAttributeIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubCollection
+    {
+        protected internal static readonly StubCollection colorAvailable;
+    }
+}

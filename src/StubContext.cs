@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubContext
+    {
+        internal static readonly StubContext colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubDesigner
+    {
+        protected internal static readonly StubDesigner colorAvailable;
+    }
+}

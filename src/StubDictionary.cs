@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubDictionary
+    {
+        internal static readonly StubDictionary colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubEditorIconToken
+    {
+        internal static readonly StubEditorIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubFactory
+    {
+        protected internal static readonly StubFactory colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubHelper
+    {
+        internal static readonly StubHelper colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubInfo
+    {
+        internal static readonly StubInfo colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubInvoker
+    {
+        internal static readonly StubInvoker colorAvailable;
+    }
+}

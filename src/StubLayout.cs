@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubLayout
+    {
+        internal static readonly StubLayout colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubList
+    {
+        protected internal static readonly StubList colorAvailable;
+    }
+}

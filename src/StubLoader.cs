@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubLoader
+    {
+        internal static readonly StubLoader colorAvailable;
+    }
+}

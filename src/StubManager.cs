@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubManager
+    {
+        protected internal static readonly StubManager colorAvailable;
+    }
+}

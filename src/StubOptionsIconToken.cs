@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubOptionsIconToken
+    {
+        protected internal static readonly StubOptionsIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubProviderIconToken
+    {
+        protected internal static readonly StubProviderIconToken colorAvailable;
+    }
+}

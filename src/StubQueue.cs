@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubQueue
+    {
+        protected internal static readonly StubQueue colorAvailable;
+    }
+}

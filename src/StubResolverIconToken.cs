@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubResolverIconToken
+    {
+        internal static readonly StubResolverIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubScope
+    {
+        protected internal static readonly StubScope colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubSerializer
+    {
+        internal static readonly StubSerializer colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubSet
+    {
+        internal static readonly StubSet colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubSettingsIconToken
+    {
+        internal static readonly StubSettingsIconToken colorAvailable;
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubSite
+    {
+        protected internal static readonly StubSite colorAvailable;
+    }
+}

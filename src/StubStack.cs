@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubStack
+    {
+        protected internal static readonly StubStack colorAvailable;
+    }
+}

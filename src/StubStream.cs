@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubStream
+    {
+        protected internal static readonly StubStream colorAvailable;
+    }
+}

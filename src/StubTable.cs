@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class StubTable
+    {
+        protected internal static readonly StubTable colorAvailable;
+    }
+}
