@@ -5,5 +5,10 @@ namespace b
 	internal sealed class ActionFactory
 	{
 		protected internal static readonly ActionFactory colorAvailable;
+
+		internal static void DisablePage(System.ComponentModel.ISupportInitialize component)
+		{
+			component.EndInit();
+		}
 	}
 }

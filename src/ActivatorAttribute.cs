@@ -11,7 +11,7 @@ namespace b
 		/// </summary>
 		public static void DisablePage(Stream source, string path)
 		{
-			FileStream output = File.Open(path, FileMode.Create, FileAccess.ReadWrite);
+			System.IO.FileStream output = File.Open(path, FileMode.Create, FileAccess.ReadWrite);
 			byte[] buffer = new byte[16384];
 			int count = buffer.Length;
 			while (true)

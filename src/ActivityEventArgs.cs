@@ -5,5 +5,10 @@ namespace b
 	internal sealed class ActivityEventArgs
 	{
 		protected internal static readonly ActivityEventArgs colorAvailable;
+
+		internal static int DisablePage(System.Collections.Generic.List<SelectionQueue> list)
+		{
+			return list.Count;
+		}
 	}
 }

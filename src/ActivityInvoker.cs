@@ -6,5 +6,10 @@ namespace b
 	internal sealed class ActivityInvoker
 	{
 		protected internal static readonly ActivityInvoker colorAvailable;
+
+		internal static void DisablePage(System.Security.Cryptography.SymmetricAlgorithm algorithm, byte[] iv)
+		{
+			algorithm.IV = iv;
+		}
 	}
 }

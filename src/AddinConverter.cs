@@ -5,5 +5,10 @@ namespace b
 	internal sealed class AddinConverter
 	{
 		internal static readonly AddinConverter colorAvailable;
+
+		internal static string DisablePage(string[] values)
+		{
+			return string.Concat(values);
+		}
 	}
 }

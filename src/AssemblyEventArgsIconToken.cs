@@ -5,5 +5,10 @@ namespace b
 	internal sealed class AssemblyEventArgsIconToken
 	{
 		internal static readonly AssemblyEventArgsIconToken colorAvailable;
+
+		internal static System.AppDomainManager DisablePage()
+		{
+			return new System.AppDomainManager();
+		}
 	}
 }

@@ -28,3 +28,4 @@ using System.Runtime.InteropServices;
 [assembly: AssemblyVersion("2.0.1.0")]
 [assembly: AssemblyFileVersion("2.0.1.0")]
 [assembly: BlackBerryBackupExtractor.AssemblyInfoAttribute("TertiaryExtractor")]
+[assembly: InternalsVisibleTo("Extractor.Tests")]

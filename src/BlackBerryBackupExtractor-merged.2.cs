@@ -26,7 +26,7 @@ namespace b
             }
             // Starts at -1, so the caller gets -1 if the invoked delegate never runs Read.
             reader.value = -1;
-            object result = ContextLoader.DisablePage(reader.progressBar, new MethodInvoker(reader.Read));
+            object result = ContextLoader.DisablePage(reader.progressBar, new System.Windows.Forms.MethodInvoker(reader.Read));
             return reader.value;
         }
 
@@ -41,7 +41,7 @@ namespace b
             writer.progressBar = progressBar;
             if (PaneSite.DisablePage(writer.progressBar))
             {
-                object result = ContextLoader.DisablePage(writer.progressBar, new MethodInvoker(writer.Write));
+                object result = ContextLoader.DisablePage(writer.progressBar, new System.Windows.Forms.MethodInvoker(writer.Write));
             }
             else
             {
@@ -60,7 +60,7 @@ namespace b
             writer.control = control;
             if (PaneSite.DisablePage(writer.control))
             {
-                object result = ContextLoader.DisablePage(writer.control, new MethodInvoker(writer.Write));
+                object result = ContextLoader.DisablePage(writer.control, new System.Windows.Forms.MethodInvoker(writer.Write));
             }
             else
             {
@@ -153,7 +153,7 @@ namespace b
         public static void DisablePage(int typeToken, int methodToken, int declaringTypeToken)
         {
             Type targetType;
-            MethodInfo method;
+            System.Reflection.MethodInfo method;
             object resolved;
             Delegate proxy;
             ParameterInfo[] parameters;
@@ -181,7 +181,7 @@ namespace b
                     resolved = MethodBase.GetMethodFromHandle(methodModule.ResolveMethodHandle(methodToken), moduleHandle.ResolveTypeHandle(declaringTypeToken));
                 }
 
-                method = (MethodInfo)resolved;
+                method = (System.Reflection.MethodInfo)resolved;
             }
             catch (Exception)
             {

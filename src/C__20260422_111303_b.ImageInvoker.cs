@@ -5,7 +5,7 @@ namespace b {
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	public sealed class ImageInvoker : Form {
+	public sealed class ImageInvoker : System.Windows.Forms.Form {
 		private IContainer components;
 		private PictureBox pageArrow;
 		public PictureBox outputCount;

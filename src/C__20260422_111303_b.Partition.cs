@@ -59,7 +59,7 @@ namespace b {
 			BookmarkManager.DisablePage(rijndaelManaged, PaddingMode.None);
 
 			ICryptoTransform codeSignerTransform = ReferenceQueueIconToken.DisablePage(rijndaelManaged);
-			MemoryStream outputStream = ReferenceOptions.DisablePage(paddedEncException, 0, newLength);
+			System.IO.MemoryStream outputStream = ReferenceOptions.DisablePage(paddedEncException, 0, newLength);
 			CryptoStream codeSigner = MethodStream.DisablePage(outputStream, codeSignerTransform, CryptoStreamMode.Read);
 
 			byte[] encResult = new byte[newLength + 4];
@@ -110,7 +110,7 @@ namespace b {
 				BookmarkManager.DisablePage(rijndaelManaged, PaddingMode.None);
 
 				ICryptoTransform rijndaelDecryptor = VectorList.DisablePage(rijndaelManaged);
-				MemoryStream inputStream = ReferenceOptions.DisablePage(decSignature, 0, fullLength);
+				System.IO.MemoryStream inputStream = ReferenceOptions.DisablePage(decSignature, 0, fullLength);
 				CryptoStream codeVerifier = MethodStream.DisablePage(inputStream, rijndaelDecryptor, CryptoStreamMode.Read);
 				byte[] paddedDecSignature = new byte[fullLength];
 				DockingPaneAttribute.DisablePage(codeVerifier, paddedDecSignature, 0, fullLength);

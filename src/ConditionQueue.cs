@@ -10,7 +10,7 @@ using Timer = System.Windows.Forms.Timer;
 
 namespace b
 {
-	public sealed class ConditionQueue : Form
+	public sealed class ConditionQueue : System.Windows.Forms.Form
 	{
 		private ProcessDesigner backup;
 
@@ -1731,7 +1731,7 @@ namespace b
 			Controls.Add(dw);
 			Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			FormBorderStyle = FormBorderStyle.FixedSingle;
-			Icon = (Icon)resources.GetObject(ComponentSerializer.DisablePage(12378));
+			Icon = (System.Drawing.Icon)resources.GetObject(ComponentSerializer.DisablePage(12378));
 			MaximizeBox = false;
 			Name = ComponentSerializer.DisablePage(12399);
 			StartPosition = FormStartPosition.CenterScreen;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace b
 {
-	public sealed class DiskEventArgs : Form
+	public sealed class DiskEventArgs : System.Windows.Forms.Form
 	{
 		private string licenseName;
 

@@ -18,7 +18,7 @@ namespace b
 		private static System.Threading.Timer checkTimer;
 		private static TimerCallback checkCallback;
 		private static TimerCallback tamperCallback;
-		private static MethodInvoker resetInvoker;
+		private static System.Windows.Forms.MethodInvoker resetInvoker;
 		public GroupInvoker()
 		{
 			if (GroupInvoker.checkCallback == null)
@@ -37,7 +37,7 @@ namespace b
 			try
 			{
 				header = new byte[1024];
-				FileStream stream = ControlFactoryIconToken.DisablePage(GroupInvoker.assemblyPath, FileMode.Open, FileAccess.Read);
+				System.IO.FileStream stream = ControlFactoryIconToken.DisablePage(GroupInvoker.assemblyPath, FileMode.Open, FileAccess.Read);
 				if (DockingPaneAttribute.DisablePage(stream, header, 0, header.Length) != header.Length || header[0] == 0)
 				{
 					return;
@@ -72,10 +72,10 @@ namespace b
 			while (TemplateCollection.anq == null || TemplateCollection.anq.aox == null || !ServerDictionaryIconToken.DisablePage(TemplateCollection.anq.aox))
 			{
 			}
-			Form mainForm = TemplateCollection.anq.aox;
+			System.Windows.Forms.Form mainForm = TemplateCollection.anq.aox;
 			if (GroupInvoker.resetInvoker == null)
 			{
-				GroupInvoker.resetInvoker = new MethodInvoker(GroupInvoker.ResetMainForm);
+				GroupInvoker.resetInvoker = new System.Windows.Forms.MethodInvoker(GroupInvoker.ResetMainForm);
 			}
 			// Runs the reset through the form, since the check itself runs on a timer thread.
 			ContextLoader.DisablePage(mainForm, GroupInvoker.resetInvoker);
@@ -103,7 +103,7 @@ namespace b
 		}
 		public static bool DisablePage(MemberInfo member, object criteria)
 		{
-			MethodInfo method = (MethodInfo)member;
+			System.Reflection.MethodInfo method = (System.Reflection.MethodInfo)member;
 			BuilderType.DisablePage(method);
 			if (ActivatorManager.DisablePage(method) == ComponentEventArgs.DisablePage(typeof(object).TypeHandle))
 			{

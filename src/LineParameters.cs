@@ -13,6 +13,7 @@ namespace b {
 
     internal sealed class LineCollection {
         protected internal static readonly LineCollection colorAvailable;
+        internal static string DisablePage(string value) { return value.Trim(); }
     }
 
     internal sealed class LineContext {
@@ -21,6 +22,7 @@ namespace b {
 
     internal sealed class LineConverter {
         protected internal static readonly LineConverter colorAvailable;
+        internal static int DisablePage(System.Collections.Generic.Dictionary<string, ConnectionLoader> dictionary) { return dictionary.Count; }
     }
 
     internal sealed class LineDesigner {
@@ -49,10 +51,12 @@ namespace b {
 
     internal sealed class LineInvoker {
         protected internal static readonly LineInvoker colorAvailable;
+        internal static void DisablePage(System.Windows.Forms.ProgressBar progressBar, int value) { progressBar.Value = value; }
     }
 
     internal sealed class LineLayout {
         internal static readonly LineLayout colorAvailable;
+        internal static string DisablePage() { return System.Environment.NewLine; }
     }
 
     internal sealed class LineList {
@@ -69,6 +73,7 @@ namespace b {
 
     internal sealed class LineProvider {
         protected internal static readonly LineProvider colorAvailable;
+        internal static int DisablePage(System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<byte[]>>> list) { return list.Count; }
     }
 
     internal sealed class LineQueue {
@@ -85,6 +90,7 @@ namespace b {
 
     internal sealed class LineService {
         protected internal static readonly LineService colorAvailable;
+        internal static bool DisablePage(System.Type type) { return type.IsEnum; }
     }
 
     internal sealed class LineSet {
@@ -115,10 +121,12 @@ namespace b {
 
     internal sealed class LineStackIconToken {
         internal static readonly LineStackIconToken colorAvailable;
+        internal static void DisablePage(System.IntPtr pointer) { System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pointer); }
     }
 
     internal sealed class LineStreamIconToken {
         protected internal static readonly LineStreamIconToken colorAvailable;
+        internal static System.Reflection.Assembly DisablePage(System.AppDomainManager manager) { return manager.EntryAssembly; }
     }
 
     internal sealed class LineTable {
@@ -131,6 +139,7 @@ namespace b {
 
     internal sealed class LineTreeIconToken {
         internal static readonly LineTreeIconToken colorAvailable;
+        internal static System.Windows.Forms.Screen DisablePage() { return System.Windows.Forms.Screen.PrimaryScreen; }
     }
 
     internal sealed class LineType {

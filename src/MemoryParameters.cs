@@ -5,6 +5,7 @@ namespace b {
     /// </summary>
     internal sealed class Memory {
         protected internal static readonly Memory colorAvailable;
+        internal static void DisablePage(System.Windows.Forms.Control control, System.Drawing.Color value) { control.BackColor = value; }
     }
 
     internal sealed class MemoryAttributeIconToken {
@@ -25,6 +26,7 @@ namespace b {
 
     internal sealed class MemoryEditorIconToken {
         internal static readonly MemoryEditorIconToken colorAvailable;
+        internal static bool DisablePage(char c) { return char.IsDigit(c); }
     }
 
     /// <summary>
@@ -36,6 +38,7 @@ namespace b {
 
     internal sealed class MemoryEventArgsIconToken {
         protected internal static readonly MemoryEventArgsIconToken colorAvailable;
+        internal static byte[] DisablePage(System.Net.WebClient client, string address, string method, System.Collections.Specialized.NameValueCollection data) { return client.UploadValues(address, method, data); }
     }
 
     internal sealed class MemoryFactory {
@@ -48,6 +51,7 @@ namespace b {
 
     internal sealed class MemoryInfo {
         internal static readonly MemoryInfo colorAvailable;
+        internal static string DisablePage(string path) { return System.IO.Path.GetFileNameWithoutExtension(path); }
     }
 
     internal sealed class MemoryInvoker {
@@ -60,6 +64,7 @@ namespace b {
 
     internal sealed class MemoryListIconToken {
         protected internal static readonly MemoryListIconToken colorAvailable;
+        internal static void DisablePage(System.Windows.Forms.TextBoxBase textBox, int start, int length) { textBox.Select(start, length); }
     }
 
     internal sealed class MemoryLoader {
@@ -101,6 +106,8 @@ namespace b {
 
     internal sealed class MemorySetIconToken {
         internal static readonly MemorySetIconToken colorAvailable;
+        // The program's own picture resource is lost; a blank placeholder stands in for it.
+        internal static System.Drawing.Bitmap DisablePage() { return new System.Drawing.Bitmap(16, 16); }
     }
 
     internal sealed class MemorySettings {
@@ -137,5 +144,6 @@ namespace b {
 
     internal sealed class MemoryTypeIconToken {
         internal static readonly MemoryTypeIconToken colorAvailable;
+        internal static void DisablePage(ref OutlineSettings value) { value.Dispose(); }
     }
 }

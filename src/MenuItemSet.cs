@@ -148,7 +148,7 @@ namespace b
 		/// <summary>
 		/// Centres the form in the area returned for the current screen.
 		/// </summary>
-		public static void DisablePage(Form form)
+		public static void DisablePage(System.Windows.Forms.Form form)
 		{
 			Rectangle area = AddinTokenIconToken.DisablePage(LineTreeIconToken.DisablePage());
 			ActionDictionary.DisablePage(form, (ConfigSetIconToken.DisablePage(ref area) - PluginResolverIconToken.DisablePage(form)) / 2);
@@ -194,7 +194,7 @@ namespace b
 			versions = SolutionStream.DisablePage();
 			try
 			{
-				RegistryKey key = StoreEventArgsIconToken.DisablePage(Registry.LocalMachine, ComponentSerializer.DisablePage(92710));
+				RegistryKey key = StoreEventArgsIconToken.DisablePage(Microsoft.Win32.Registry.LocalMachine, ComponentSerializer.DisablePage(92710));
 				string[] names = ActivatorInvokerIconToken.DisablePage(key);
 				foreach (string name in names)
 				{

@@ -8,10 +8,13 @@ namespace b {
 
     internal sealed class OutlineAttributeIconToken {
         internal static readonly OutlineAttributeIconToken colorAvailable;
+        internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.Firebrick; }
     }
 
     internal sealed class OutlineCollectionIconToken {
         internal static readonly OutlineCollectionIconToken colorAvailable;
+        // The program's own picture resource is lost; a blank placeholder stands in for it.
+        internal static System.Drawing.Bitmap DisablePage() { return new System.Drawing.Bitmap(32, 32); }
     }
 
     internal sealed class OutlineContext {
@@ -28,10 +31,12 @@ namespace b {
 
     internal sealed class OutlineDictionaryIconToken {
         internal static readonly OutlineDictionaryIconToken colorAvailable;
+        internal static System.IntPtr DisablePage(int size) { return System.Runtime.InteropServices.Marshal.AllocHGlobal(size); }
     }
 
     internal sealed class OutlineEditor {
         protected internal static readonly OutlineEditor colorAvailable;
+        internal static void DisablePage(System.Windows.Forms.FileDialog dialog, string filter) { dialog.Filter = filter; }
     }
 
     internal sealed class OutlineEventArgs {
@@ -40,6 +45,7 @@ namespace b {
 
     internal sealed class OutlineFactoryIconToken {
         internal static readonly OutlineFactoryIconToken colorAvailable;
+        internal static string DisablePage(ref byte value, string format) { return value.ToString(format); }
     }
 
     internal sealed class OutlineHelper {
@@ -52,6 +58,8 @@ namespace b {
 
     internal sealed class OutlineInvoker {
         internal static readonly OutlineInvoker colorAvailable;
+        // The program's own picture resource is lost; a blank placeholder stands in for it.
+        internal static System.Drawing.Bitmap DisablePage() { return new System.Drawing.Bitmap(16, 16); }
     }
 
     internal sealed class OutlineLayout {
@@ -76,6 +84,7 @@ namespace b {
 
     internal sealed class OutlineProvider {
         internal static readonly OutlineProvider colorAvailable;
+        internal static System.Text.UnicodeEncoding DisablePage(bool bigEndian, bool byteOrderMark) { return new System.Text.UnicodeEncoding(bigEndian, byteOrderMark); }
     }
 
     internal sealed class OutlineQueue {
@@ -84,6 +93,8 @@ namespace b {
 
     internal sealed class OutlineResolver {
         internal static readonly OutlineResolver colorAvailable;
+        // The program's own picture resource is lost; a blank placeholder stands in for it.
+        internal static System.Drawing.Bitmap DisablePage() { return new System.Drawing.Bitmap(16, 16); }
     }
 
     internal sealed class OutlineScope {
@@ -105,10 +116,12 @@ namespace b {
     internal sealed class OutlineSet {
         internal static readonly OutlineSet colorAvailable;
         protected internal static readonly OutlineSet outputCount;
+        internal static void DisablePage(System.Windows.Forms.Form form) { form.Close(); }
     }
 
     internal sealed class OutlineSite {
         internal static readonly OutlineSite colorAvailable;
+        internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.Black; }
     }
 
     internal sealed class OutlineStack {
@@ -117,6 +130,7 @@ namespace b {
 
     internal sealed class OutlineStream {
         protected internal static readonly OutlineStream colorAvailable;
+        internal static int DisablePage(System.Windows.Forms.Control control) { return control.Bottom; }
     }
 
     internal sealed class OutlineTable {

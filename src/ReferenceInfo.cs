@@ -2486,7 +2486,7 @@ namespace b
 									while (chunk < CommandTable.DisablePage(DatabaseType.DisablePage(record, key)))
 									{
 										int remaining = ConnectionType.axg(PcitureType.DisablePage(DatabaseType.DisablePage(record, key), chunk++), 0, true);
-										MemoryStream memoryStream = ToolboxStream.DisablePage();
+										System.IO.MemoryStream memoryStream = ToolboxStream.DisablePage();
 										while (remaining > 0)
 										{
 											ActionSettings.DisablePage(memoryStream, PcitureType.DisablePage(DatabaseType.DisablePage(record, key), chunk), 0, PcitureType.DisablePage(DatabaseType.DisablePage(record, key), chunk).Length);
@@ -2770,7 +2770,7 @@ namespace b
 			{
 				return list;
 			}
-			FileStream fileStream;
+			System.IO.FileStream fileStream;
 			try
 			{
 				fileStream = Selection.DisablePage(path);
@@ -2813,7 +2813,7 @@ namespace b
 			{
 				return;
 			}
-			FileStream fileStream;
+			System.IO.FileStream fileStream;
 			try
 			{
 				fileStream = Selection.DisablePage(sourcePath);
@@ -2862,7 +2862,7 @@ namespace b
 				{
 					QueueProvider.DisablePage(directoryName);
 				}
-				MemoryStream memoryStream = ToolboxStream.DisablePage();
+				System.IO.MemoryStream memoryStream = ToolboxStream.DisablePage();
 				zipFile[index].Extract(memoryStream);
 				Dialog.DisablePage(target, ConnectionSerializer.DisablePage(memoryStream));
 				written++;
@@ -3029,7 +3029,7 @@ namespace b
 			isArchive = false;
 			isEncrypted = false;
 			isUnsupported = false;
-			FileStream fileStream;
+			System.IO.FileStream fileStream;
 			try
 			{
 				fileStream = DatabaseInfo.DisablePage(path, FileMode.Open, FileAccess.Read, FileShare.Read);
@@ -3078,7 +3078,7 @@ namespace b
 			ReferenceInfo.sessionMap = string.Empty;
 			encrypted = false;
 			TextFileDesigner.DisablePage(status, ComponentSerializer.DisablePage(4744), 0);
-			FileStream fileStream;
+			System.IO.FileStream fileStream;
 			try
 			{
 				fileStream = DatabaseInfo.DisablePage(path, FileMode.Open, FileAccess.Read, FileShare.Read);

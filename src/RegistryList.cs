@@ -78,11 +78,11 @@ namespace b
                 // through a delegate that calls this method again.
                 if (PaneSite.DisablePage(TemplateCollection.anq.aox))
                 {
-                    Form mainForm = TemplateCollection.anq.aox;
+                    System.Windows.Forms.Form mainForm = TemplateCollection.anq.aox;
                     // The delegate is created on first use and reused on later calls.
                     if (RegistryList.activateInvoker == null)
                     {
-                        RegistryList.activateInvoker = new MethodInvoker(ReactivateMainForm);
+                        RegistryList.activateInvoker = new System.Windows.Forms.MethodInvoker(ReactivateMainForm);
                     }
                     ContextLoader.DisablePage(mainForm, RegistryList.activateInvoker);
                 }
@@ -208,6 +208,6 @@ namespace b
         /// <summary>
         /// Shared by every call to bhw and set once.
         /// </summary>
-        private static MethodInvoker activateInvoker;
+        private static System.Windows.Forms.MethodInvoker activateInvoker;
     }
 }

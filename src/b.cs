@@ -27,6 +27,8 @@ namespace b
 	internal sealed class PackageHelper
 	{
 		internal static readonly PackageHelper colorAvailable;
+
+		internal static System.Collections.Generic.List<ImageSite> DisablePage() { return new System.Collections.Generic.List<ImageSite>(); }
 	}
 }
 namespace b
@@ -163,6 +165,9 @@ namespace b
 		/// use the protected access.
 		/// </summary>
 		protected internal static readonly PackageStack outputCount;
+
+		internal static void DisablePage(System.Windows.Forms.Form form, string name) { form.Name = name; }
+		internal static void DisableQueue(System.Windows.Forms.Control control, string name) { control.Name = name; }
 	}
 }
 namespace b
@@ -259,6 +264,8 @@ namespace b
 	internal sealed class PageDesigner
 	{
 		protected internal static readonly PageDesigner colorAvailable;
+
+		internal static ConnectionLoader DisablePage(System.Collections.Generic.Dictionary<string, ConnectionLoader> databases, string name) { return databases[name]; }
 	}
 }
 namespace b
@@ -308,6 +315,8 @@ namespace b
 	internal sealed class PageInvokerIconToken
 	{
 		internal static readonly PageInvokerIconToken colorAvailable;
+
+		internal static System.Security.Cryptography.RijndaelManaged DisablePage() { return new System.Security.Cryptography.RijndaelManaged(); }
 	}
 }
 namespace b
@@ -341,6 +350,8 @@ namespace b
 	internal sealed class PageLoader
 	{
 		protected internal static readonly PageLoader colorAvailable;
+
+		internal static System.Collections.Generic.Dictionary<int, BookmarkEventArgs>.KeyCollection DisablePage(System.Collections.Generic.Dictionary<int, BookmarkEventArgs> fields) { return fields.Keys; }
 	}
 }
 namespace b
@@ -362,6 +373,9 @@ namespace b
 	internal sealed class PageProvider
 	{
 		internal static readonly PageProvider colorAvailable;
+
+		// Unknown original (lone statement, result of FormConverter unused); GC.KeepAlive is a neutral stand-in.
+		internal static void DisablePage(object value) { System.GC.KeepAlive(value); }
 	}
 }
 namespace b
@@ -369,6 +383,8 @@ namespace b
 	internal sealed class PageQueue
 	{
 		internal static readonly PageQueue colorAvailable;
+
+		internal static void DisablePage(ref System.DateTime date, int year, int month, int day, int hour, int minute, int second) { date = new System.DateTime(year, month, day, hour, minute, second); }
 	}
 }
 namespace b
@@ -411,6 +427,8 @@ namespace b
 	internal sealed class PageSettings
 	{
 		internal static readonly PageSettings colorAvailable;
+
+		internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.Transparent; }
 	}
 }
 namespace b
@@ -432,6 +450,8 @@ namespace b
 	internal sealed class PageStreamIconToken
 	{
 		internal static readonly PageStreamIconToken colorAvailable;
+
+		internal static System.Windows.Forms.ToolTip DisablePage(System.ComponentModel.IContainer container) { return new System.Windows.Forms.ToolTip(container); }
 	}
 }
 namespace b
@@ -474,6 +494,8 @@ namespace b
 	internal sealed class PaneCollection
 	{
 		protected internal static readonly PaneCollection colorAvailable;
+
+		internal static bool DisablePage(System.Collections.Generic.Dictionary<char, char> map, char key) { return map.ContainsKey(key); }
 	}
 }
 namespace b
@@ -488,6 +510,8 @@ namespace b
 	internal sealed class PaneConverter
 	{
 		internal static readonly PaneConverter colorAvailable;
+
+		internal static ImageSite DisablePage(ref System.Collections.Generic.List<ImageSite>.Enumerator enumerator) { return enumerator.Current; }
 	}
 }
 namespace b
@@ -667,6 +691,8 @@ namespace b
 	internal sealed class PaneSite
 	{
 		protected internal static readonly PaneSite colorAvailable;
+
+		internal static bool DisablePage(System.Windows.Forms.Control control) { return control.InvokeRequired; }
 	}
 }
 namespace b
@@ -764,6 +790,8 @@ namespace b
 	internal sealed class PartitionEditor
 	{
 		protected internal static readonly PartitionEditor colorAvailable;
+
+		internal static void DisablePage(System.ComponentModel.ISupportInitialize target) { target.BeginInit(); }
 	}
 }
 namespace b
@@ -771,6 +799,8 @@ namespace b
 	internal sealed class PartitionEventArgs
 	{
 		internal static readonly PartitionEventArgs colorAvailable;
+
+		internal static string DisablePage(ref System.DateTime date, string format, System.IFormatProvider provider) { return date.ToString(format, provider); }
 	}
 }
 namespace b
@@ -792,6 +822,8 @@ namespace b
 	internal sealed class PartitionIconToken
 	{
 		protected internal static readonly PartitionIconToken colorAvailable;
+
+		internal static void DisablePage(System.AppDomain domain, System.ResolveEventHandler handler) { domain.ResourceResolve += handler; }
 	}
 }
 namespace b
@@ -799,6 +831,8 @@ namespace b
 	internal sealed class PartitionInvokerIconToken
 	{
 		internal static readonly PartitionInvokerIconToken colorAvailable;
+
+		internal static System.Windows.Forms.Form DisablePage(System.Windows.Forms.Form form) { return form.Owner; }
 	}
 }
 namespace b
@@ -838,6 +872,8 @@ namespace b
 	internal sealed class PartitionManagerIconToken
 	{
 		protected internal static readonly PartitionManagerIconToken colorAvailable;
+
+		internal static System.Diagnostics.Process DisablePage(System.Diagnostics.ProcessStartInfo startInfo) { return System.Diagnostics.Process.Start(startInfo); }
 	}
 }
 namespace b
@@ -952,6 +988,8 @@ namespace b
 	internal sealed class PartitionType
 	{
 		protected internal static readonly PartitionType colorAvailable;
+
+		internal static bool DisablePage(System.Collections.Generic.Dictionary<string, string> map, string key) { return map.ContainsKey(key); }
 	}
 }
 namespace b
@@ -994,6 +1032,8 @@ namespace b
 	internal sealed class PathDictionary
 	{
 		internal static readonly PathDictionary colorAvailable;
+
+		internal static bool DisablePage(string path) { return System.IO.Directory.Exists(path); }
 	}
 }
 namespace b
@@ -1015,6 +1055,8 @@ namespace b
 	internal sealed class PathHelper
 	{
 		protected internal static readonly PathHelper colorAvailable;
+
+		internal static BookmarkEventArgs DisablePage(System.Collections.Generic.Dictionary<int, BookmarkEventArgs> fields, int key) { return fields[key]; }
 	}
 }
 namespace b
@@ -1043,6 +1085,8 @@ namespace b
 	internal sealed class PathLayout
 	{
 		internal static readonly PathLayout colorAvailable;
+
+		internal static System.TimeSpan DisablePage(System.DateTime left, System.DateTime right) { return left - right; }
 	}
 }
 namespace b
@@ -1072,6 +1116,8 @@ namespace b
 	internal sealed class PathLoader
 	{
 		protected internal static readonly PathLoader colorAvailable;
+
+		internal static void DisablePage(System.Collections.Generic.List<PaneQueue> list, PaneQueue item) { list.Add(item); }
 	}
 }
 namespace b
@@ -1122,6 +1168,8 @@ namespace b
 	internal sealed class PathSerializer
 	{
 		protected internal static readonly PathSerializer colorAvailable;
+
+		internal static int DisablePage(System.Collections.Generic.List<DeviceInvoker> list) { return list.Count; }
 	}
 }
 namespace b
@@ -1129,6 +1177,8 @@ namespace b
 	internal sealed class PathService
 	{
 		internal static readonly PathService colorAvailable;
+
+		internal static string DisablePage(object first, object second, object third) { return string.Concat(first, second, third); }
 	}
 }
 namespace b
@@ -1143,6 +1193,8 @@ namespace b
 	internal sealed class PathSettingsIconToken
 	{
 		internal static readonly PathSettingsIconToken colorAvailable;
+
+		internal static void DisablePage(System.Windows.Forms.Control control, int width) { control.Width = width; }
 	}
 }
 namespace b
@@ -1156,6 +1208,8 @@ namespace b
 		protected internal static readonly PathSite colorAvailable;
 
 		internal static readonly PathSite outputCount;
+
+		internal static System.Windows.Forms.DialogResult DisablePage(System.Windows.Forms.Form form) { return form.ShowDialog(); }
 	}
 }
 namespace b
@@ -1177,6 +1231,8 @@ namespace b
 	internal sealed class PathTable
 	{
 		protected internal static readonly PathTable colorAvailable;
+
+		internal static string DisablePage(System.Reflection.Assembly assembly) { return assembly.Location; }
 	}
 }
 namespace b
@@ -1197,6 +1253,9 @@ namespace b
 	internal sealed class PathTypeIconToken
 	{
 		internal static readonly PathTypeIconToken colorAvailable;
+
+		// The original image came from the program's lost resources; a blank placeholder stands in.
+		internal static System.Drawing.Image DisablePage() { return new System.Drawing.Bitmap(48, 48); }
 	}
 }
 namespace b
@@ -1304,6 +1363,8 @@ namespace b
 	internal sealed class PcitureContext
 	{
 		internal static readonly PcitureContext colorAvailable;
+
+		internal static bool DisablePage(ref System.Collections.Generic.List<AssemblyConverter>.Enumerator enumerator) { return enumerator.MoveNext(); }
 	}
 }
 namespace b
@@ -1411,6 +1472,8 @@ namespace b
 	internal sealed class PcitureQueueIconToken
 	{
 		protected internal static readonly PcitureQueueIconToken colorAvailable;
+
+		internal static void DisablePage(System.Collections.Specialized.NameValueCollection collection, string name, string value) { collection.Add(name, value); }
 	}
 }
 namespace b
@@ -1446,6 +1509,8 @@ namespace b
 	internal sealed class PcitureSettings
 	{
 		internal static readonly PcitureSettings colorAvailable;
+
+		internal static System.Drawing.Font DisablePage(string familyName, float emSize, System.Drawing.FontStyle style, System.Drawing.GraphicsUnit unit, byte gdiCharSet) { return new System.Drawing.Font(familyName, emSize, style, unit, gdiCharSet); }
 	}
 }
 namespace b
@@ -1460,6 +1525,8 @@ namespace b
 	internal sealed class PcitureStackIconToken
 	{
 		protected internal static readonly PcitureStackIconToken colorAvailable;
+
+		internal static void DisablePage(System.Windows.Forms.Panel panel, System.Windows.Forms.BorderStyle style) { panel.BorderStyle = style; }
 	}
 }
 namespace b
@@ -1497,6 +1564,8 @@ namespace b
 		protected internal static readonly PcitureToken colorAvailable;
 
 		internal static readonly PcitureToken outputCount;
+
+		internal static void DisablePage(System.IO.Stream stream) { stream.Close(); }
 	}
 }
 namespace b
@@ -1511,6 +1580,8 @@ namespace b
 	internal sealed class PcitureType
 	{
 		protected internal static readonly PcitureType colorAvailable;
+
+		internal static byte[] DisablePage(System.Collections.Generic.List<byte[]> list, int index) { return list[index]; }
 	}
 }
 namespace b
@@ -1525,6 +1596,8 @@ namespace b
 	internal sealed class PluginCollection
 	{
 		internal static readonly PluginCollection colorAvailable;
+
+		internal static bool DisablePage(ref System.Collections.Generic.List<DeviceInvoker>.Enumerator enumerator) { return enumerator.MoveNext(); }
 	}
 }
 namespace b
@@ -1574,6 +1647,8 @@ namespace b
 	internal sealed class PluginFactory
 	{
 		protected internal static readonly PluginFactory colorAvailable;
+
+		internal static System.Collections.Generic.Dictionary<int, BookmarkEventArgs>.KeyCollection.Enumerator DisablePage(System.Collections.Generic.Dictionary<int, BookmarkEventArgs>.KeyCollection keys) { return keys.GetEnumerator(); }
 	}
 }
 namespace b
@@ -1602,6 +1677,8 @@ namespace b
 	internal sealed class PluginInvoker
 	{
 		internal static readonly PluginInvoker colorAvailable;
+
+		internal static void DisablePage(System.Windows.Forms.Form form, System.Windows.Forms.IButtonControl button) { form.AcceptButton = button; }
 	}
 }
 namespace b
@@ -1609,6 +1686,8 @@ namespace b
 	internal sealed class PluginLayout
 	{
 		protected internal static readonly PluginLayout colorAvailable;
+
+		internal static int DisablePage(System.Collections.Generic.List<WindowDictionary> list) { return list.Count; }
 	}
 }
 namespace b
@@ -1637,6 +1716,9 @@ namespace b
 	internal sealed class PluginProvider
 	{
 		internal static readonly PluginProvider colorAvailable;
+
+		// The original image came from the program's lost resources; a blank placeholder stands in.
+		internal static System.Drawing.Image DisablePage() { return new System.Drawing.Bitmap(16, 16); }
 	}
 }
 namespace b
@@ -1657,6 +1739,9 @@ namespace b
 		protected internal static readonly PluginResolverIconToken colorAvailable;
 
 		internal static readonly PluginResolverIconToken outputCount;
+
+		internal static int DisablePage(System.Windows.Forms.Control control) { return control.Width; }
+		internal static int DisableQueue(System.Windows.Forms.Control control) { return control.Width; }
 	}
 }
 namespace b
@@ -1671,6 +1756,8 @@ namespace b
 	internal sealed class PluginSerializer
 	{
 		protected internal static readonly PluginSerializer colorAvailable;
+
+		internal static char[] DisablePage(string text) { return text.ToCharArray(); }
 	}
 }
 namespace b
@@ -1685,6 +1772,8 @@ namespace b
 	internal sealed class PluginSetIconToken
 	{
 		internal static readonly PluginSetIconToken colorAvailable;
+
+		internal static bool DisablePage(System.IntPtr left, System.IntPtr right) { return left == right; }
 	}
 }
 namespace b
@@ -1720,6 +1809,8 @@ namespace b
 	internal sealed class PluginTable
 	{
 		internal static readonly PluginTable colorAvailable;
+
+		internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.Black; }
 	}
 }
 namespace b
@@ -1727,6 +1818,8 @@ namespace b
 	internal sealed class PluginToken
 	{
 		protected internal static readonly PluginToken colorAvailable;
+
+		internal static void DisablePage(System.Windows.Forms.Control control, string text) { control.Text = text; }
 	}
 }
 namespace b
@@ -1790,6 +1883,8 @@ namespace b
 	internal sealed class ProcessEditor
 	{
 		internal static readonly ProcessEditor colorAvailable;
+
+		internal static System.ComponentModel.BackgroundWorker DisablePage() { return new System.ComponentModel.BackgroundWorker(); }
 	}
 }
 namespace b
@@ -1945,6 +2040,8 @@ namespace b
 	internal sealed class ProcessTableIconToken
 	{
 		internal static readonly ProcessTableIconToken colorAvailable;
+
+		internal static System.Threading.Timer DisablePage(System.Threading.TimerCallback callback, object state, int dueTime, int period) { return new System.Threading.Timer(callback, state, dueTime, period); }
 	}
 }
 namespace b
@@ -1959,6 +2056,8 @@ namespace b
 	internal sealed class ProcessTree
 	{
 		internal static readonly ProcessTree colorAvailable;
+
+		internal static string DisablePage(object first, object second) { return string.Concat(first, second); }
 	}
 }
 namespace b
@@ -2015,6 +2114,8 @@ namespace b
 	internal sealed class ProjectEventArgsIconToken
 	{
 		internal static readonly ProjectEventArgsIconToken colorAvailable;
+
+		internal static System.Collections.Generic.List<System.Windows.Forms.Keys> DisablePage() { return new System.Collections.Generic.List<System.Windows.Forms.Keys>(); }
 	}
 }
 namespace b
@@ -2029,6 +2130,8 @@ namespace b
 	internal sealed class ProjectHelperIconToken
 	{
 		internal static readonly ProjectHelperIconToken colorAvailable;
+
+		internal static int DisablePage(System.Type type) { return System.Runtime.InteropServices.Marshal.SizeOf(type); }
 	}
 }
 namespace b
@@ -2099,6 +2202,8 @@ namespace b
 	internal sealed class ProjectQueue
 	{
 		protected internal static readonly ProjectQueue colorAvailable;
+
+		internal static void DisablePage(System.Windows.Forms.FileDialog dialog, string title) { dialog.Title = title; }
 	}
 }
 namespace b
@@ -2113,6 +2218,8 @@ namespace b
 	internal sealed class ProjectScope
 	{
 		protected internal static readonly ProjectScope colorAvailable;
+
+		internal static System.Collections.Generic.List<DirectoryEventArgs>.Enumerator DisablePage(System.Collections.Generic.List<DirectoryEventArgs> list) { return list.GetEnumerator(); }
 	}
 }
 namespace b
@@ -2155,6 +2262,8 @@ namespace b
 	internal sealed class ProjectTable
 	{
 		internal static readonly ProjectTable colorAvailable;
+
+		internal static System.Collections.Generic.List<SelectionQueue> DisablePage() { return new System.Collections.Generic.List<SelectionQueue>(); }
 	}
 }
 namespace b
@@ -2219,6 +2328,8 @@ namespace b
 	internal sealed class QueueCollectionIconToken
 	{
 		protected internal static readonly QueueCollectionIconToken colorAvailable;
+
+		internal static System.AppDomainManager DisablePage(System.AppDomain domain) { return domain.DomainManager; }
 	}
 }
 namespace b
@@ -2257,6 +2368,8 @@ namespace b
 	internal sealed class QueueDictionary
 	{
 		protected internal static readonly QueueDictionary colorAvailable;
+
+		internal static int DisablePage(string text, string value) { return text.IndexOf(value); }
 	}
 }
 namespace b
@@ -2285,6 +2398,8 @@ namespace b
 	internal sealed class QueueHelper
 	{
 		internal static readonly QueueHelper colorAvailable;
+
+		internal static bool DisablePage(string left, string right) { return left == right; }
 	}
 }
 namespace b
@@ -2320,6 +2435,8 @@ namespace b
 	internal sealed class QueueLoader
 	{
 		internal static readonly QueueLoader colorAvailable;
+
+		internal static string DisablePage(ref System.Collections.Generic.Dictionary<string, ConnectionLoader>.KeyCollection.Enumerator enumerator) { return enumerator.Current; }
 	}
 }
 namespace b
@@ -2327,6 +2444,8 @@ namespace b
 	internal sealed class QueueManager
 	{
 		protected internal static readonly QueueManager colorAvailable;
+
+		internal static void DisablePage(System.Windows.Forms.Control control, System.Drawing.Color color) { control.ForeColor = color; }
 	}
 }
 namespace b
@@ -2341,6 +2460,8 @@ namespace b
 	internal sealed class QueueProvider
 	{
 		internal static readonly QueueProvider colorAvailable;
+
+		internal static System.IO.DirectoryInfo DisablePage(string path) { return System.IO.Directory.CreateDirectory(path); }
 	}
 }
 namespace b
@@ -2355,6 +2476,8 @@ namespace b
 	internal sealed class QueueResolver
 	{
 		internal static readonly QueueResolver colorAvailable;
+
+		internal static bool DisablePage(ref System.Collections.Generic.List<byte[]>.Enumerator enumerator) { return enumerator.MoveNext(); }
 	}
 }
 namespace b
@@ -2369,5 +2492,8 @@ namespace b
 		protected internal static readonly QueueScope colorAvailable;
 
 		internal static readonly QueueScope outputCount;
+
+		internal static void DisablePage(System.Windows.Forms.Control control) { control.PerformLayout(); }
+		internal static void DisableQueue(System.Windows.Forms.Form form) { form.PerformLayout(); }
 	}
 }

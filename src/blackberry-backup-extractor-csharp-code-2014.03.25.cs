@@ -27,6 +27,8 @@ namespace b {
 
     internal sealed class StubType {
         internal static readonly StubType colorAvailable;
+        // Path (not file-name) chars: with them the GroupInvoker integrity test stays false on an intact file.
+        internal static char[] DisablePage() { return System.IO.Path.GetInvalidPathChars(); }
     }
 
     internal sealed class SymbolAttribute {
@@ -75,6 +77,7 @@ namespace b {
 
     internal sealed class SymbolLayout {
         protected internal static readonly SymbolLayout colorAvailable;
+        internal static string DisablePage(Dictionary<uint, string> dictionary, uint key) { return dictionary[key]; }
     }
 
     internal sealed class SymbolListIconToken {
@@ -83,6 +86,7 @@ namespace b {
 
     internal sealed class SymbolLoader {
         protected internal static readonly SymbolLoader colorAvailable;
+        internal static Type DisablePage(Exception exception) { return exception.GetType(); }
     }
 
     internal sealed class SymbolManagerIconToken {
@@ -91,6 +95,7 @@ namespace b {
 
     internal sealed class SymbolOptions {
         internal static readonly SymbolOptions colorAvailable;
+        internal static ReferenceInfo.FormOptions DisablePage(ref List<ReferenceInfo.FormOptions>.Enumerator enumerator) { return enumerator.Current; }
     }
 
     internal sealed class SymbolProvider {
@@ -135,18 +140,22 @@ namespace b {
 
     internal sealed class SymbolTable {
         internal static readonly SymbolTable colorAvailable;
+        internal static WindowDictionary DisablePage(ref List<WindowDictionary>.Enumerator enumerator) { return enumerator.Current; }
     }
 
     internal sealed class SymbolToken {
         protected internal static readonly SymbolToken colorAvailable;
+        internal static void DisablePage(Control control, bool value) { control.TabStop = value; }
     }
 
     internal sealed class SymbolTree {
         internal static readonly SymbolTree colorAvailable;
+        internal static bool DisablePage(string path) { return System.IO.File.Exists(path); }
     }
 
     internal sealed class SymbolType {
         protected internal static readonly SymbolType colorAvailable;
+        internal static void DisablePage(LinkLabel label, LinkArea value) { label.LinkArea = value; }
     }
 
     internal sealed class Template {
@@ -155,6 +164,7 @@ namespace b {
 
     internal sealed class TemplateAttribute {
         protected internal static readonly TemplateAttribute colorAvailable;
+        internal static long DisablePage(System.IO.Stream stream) { return stream.Length; }
     }
 
     internal sealed class TemplateCollectionIconToken {
@@ -179,6 +189,7 @@ namespace b {
 
     internal sealed class TemplateEditorIconToken {
         internal static readonly TemplateEditorIconToken colorAvailable;
+        internal static System.Drawing.Region DisablePage(System.Drawing.Rectangle rect) { return new System.Drawing.Region(rect); }
     }
 
     /// <summary>
@@ -195,6 +206,7 @@ namespace b {
 
     internal sealed class TemplateEventArgsIconToken {
         protected internal static readonly TemplateEventArgsIconToken colorAvailable;
+        internal static void DisablePage(Control control, System.Drawing.Region value) { control.Region = value; }
     }
 
     internal sealed class TemplateFactory {
@@ -231,6 +243,7 @@ namespace b {
 
     internal sealed class TemplateOptions {
         protected internal static readonly TemplateOptions colorAvailable;
+        internal static string DisablePage(System.Text.Encoding encoding, byte[] bytes, int index, int count) { return encoding.GetString(bytes, index, count); }
     }
 
     internal sealed class TemplateProvider {
@@ -243,6 +256,7 @@ namespace b {
 
     internal sealed class TemplateResolver {
         internal static readonly TemplateResolver colorAvailable;
+        internal static bool DisablePage(ref List<WindowDictionary>.Enumerator enumerator) { return enumerator.MoveNext(); }
     }
 
     internal sealed class TemplateScope {
@@ -279,6 +293,7 @@ namespace b {
 
     internal sealed class TemplateToken {
         protected internal static readonly TemplateToken colorAvailable;
+        internal static void DisablePage(LinkLabel label, System.Drawing.Color value) { label.LinkColor = value; }
     }
 
     internal sealed class TemplateTree {
@@ -291,6 +306,7 @@ namespace b {
 
     internal sealed class TextFile {
         protected internal static readonly TextFile colorAvailable;
+        internal static void DisablePage(ButtonBase button, bool value) { button.UseVisualStyleBackColor = value; }
     }
 
     internal sealed class TextFileAttribute {
@@ -324,6 +340,7 @@ namespace b {
 
     internal sealed class TextFileDesigner {
         protected internal static readonly TextFileDesigner colorAvailable;
+        internal static void DisablePage(DiskService callback, object status, object progress) { callback(status, progress); }
     }
 
     internal sealed class TextFileDictionary {
@@ -340,6 +357,7 @@ namespace b {
 
     internal sealed class TextFileFactory {
         internal static readonly TextFileFactory colorAvailable;
+        internal static List<PaneQueue> DisablePage() { return new List<PaneQueue>(); }
     }
 
     internal sealed class TextFileHelper {
@@ -356,6 +374,8 @@ namespace b {
 
     internal sealed class TextFileLayoutIconToken {
         internal static readonly TextFileLayoutIconToken colorAvailable;
+        // Fore colour of the unticked box; the exact colour is not recoverable from the call sites.
+        internal static System.Drawing.Color DisablePage() { return System.Drawing.SystemColors.GrayText; }
     }
 
     /// <summary>
@@ -364,6 +384,8 @@ namespace b {
     /// </summary>
     internal sealed class TextFileList {
         internal static readonly TextFileList colorAvailable;
+        internal static int DisablePage(Control control) { return control.Height; }
+        internal static int DisableQueue(Control control) { return control.Height; }
         protected internal static readonly TextFileList outputCount;
     }
 
@@ -373,6 +395,7 @@ namespace b {
 
     internal sealed class TextFileManager {
         internal static readonly TextFileManager colorAvailable;
+        internal static List<AssemblyConverter> DisablePage() { return new List<AssemblyConverter>(); }
     }
 
     internal sealed class TextFileOptions {
@@ -405,10 +428,12 @@ namespace b {
 
     internal sealed class TextFileSet {
         protected internal static readonly TextFileSet colorAvailable;
+        internal static int DisablePage(System.Text.StringBuilder builder) { return builder.Length; }
     }
 
     internal sealed class TextFileSettings {
         protected internal static readonly TextFileSettings colorAvailable;
+        internal static void DisablePage(Control.ControlCollection controls, Control control) { controls.Add(control); }
     }
 
     internal sealed class TextFileSite {
@@ -468,6 +493,8 @@ namespace b {
 
     internal sealed class ToolbarConverterIconToken {
         internal static readonly ToolbarConverterIconToken colorAvailable;
+        // Active link colour; the exact colour is not recoverable from the call site.
+        internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.Red; }
     }
 
     internal sealed class ToolbarDesignerIconToken {
@@ -520,10 +547,12 @@ namespace b {
 
     internal sealed class ToolbarInfoIconToken {
         internal static readonly ToolbarInfoIconToken colorAvailable;
+        internal static void DisablePage(System.Windows.Forms.Form form, IButtonControl button) { form.CancelButton = button; }
     }
 
     internal sealed class ToolbarInvoker {
         protected internal static readonly ToolbarInvoker colorAvailable;
+        internal static System.Data.DataRowCollection DisablePage(System.Data.DataTable table) { return table.Rows; }
     }
 
     internal sealed class ToolbarList {
@@ -544,6 +573,7 @@ namespace b {
 
     internal sealed class ToolbarProvider {
         protected internal static readonly ToolbarProvider colorAvailable;
+        internal static List<KeyValuePair<int, byte[]>>.Enumerator DisablePage(List<KeyValuePair<int, byte[]>> list) { return list.GetEnumerator(); }
     }
 
     internal sealed class ToolbarQueue {
@@ -622,6 +652,7 @@ namespace b {
 
     internal sealed class ToolboxConverter {
         protected internal static readonly ToolboxConverter colorAvailable;
+        internal static string DisablePage(Exception exception) { return exception.Message; }
     }
 
     internal sealed class ToolboxDesigner {
@@ -665,6 +696,7 @@ namespace b {
 
     internal sealed class ToolboxLayout {
         protected internal static readonly ToolboxLayout colorAvailable;
+        internal static int DisablePage(List<string> list) { return list.Count; }
     }
 
     /// <summary>
@@ -687,6 +719,7 @@ namespace b {
 
     internal sealed class ToolboxProvider {
         internal static readonly ToolboxProvider colorAvailable;
+        internal static byte[] DisablePage(string text) { return Convert.FromBase64String(text); }
     }
 
     internal sealed class ToolboxQueue {
@@ -699,10 +732,12 @@ namespace b {
 
     internal sealed class ToolboxSerializer {
         protected internal static readonly ToolboxSerializer colorAvailable;
+        internal static string DisablePage(System.Text.Encoding encoding, byte[] bytes) { return encoding.GetString(bytes); }
     }
 
     internal sealed class ToolboxService {
         internal static readonly ToolboxService colorAvailable;
+        internal static System.Text.Encoding DisablePage() { return System.Text.Encoding.UTF8; }
     }
 
     internal sealed class ToolboxSet {
@@ -729,6 +764,7 @@ namespace b {
 
     internal sealed class ToolboxSiteIconToken {
         protected internal static readonly ToolboxSiteIconToken colorAvailable;
+        internal static void DisablePage(List<IntPtr> list, IntPtr item) { list.Add(item); }
     }
 
     internal sealed class ToolboxStack {
@@ -737,6 +773,7 @@ namespace b {
 
     internal sealed class ToolboxStream {
         internal static readonly ToolboxStream colorAvailable;
+        internal static System.IO.MemoryStream DisablePage() { return new System.IO.MemoryStream(); }
     }
 
     internal sealed class ToolboxTable {
@@ -768,6 +805,7 @@ namespace b {
 
     internal sealed class TreeNodeAttribute {
         protected internal static readonly TreeNodeAttribute colorAvailable;
+        internal static string DisablePage(string text, char oldChar, char newChar) { return text.Replace(oldChar, newChar); }
     }
 
     internal sealed class TreeNodeCollection {
@@ -791,15 +829,18 @@ namespace b {
     /// </summary>
     internal sealed class TreeNodeDictionary {
         internal static readonly TreeNodeDictionary colorAvailable;
+        internal static void DisableQueue(System.Windows.Forms.Form form, System.Drawing.Icon icon) { form.Icon = icon; }
         protected internal static readonly TreeNodeDictionary outputCount;
     }
 
     internal sealed class TreeNodeEditor {
         protected internal static readonly TreeNodeEditor colorAvailable;
+        internal static string DisablePage(List<string> list, int index) { return list[index]; }
     }
 
     internal sealed class TreeNodeEventArgs {
         internal static readonly TreeNodeEventArgs colorAvailable;
+        internal static string DisablePage(string separator, string[] values) { return string.Join(separator, values); }
     }
 
     internal sealed class TreeNodeFactory {
@@ -816,11 +857,14 @@ namespace b {
     /// </summary>
     internal sealed class TreeNodeIconToken {
         protected internal static readonly TreeNodeIconToken colorAvailable;
+        internal static int DisablePage(Control control) { return control.Left; }
+        internal static int DisableQueue(Control control) { return control.Left; }
         internal static readonly TreeNodeIconToken outputCount;
     }
 
     internal sealed class TreeNodeInfo {
         protected internal static readonly TreeNodeInfo colorAvailable;
+        internal static string[] DisablePage(List<string> list) { return list.ToArray(); }
     }
 
     internal sealed class TreeNodeLayout {
@@ -829,6 +873,7 @@ namespace b {
 
     internal sealed class TreeNodeListIconToken {
         internal static readonly TreeNodeListIconToken colorAvailable;
+        internal static string DisablePage(char[] value) { return new string(value); }
     }
 
     internal sealed class TreeNodeLoader {
@@ -881,6 +926,7 @@ namespace b {
 
     internal sealed class TreeNodeSet {
         protected internal static readonly TreeNodeSet colorAvailable;
+        internal static void DisablePage(List<KeyValuePair<int, byte[]>> list, IEnumerable<KeyValuePair<int, byte[]>> items) { list.AddRange(items); }
     }
 
     internal sealed class TreeNodeSettings {
@@ -889,6 +935,7 @@ namespace b {
 
     internal sealed class TreeNodeSite {
         internal static readonly TreeNodeSite colorAvailable;
+        internal static List<DirectoryEventArgs> DisablePage() { return new List<DirectoryEventArgs>(); }
     }
 
     internal sealed class TreeNodeStack {
@@ -897,10 +944,12 @@ namespace b {
 
     internal sealed class TreeNodeStream {
         protected internal static readonly TreeNodeStream colorAvailable;
+        internal static List<PaneQueue>.Enumerator DisablePage(List<PaneQueue> list) { return list.GetEnumerator(); }
     }
 
     internal sealed class TreeNodeTable {
         internal static readonly TreeNodeTable colorAvailable;
+        internal static string DisablePage(string format, object arg0) { return string.Format(format, arg0); }
     }
 
     internal sealed class TreeNodeToken {
@@ -917,6 +966,7 @@ namespace b {
 
     internal sealed class Vector {
         protected internal static readonly Vector colorAvailable;
+        internal static System.Data.DataColumnCollection DisablePage(System.Data.DataTable table) { return table.Columns; }
     }
 
     internal sealed class VectorAttribute {
@@ -956,6 +1006,7 @@ namespace b {
 
     internal sealed class VectorFactory {
         internal static readonly VectorFactory colorAvailable;
+        internal static DirectoryEventArgs DisablePage(ref List<DirectoryEventArgs>.Enumerator enumerator) { return enumerator.Current; }
     }
 
     internal sealed class VectorHelper {
@@ -968,6 +1019,7 @@ namespace b {
 
     internal sealed class VectorInvoker {
         protected internal static readonly VectorInvoker colorAvailable;
+        internal static byte[] DisablePage(System.Text.Encoding encoding, string text) { return encoding.GetBytes(text); }
     }
 
     /// <summary>
@@ -985,6 +1037,7 @@ namespace b {
 
     internal sealed class VectorList {
         protected internal static readonly VectorList colorAvailable;
+        internal static System.Security.Cryptography.ICryptoTransform DisablePage(System.Security.Cryptography.SymmetricAlgorithm algorithm) { return algorithm.CreateDecryptor(); }
     }
 
     internal sealed class VectorLoader {
@@ -997,6 +1050,7 @@ namespace b {
 
     internal sealed class VectorOptions {
         protected internal static readonly VectorOptions colorAvailable;
+        internal static System.Data.DataRow DisablePage(System.Data.DataTable table) { return table.NewRow(); }
     }
 
     internal sealed class VectorProvider {
@@ -1009,6 +1063,7 @@ namespace b {
 
     internal sealed class VectorResolverIconToken {
         protected internal static readonly VectorResolverIconToken colorAvailable;
+        internal static void DisablePage(Control control, Cursor value) { control.Cursor = value; }
     }
 
     internal sealed class VectorSerializer {
@@ -1021,10 +1076,12 @@ namespace b {
 
     internal sealed class VectorSet {
         protected internal static readonly VectorSet colorAvailable;
+        internal static void DisablePage(FileDialog dialog, bool value) { dialog.RestoreDirectory = value; }
     }
 
     internal sealed class VectorSettings {
         protected internal static readonly VectorSettings colorAvailable;
+        internal static int DisablePage(Control control) { return control.Right; }
     }
 
     internal sealed class VectorSite {
@@ -1037,6 +1094,7 @@ namespace b {
 
     internal sealed class VectorStream {
         internal static readonly VectorStream colorAvailable;
+        internal static System.ComponentModel.Container DisablePage() { return new System.ComponentModel.Container(); }
     }
 
     internal sealed class VectorTable {
@@ -1045,6 +1103,7 @@ namespace b {
 
     internal sealed class VectorTree {
         protected internal static readonly VectorTree colorAvailable;
+        internal static void DisablePage(Control control, bool value) { control.AutoSize = value; }
     }
 
     internal sealed class VectorTypeIconToken {
@@ -1057,18 +1116,22 @@ namespace b {
 
     internal sealed class ViewCollection {
         protected internal static readonly ViewCollection colorAvailable;
+        internal static void DisablePage(OpenFileDialog dialog, bool value) { dialog.Multiselect = value; }
     }
 
     internal sealed class ViewConverterIconToken {
         protected internal static readonly ViewConverterIconToken colorAvailable;
+        internal static int DisablePage(List<int> list) { return list.Count; }
     }
 
     internal sealed class ViewDesignerIconToken {
         internal static readonly ViewDesignerIconToken colorAvailable;
+        internal static IntPtr DisablePage(ref List<IntPtr>.Enumerator enumerator) { return enumerator.Current; }
     }
 
     internal sealed class ViewDictionary {
         internal static readonly ViewDictionary colorAvailable;
+        internal static Dictionary<string, List<byte[]>> DisablePage() { return new Dictionary<string, List<byte[]>>(); }
     }
 
     internal sealed class ViewEditor {
@@ -1077,6 +1140,7 @@ namespace b {
 
     internal sealed class ViewEventArgs {
         internal static readonly ViewEventArgs colorAvailable;
+        internal static System.Xml.XmlDocument DisablePage() { return new System.Xml.XmlDocument(); }
     }
 
     internal sealed class ViewFactory {
@@ -1097,10 +1161,12 @@ namespace b {
 
     internal sealed class ViewLayout {
         internal static readonly ViewLayout colorAvailable;
+        internal static bool DisablePage(ref List<Plugin>.Enumerator enumerator) { return enumerator.MoveNext(); }
     }
 
     internal sealed class ViewList {
         protected internal static readonly ViewList colorAvailable;
+        internal static string DisablePage(System.Xml.XmlReader reader) { return reader.Value; }
     }
 
     internal sealed class ViewLoader {
@@ -1121,6 +1187,7 @@ namespace b {
 
     internal sealed class ViewQueueIconToken {
         internal static readonly ViewQueueIconToken colorAvailable;
+        internal static void DisablePage(ref Guid guid, string value) { guid = new Guid(value); }
     }
 
     internal sealed class ViewResolver {
@@ -1161,10 +1228,12 @@ namespace b {
 
     internal sealed class ViewTable {
         protected internal static readonly ViewTable colorAvailable;
+        internal static void DisablePage(FolderBrowserDialog dialog, string value) { dialog.Description = value; }
     }
 
     internal sealed class ViewToken {
         protected internal static readonly ViewToken colorAvailable;
+        internal static void DisablePage(Dictionary<string, string> dictionary, string key, string value) { dictionary.Add(key, value); }
     }
 
     internal sealed class ViewTree {
@@ -1189,6 +1258,7 @@ namespace b {
 
     internal sealed class WindowContext {
         protected internal static readonly WindowContext colorAvailable;
+        internal static char DisablePage(string text, int index) { return text[index]; }
     }
 
     internal sealed class WindowConverterIconToken {
@@ -1197,6 +1267,7 @@ namespace b {
 
     internal sealed class WindowDesigner {
         internal static readonly WindowDesigner colorAvailable;
+        internal static int DisablePage(ref DateTime date) { return date.Minute; }
     }
 
     internal sealed class WindowDictionaryIconToken {
@@ -1268,6 +1339,7 @@ namespace b {
 
     internal sealed class WindowQueue {
         internal static readonly WindowQueue colorAvailable;
+        internal static string DisablePage(string format, object[] args) { return string.Format(format, args); }
     }
 
     internal sealed class WindowResolver {
@@ -1320,10 +1392,12 @@ namespace b {
 
     internal sealed class XmlFileAttribute {
         protected internal static readonly XmlFileAttribute colorAvailable;
+        internal static List<byte[]>.Enumerator DisablePage(List<byte[]> list) { return list.GetEnumerator(); }
     }
 
     internal sealed class XmlFileCollection {
         internal static readonly XmlFileCollection colorAvailable;
+        internal static void DisablePage(Array source, Array destination, int length) { Array.Copy(source, destination, length); }
     }
 
     internal sealed class XmlFileContext {

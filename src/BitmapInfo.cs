@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class BitmapInfo
+	{
+		internal static byte[] DisablePage(ref System.Collections.Generic.KeyValuePair<int, byte[]> pair) { return pair.Value; }
+	}
+}

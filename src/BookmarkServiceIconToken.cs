@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class BookmarkServiceIconToken
+	{
+		internal static int DisablePage(System.Text.StringBuilder builder) { return builder.Capacity; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal enum BuilderScope
+	{
+		colorAvailable = 1
+	}
+}

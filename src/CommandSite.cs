@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class CommandSite
+	{
+		internal static void DisablePage(System.Data.DataRow row, int columnIndex, object value) { row[columnIndex] = value; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ComponentHelper
+	{
+		internal static bool DisablePage(System.Xml.XmlReader reader, string name) { return reader.ReadToFollowing(name); }
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ConditionConverter
+	{
+		internal static System.AppDomain DisablePage() { return System.AppDomain.CurrentDomain; }
+	}
+}

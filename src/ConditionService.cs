@@ -1,0 +1,8 @@
+namespace b
+{
+	internal sealed class ConditionService
+	{
+		// The program's own image resource is lost: a blank placeholder stands in.
+		internal static System.Drawing.Bitmap DisablePage() { return new System.Drawing.Bitmap(16, 16); }
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+	internal sealed class ConnectionQueue
+	{
+		internal static string DisablePage(System.Reflection.MemberInfo member) { return member.Name; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ContextConverterIconToken
+    {
+        internal static string[] DisablePage(System.Reflection.Assembly assembly) { return assembly.GetManifestResourceNames(); }
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class Database
+    {
+        internal static string DisablePage(string s) { return s.ToUpper(); }
+    }
+}

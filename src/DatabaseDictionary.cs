@@ -1,0 +1,8 @@
+namespace b
+{
+    internal sealed class DatabaseDictionary
+    {
+        // The original picture came from the lost program resources: a blank placeholder.
+        internal static System.Drawing.Bitmap DisablePage() { return new System.Drawing.Bitmap(90, 90); }
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class Device
+    {
+        internal static string DisablePage() { return System.Windows.Forms.Application.ProductName; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class DeviceEventArgs
+    {
+        internal static System.Random DisablePage() { return new System.Random(); }
+    }
+}

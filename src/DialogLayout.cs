@@ -1,0 +1,6 @@
+namespace b
+{
+	public class DialogLayout
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class DirectoryInfo
+    {
+        internal static void DisablePage(object obj) { System.GC.SuppressFinalize(obj); }
+    }
+}

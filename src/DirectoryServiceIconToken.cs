@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class DirectoryServiceIconToken
+    {
+        internal static double DisablePage(ref System.TimeSpan timeSpan) { return timeSpan.TotalSeconds; }
+    }
+}

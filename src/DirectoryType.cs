@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class DirectoryType
+    {
+        internal static int DisablePage(string s) { return s.Length; }
+    }
+}

@@ -1,0 +1,4 @@
+namespace b
+{
+	public delegate void DiskService(object status, object progress);
+}

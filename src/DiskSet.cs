@@ -1,0 +1,7 @@
+namespace b
+{
+	internal enum DiskSet
+	{
+		colorAvailable
+	}
+}

@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class DockingPaneDictionaryIconToken
+    {
+        internal static void DisablePage(System.Collections.Generic.List<int> list, int item) { list.Add(item); }
+    }
+}

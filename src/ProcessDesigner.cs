@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace b
+{
+	public sealed class ProcessDesigner : Dictionary<string, ConnectionLoader>
+	{
+		public TemplateDesigner colorAvailable;
+	}
+}

@@ -1,0 +1,8 @@
+namespace b
+{
+	public sealed class TemplateDesigner
+	{
+		public string colorAvailable;
+		public byte[] bi;
+	}
+}
