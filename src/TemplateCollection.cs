@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Net.Mail;
 using System.Windows.Forms;
 
 namespace b
@@ -31,10 +32,15 @@ namespace b
 		public static string versionInitialized = Application.ProductVersion;
 
 		/// <summary>
-		/// The edition: 1 and below is the trial, whose readers stop at five records. It changes
-		/// only when a licence is confirmed, and none can be had.
+		/// The licence: the edition (1 and below is the trial, whose readers stop at five
+		/// records; 0 after a reset), its expiry (MinValue for none), its holder, and the e-mail
+		/// address under which the licence server is asked. Only a confirmed licence could raise
+		/// the edition, and none can be had.
 		/// </summary>
 		private static int edition = 1;
+		private static DateTime expiry = DateTime.MinValue;
+		private static string licenceName;
+		private static string licenceMail;
 
 		/// <summary>
 		/// The start: the report queue and the main window's details, then the main window.
@@ -49,14 +55,143 @@ namespace b
 			TemplateCollection.anq.colorAvailable = Application.ProductName;
 			TemplateCollection.anq.aow = System.Drawing.SystemIcons.Application;
 			TemplateCollection.anq.apc = new List<KeyValuePair<string, string>>();
+			ConfigScope settings = new ConfigScope(TemplateCollection.anq.colorAvailable);
+			string agreement = ComponentSerializer.DisablePage(83963);
+			if (settings.DisableQueue(agreement) != true.ToString())
+			{
+				using (SolutionService agreementWindow = new SolutionService())
+				{
+					agreementWindow.ShowDialog();
+				}
+				if (settings.DisableQueue(agreement) != true.ToString())
+				{
+					return;
+				}
+			}
 			ConditionQueue mainForm = new ConditionQueue();
 			TemplateCollection.anq.aox = mainForm;
+			new ImageInvoker(mainForm.dw, TemplateCollection.anq.apg);
 			Application.Run(mainForm);
 		}
 
 		public static int bgb()
 		{
 			return TemplateCollection.edition;
+		}
+
+		/// <summary>
+		/// The edition's name, a text of the hidden table.
+		/// </summary>
+		public static string DisableQueue(int edition)
+		{
+			return string.Empty;
+		}
+
+		public static DateTime bgc()
+		{
+			return TemplateCollection.expiry;
+		}
+
+		public static string bgl()
+		{
+			return TemplateCollection.licenceName;
+		}
+
+		/// <summary>
+		/// The licence's status: the address it is checked under.
+		/// </summary>
+		public static string bgs()
+		{
+			return TemplateCollection.licenceMail ?? string.Empty;
+		}
+
+		/// <summary>
+		/// Whether the licence server can be asked: an address is known.
+		/// </summary>
+		public static bool bgr()
+		{
+			return TemplateCollection.licenceMail != null;
+		}
+
+		/// <summary>
+		/// Asks the licence server whether a licence is registered under the address; null when
+		/// there is none to ask about.
+		/// </summary>
+		public static bool? bfy()
+		{
+			if (TemplateCollection.licenceMail == null)
+			{
+				return null;
+			}
+			return LicenceServer.DisablePage(TemplateCollection.licenceMail);
+		}
+
+		/// <summary>
+		/// Whether the link strip opens the licence window: while the program holds an edition.
+		/// </summary>
+		public static bool bgj()
+		{
+			return TemplateCollection.edition > 0;
+		}
+
+		/// <summary>
+		/// Purchase and renewal go through the web site.
+		/// </summary>
+		public static void DisableQueue()
+		{
+			ResourceService.DisablePage();
+		}
+
+		/// <summary>
+		/// The reset's first step: forgets the licence's holder, expiry and address.
+		/// </summary>
+		public static void ViewDatabase()
+		{
+			TemplateCollection.licenceName = null;
+			TemplateCollection.licenceMail = null;
+			TemplateCollection.expiry = DateTime.MinValue;
+		}
+
+		/// <summary>
+		/// The reset's second step: the program holds no edition until it starts again.
+		/// </summary>
+		public static void UnregisterDeployment()
+		{
+			TemplateCollection.edition = 0;
+		}
+
+		/// <summary>
+		/// The status link: asks for the e-mail address under which the licence is checked.
+		/// </summary>
+		public static void ExtractTreeNode()
+		{
+			using (ResourceConverter prompt = new ResourceConverter())
+			{
+				prompt.ShowDialog();
+				if (prompt.colorAvailable != null)
+				{
+					TemplateCollection.licenceMail = prompt.colorAvailable;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Whether the prompt's value is an e-mail address.
+		/// </summary>
+		public static bool DisablePage(string mail)
+		{
+			try
+			{
+				return new MailAddress(mail).Address == mail;
+			}
+			catch (FormatException)
+			{
+				return false;
+			}
+			catch (ArgumentException)
+			{
+				return false;
+			}
 		}
 
 		/// <summary>

@@ -48,6 +48,7 @@ public class MainWindowTests
 		ConditionQueue form = new ConditionQueue();
 		TemplateCollection.anq.aox = form;
 		form.Show();
+		form.Activate();
 		Pump(() => Field<System.Windows.Forms.Timer>(form, "progressTimer").Enabled);
 		return form;
 	}
