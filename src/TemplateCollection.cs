@@ -48,6 +48,10 @@ namespace b
 		[STAThread]
 		public static void Main()
 		{
+			if (Environment.OSVersion.Platform == PlatformID.Win32NT && RegistryList.DisablePage())
+			{
+				return;
+			}
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
 			TemplateCollection.anr = new MenuManager(string.Empty, TemplateCollection.versionInitialized, Environment.Version.ToString(), string.Empty);

@@ -94,8 +94,11 @@ public class BackupTests
 	[Fact]
 	public void DecryptingStreamGivesThePlainBytesOnlyForTheRightPassword()
 	{
-		byte[] plain = Encoding.ASCII.GetBytes("Inter@ctive Pager Backup/Restore File\n 32 bytes more");
-		Array.Resize(ref plain, 64);
+		byte[] plain = new byte[64];
+		for (int i = 0; i < plain.Length; i++)
+		{
+			plain[i] = (byte)i;
+		}
 		byte[] salt = new byte[16];
 		byte[] iv = new byte[16];
 		for (int i = 0; i < 16; i++)
