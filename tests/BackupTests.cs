@@ -108,7 +108,8 @@ public class BackupTests
 		}
 		byte[] key = new Rfc2898DeriveBytes("secret", salt, 20000).GetBytes(32);
 		Assert.Equal(key, ResourceToken.ViewDatabase("secret", salt, 20000));
-		byte[] file = ConnectionType.DisableQueue(ConnectionType.DisableQueue(Encoding.ASCII.GetBytes("locked backup\n"), salt), ConnectionType.DisableQueue(iv, Encipher(key, iv, plain)));
+		byte[] entry = ConnectionType.DisableQueue(iv, Encipher(key, iv, plain));
+		byte[] file = ConnectionType.DisableQueue(ConnectionType.DisableQueue(Encoding.ASCII.GetBytes("locked backup\n"), salt), entry);
 		ResourceToken stream = new ResourceToken(new MemoryStream(file), "secret", null);
 		Assert.Equal(64L, stream.Length);
 		Assert.Equal(plain, ReadAll(stream));
@@ -116,7 +117,6 @@ public class BackupTests
 		byte[] wrong = ReadAll(new ResourceToken(new MemoryStream(file), "wrong", null));
 		Assert.Equal(64, wrong.Length);
 		Assert.NotEqual(plain, wrong);
-		byte[] entry = ConnectionType.DisableQueue(iv, Encipher(key, iv, plain));
 		Assert.Equal(plain, ReadAll(new ResourceToken(new MemoryStream(entry), string.Empty, key)));
 	}
 }
