@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Text;
-using System.Text.RegularExpressions;
 
 namespace b
 {
@@ -12,34 +11,19 @@ namespace b
 	internal sealed class StreamStack
 	{
 		/// <summary>
-		/// Makes text usable as a file name: characters a file name cannot hold become '_', and the
-		/// result is trimmed and cut to at most max characters.
+		/// Hands on to FileLoader's file-name-safe name of at most max characters.
 		/// </summary>
 		internal static string DisablePage(string name, int max)
 		{
-			if (name == null)
-			{
-				return string.Empty;
-			}
-			foreach (char invalid in Path.GetInvalidFileNameChars())
-			{
-				name = name.Replace(invalid, '_');
-			}
-			name = name.Trim();
-			return name.Length > max ? name.Substring(0, max).Trim() : name;
+			return FileLoader.DisablePage(name, max);
 		}
 
 		/// <summary>
-		/// The next name in the series name, name (2), name (3), ...
+		/// Hands on to FileLoader's next candidate name.
 		/// </summary>
 		internal static string DisablePage(string name)
 		{
-			Match match = Regex.Match(name, @"^(.*) \((\d+)\)$");
-			if (match.Success)
-			{
-				return string.Format("{0} ({1})", match.Groups[1].Value, int.Parse(match.Groups[2].Value) + 1);
-			}
-			return name + " (2)";
+			return FileLoader.DisableQueue(name);
 		}
 
 		internal static string DisableQueue(string value)
