@@ -58,6 +58,8 @@ namespace b {
 				TextFileSettings.DisablePage(ActivatorSet.DisableQueue(apm), arrow);
 				ActionDictionary.DisablePage(arrow, TreeNodeIconToken.DisablePage(bookmark) - bookmarkDiff - PluginResolverIconToken.DisablePage(arrow));
 				StreamDesignerIconToken.DisablePage(arrow, DiskDesigner.DisablePage(outputCount));
+				// The next, earlier entry goes to the left of the arrow just placed.
+				firstArrowLeft = TreeNodeIconToken.DisablePage(arrow);
 			}
 		}
 

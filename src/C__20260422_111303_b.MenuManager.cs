@@ -65,9 +65,10 @@ namespace b {
 			}
 
 			// One failure stops the loop, so the reports after it are not sent in this call. The
-			// exception goes to the shared handler rather than to the caller.
+			// exception goes to the shared handler rather than to the caller. The reports sent
+			// leave the queue; the rest stay queued for the next call.
+			int cumulativeReportIndex = 0;
 			try {
-				int cumulativeReportIndex = 0;
 				// The count is read on every pass, so reports queued while sending are also picked
 				// up.
 				while (cumulativeReportIndex < ConditionCollectionIconToken.DisablePage(pendingReports)) {
@@ -130,11 +131,14 @@ namespace b {
 					}
 
 					MemoryEventArgsIconToken.DisablePage(webClient, ComponentSerializer.DisablePage(83546), ComponentSerializer.DisablePage(75651), nameValueCollection);
+					webClient.Dispose();
 
 					cumulativeReportIndex++;
 				}
 			} catch (Exception exception) {
 				TemplateCollection.DisablePage(exception);
+			} finally {
+				pendingReports.RemoveRange(0, cumulativeReportIndex);
 			}
 		}
 

@@ -64,6 +64,9 @@ namespace b {
 
 			byte[] encResult = new byte[newLength + 4];
 			DockingPaneAttribute.DisablePage(codeSigner, encResult, 0, newLength);
+			codeSigner.Close();
+			codeSignerTransform.Dispose();
+			rijndaelManaged.Clear();
 
 			// Appends the original length low byte first, which is the order bgt reads it back in.
 			int challengeResult = originalLength;
@@ -114,6 +117,9 @@ namespace b {
 				CryptoStream codeVerifier = MethodStream.DisablePage(inputStream, rijndaelDecryptor, CryptoStreamMode.Read);
 				byte[] paddedDecSignature = new byte[fullLength];
 				DockingPaneAttribute.DisablePage(codeVerifier, paddedDecSignature, 0, fullLength);
+				codeVerifier.Close();
+				rijndaelDecryptor.Dispose();
+				rijndaelManaged.Clear();
 
 				// Only the original length is kept, which drops the zero padding added when
 				// encrypting.

@@ -490,9 +490,9 @@ namespace b
 					}
 				}
 				// pendingProgress is set back to -1 after each use, so the same value is not
-				// applied again on the next tick.
+				// applied again on the next tick; a value that the loader stored meanwhile stays.
 				loadProgressBar.Value = pendingProgress;
-				pendingProgress = -1;
+				Interlocked.CompareExchange(ref pendingProgress, -1, loadProgressBar.Value);
 			}
 		}
 

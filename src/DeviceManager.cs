@@ -50,7 +50,7 @@ namespace b
 				fileInfo = default(OutlineSettings);
 				// Reads the description back so that its own unmanaged subject block can be
 				// released before its memory is freed.
-				DiskConverterIconToken.DisablePage(this.FileInfoPointer, fileInfo);
+				DiskConverterIconToken.DisablePage(this.FileInfoPointer, ref fileInfo);
 				MemoryTypeIconToken.DisablePage(ref fileInfo);
 				ControlTableIconToken.DisablePage(this.FileInfoPointer, ComponentEventArgs.DisablePage(typeof(OutlineSettings).TypeHandle));
 			}

@@ -258,7 +258,7 @@ namespace b
 				slashIndex = 0;
 			}
 			int start = Array.LastIndexOf<char>(path, '.') + 1;
-			if (start == 0 || slashIndex > start)
+			if (start == 0 || slashIndex >= start)
 			{
 				return null;
 			}
@@ -326,7 +326,7 @@ namespace b
 		}
 		public static object ExtractTreeNode(object value)
 		{
-			return FileLoader.ExtractTreeNode(value ?? MethodTable.DisablePage());
+			return value ?? MethodTable.DisablePage();
 		}
 	}
 }

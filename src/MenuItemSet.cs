@@ -196,6 +196,7 @@ namespace b
 			{
 				RegistryKey key = StoreEventArgsIconToken.DisablePage(Microsoft.Win32.Registry.LocalMachine, ComponentSerializer.DisablePage(92710));
 				string[] names = ActivatorInvokerIconToken.DisablePage(key);
+				key.Close();
 				foreach (string name in names)
 				{
 					// Keeps only names of at least 4 characters that pass both prefix and suffix

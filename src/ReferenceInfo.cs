@@ -125,7 +125,7 @@ namespace b
 					return ConnectionFactory.DisablePage(ComponentSerializer.DisablePage(33), parts[0], parts[1]);
 				}
 			}
-			return parts[1];
+			return parts.Length > 1 ? parts[1] : parts[0];
 		}
 		private static string ViewDatabase(byte[] data)
 		{
@@ -2027,6 +2027,11 @@ namespace b
 		private static List<string> UnregisterDeployment(List<string> paths, string prefix)
 		{
 			List<string> list = SolutionStream.DisablePage();
+			// An empty prefix means the folder is absent: it takes no paths.
+			if (QueueHelper.DisablePage(prefix, string.Empty))
+			{
+				return list;
+			}
 			List<string>.Enumerator enumerator = ConditionLayout.DisablePage(paths);
 			try
 			{
@@ -2786,6 +2791,7 @@ namespace b
 			}
 			catch
 			{
+				PcitureToken.DisablePage(fileStream);
 				return list;
 			}
 			for (int index = 0; index < zipFile.Count; index++)
@@ -2804,6 +2810,7 @@ namespace b
 				}
 			}
 			CommandType.DisablePage(zipFile);
+			PcitureToken.DisablePage(fileStream);
 			StoreManager.DisablePage(list);
 			return list;
 		}
@@ -2830,6 +2837,7 @@ namespace b
 			}
 			catch
 			{
+				PcitureToken.DisablePage(fileStream);
 				return;
 			}
 			string prefix = ReferenceInfo.DisablePage(names);
@@ -2868,6 +2876,7 @@ namespace b
 				written++;
 			}
 			CommandType.DisablePage(zipFile);
+			PcitureToken.DisablePage(fileStream);
 		}
 		private static List<DirectoryEventArgs> ReadTaskRecords(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
@@ -3040,10 +3049,12 @@ namespace b
 			}
 			if (TemplateAttribute.DisablePage(fileStream) < 49L)
 			{
+				PcitureToken.DisablePage(fileStream);
 				return false;
 			}
 			byte[] header = new byte[50];
 			DockingPaneAttribute.DisablePage(fileStream, header, 0, header.Length);
+			PcitureToken.DisablePage(fileStream);
 			if (QueueHelper.DisablePage(ConnectionType.DisablePage(header, 0, 2, ComponentSerializer.DisablePage(22)), ComponentSerializer.DisablePage(4438)))
 			{
 				isArchive = true;
@@ -3097,6 +3108,7 @@ namespace b
 				string message2 = ComponentSerializer.DisablePage(4850);
 				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), message2, string.Empty, -1);
 				TextFileDesigner.DisablePage(status, message2, 101);
+				PcitureToken.DisablePage(fileStream);
 				return false;
 			}
 			if (isUnsupported)
@@ -3104,6 +3116,7 @@ namespace b
 				string message3 = ComponentSerializer.DisablePage(4923);
 				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), message3, string.Empty, -1);
 				TextFileDesigner.DisablePage(status, message3, 101);
+				PcitureToken.DisablePage(fileStream);
 				return false;
 			}
 			ReferenceInfo.containerMap = path;
@@ -3119,6 +3132,7 @@ namespace b
 					if (!PartitionDesigner.DisablePage())
 					{
 						TextFileDesigner.DisablePage(status, PartitionDesigner.outputCount, 0);
+						PcitureToken.DisablePage(fileStream);
 						return false;
 					}
 				}

@@ -163,7 +163,7 @@ namespace b
         public static List<IntPtr> bhv(IntPtr a)
         {
             List<IntPtr> list = new List<IntPtr>();
-            int num = 0;
+            int num = 1;
             for (;;)
             {
                 // A null title matches any window.

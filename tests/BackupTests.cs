@@ -34,6 +34,7 @@ public class BackupTests
 		string path = Path.GetTempFileName();
 		File.WriteAllText(path, "not a backup");
 		reports = Load(path, out loaded);
+		File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
 		File.Delete(path);
 		Assert.False(loaded);
 		Assert.Equal(101, reports[reports.Count - 1].Value);

@@ -33,6 +33,12 @@ public class FirstFilesTests
 	}
 
 	[Fact]
+	public void TrustDataReleasesItsFileDescriptionWithItsSubject()
+	{
+		new DeviceManager(new OutlineSettings("program.exe", Guid.NewGuid())).Dispose();
+	}
+
+	[Fact]
 	public void SettingsCipherTurnsDataBackIntoItself()
 	{
 		Partition cipher = new Partition();
