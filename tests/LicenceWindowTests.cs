@@ -120,6 +120,7 @@ public class LicenceWindowTests
 			accept.PerformClick();
 			Assert.Equal(true.ToString(), settings.DisableQueue(key));
 			Assert.True(window.IsDisposed);
+			Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(System.IO.Path.Combine("Software", TemplateCollection.anq.colorAvailable));
 		}
 	}
 
