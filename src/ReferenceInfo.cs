@@ -36,17 +36,17 @@ namespace b
 		private static Dictionary<string, int> taskFieldMap = null;
 		static ReferenceInfo()
 		{
-			Dictionary<char, char> map = RegistryInvoker.DisablePage();
-			ControlResolver.DisablePage(map, 'e', '€');
-			ControlResolver.DisablePage(map, '\n', '\u000C');
-			ControlResolver.DisablePage(map, '<', '[');
-			ControlResolver.DisablePage(map, '/', '\\');
-			ControlResolver.DisablePage(map, '>', ']');
-			ControlResolver.DisablePage(map, '^', '^');
-			ControlResolver.DisablePage(map, '(', '{');
-			ControlResolver.DisablePage(map, '@', '|');
-			ControlResolver.DisablePage(map, ')', '}');
-			ControlResolver.DisablePage(map, '=', '~');
+			Dictionary<char, char> map = new Dictionary<char, char>();
+			map.Add('e', '€');
+			map.Add('\n', '\u000C');
+			map.Add('<', '[');
+			map.Add('/', '\\');
+			map.Add('>', ']');
+			map.Add('^', '^');
+			map.Add('(', '{');
+			map.Add('@', '|');
+			map.Add(')', '}');
+			map.Add('=', '~');
 			ReferenceInfo.escapeMap = map;
 		}
 		private static void DisablePage(object sender, object args)
@@ -65,9 +65,9 @@ namespace b
 			byte kind = data[0];
 			if (kind == 0)
 			{
-				return TemplateOptions.DisablePage(ToolboxService.DisablePage(), data, 1, data.Length - 1);
+				return Encoding.UTF8.GetString(data, 1, data.Length - 1);
 			}
-			return TemplateOptions.DisablePage(OutlineProvider.DisablePage(true, false), data, 1, data.Length - 1);
+			return new UnicodeEncoding(true, false).GetString(data, 1, data.Length - 1);
 		}
 		private static string DisablePage(byte[] data, int offset = 0, string encodingName = "utf-8")
 		{
@@ -77,18 +77,18 @@ namespace b
 			}
 			if (data.Length > 2 && data[0] == 254 && data[1] == 255)
 			{
-				return ToolboxSerializer.DisablePage(OutlineProvider.DisablePage(true, true), data);
+				return new UnicodeEncoding(true, true).GetString(data);
 			}
 			if (data.Length > 3 && data[0] == 239 && data[1] == 187 && data[2] == 191)
 			{
-				return ToolboxSerializer.DisablePage(ToolboxService.DisablePage(), data);
+				return Encoding.UTF8.GetString(data);
 			}
 			int length = data.Length - offset;
 			if (data[data.Length - 1] == 0)
 			{
 				length--;
 			}
-			return TemplateOptions.DisablePage(ConditionLoader.DisablePage(encodingName), data, offset, length);
+			return Encoding.GetEncoding(encodingName).GetString(data, offset, length);
 		}
 		private static string[] SplitNullTerminated(byte[] data, int offset = 0, string encodingName = "utf-8")
 		{
@@ -96,7 +96,7 @@ namespace b
 			{
 				return new string[0];
 			}
-			return ComponentQueue.DisablePage(ReferenceInfo.DisablePage(data, offset, encodingName), new char[1]);
+			return ReferenceInfo.DisablePage(data, offset, encodingName).Split(new char[1]);
 		}
 		private static string DisableQueue(byte[] data)
 		{
@@ -107,7 +107,7 @@ namespace b
 			}
 			if (parts.Length == 2)
 			{
-				return ConnectionFactory.DisablePage(ComponentSerializer.DisablePage(33), parts[1], parts[0]);
+				return string.Format(ComponentSerializer.DisablePage(33), parts[1], parts[0]);
 			}
 			return parts[0];
 		}
@@ -120,9 +120,9 @@ namespace b
 			}
 			if (parts.Length == 2)
 			{
-				if (DirectoryType.DisablePage(parts[0]) > 0)
+				if (parts[0].Length > 0)
 				{
-					return ConnectionFactory.DisablePage(ComponentSerializer.DisablePage(33), parts[0], parts[1]);
+					return string.Format(ComponentSerializer.DisablePage(33), parts[0], parts[1]);
 				}
 			}
 			return parts.Length > 1 ? parts[1] : parts[0];
@@ -134,7 +134,7 @@ namespace b
 			{
 				return string.Empty;
 			}
-			if (DirectoryType.DisablePage(parts[0]) > 0)
+			if (parts[0].Length > 0)
 			{
 				return parts[0];
 			}
@@ -159,8 +159,8 @@ namespace b
 			DateTime result = default(DateTime);
 			try
 			{
-				PageQueue.DisablePage(ref result, year, month, day, hour, minute, second);
-				return XmlFileOptions.DisablePage(ref result);
+				result = new DateTime(year, month, day, hour, minute, second);
+				return result.ToLocalTime();
 			}
 			catch (Exception)
 			{
@@ -171,13 +171,13 @@ namespace b
 		{
 			uint minutes = (uint)(milliseconds / 1000uL / 60uL);
 			DateTime epoch = default(DateTime);
-			StreamSerializer.DisablePage(ref epoch, 1970, 1, 1);
-			DateTime utcTime = ActivityFactory.DisablePage(ref epoch, minutes);
-			DateTime dateTime = XmlFileOptions.DisablePage(ref utcTime);
-			string result = TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(60), dateTime);
+			epoch = new DateTime(1970, 1, 1);
+			DateTime utcTime = epoch.AddMinutes(minutes);
+			DateTime dateTime = utcTime.ToLocalTime();
+			string result = string.Format(ComponentSerializer.DisablePage(60), dateTime);
 			if (!full)
 			{
-				return AssistantLayout.DisablePage(result, 0, DirectoryType.DisablePage(result) - 1);
+				return result.Substring(0, result.Length - 1);
 			}
 			return result;
 		}
@@ -188,14 +188,14 @@ namespace b
 				return string.Empty;
 			}
 			DateTime epoch = default(DateTime);
-			StreamSerializer.DisablePage(ref epoch, 1900, 1, 1);
-			DateTime utcTime = ActivityFactory.DisablePage(ref epoch, days);
-			DateTime dateTime = XmlFileOptions.DisablePage(ref utcTime);
-			return TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(60), dateTime);
+			epoch = new DateTime(1900, 1, 1);
+			DateTime utcTime = epoch.AddMinutes(days);
+			DateTime dateTime = utcTime.ToLocalTime();
+			return string.Format(ComponentSerializer.DisablePage(60), dateTime);
 		}
 		private static List<KeyValuePair<int, byte[]>> ParseFields(byte[] data)
 		{
-			List<KeyValuePair<int, byte[]>> list = DeploymentHelper.DisablePage();
+			List<KeyValuePair<int, byte[]>> list = new List<KeyValuePair<int, byte[]>>();
 			int offset = 0;
 			while (offset < data.Length - 3)
 			{
@@ -207,8 +207,8 @@ namespace b
 					break;
 				}
 				byte[] value = new byte[(int)length];
-				SelectionProvider.DisablePage(data, offset - length, value, 0, length);
-				ServerResolver.DisablePage(list, new KeyValuePair<int, byte[]>((int)type, value));
+				Array.Copy(data, offset - length, value, 0, length);
+				list.Add(new KeyValuePair<int, byte[]>((int)type, value));
 			}
 			return list;
 		}
@@ -219,28 +219,28 @@ namespace b
 			string text = ComponentSerializer.DisablePage(71);
 			if (step > 1)
 			{
-				text = SelectionSettings.DisablePage(text, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(84), step));
+				text = string.Concat(text, string.Format(ComponentSerializer.DisablePage(84), step));
 			}
 			byte kind = data[0];
 			recurrence = ReferenceInfo.DisablePage(kind);
 			switch (recurrence)
 			{
 			case AssemblyContext.outputCount:
-				text = SelectionSettings.DisablePage(text, ComponentSerializer.DisablePage(97));
+				text = string.Concat(text, ComponentSerializer.DisablePage(97));
 				break;
 			case AssemblyContext.parentColor:
-				text = SelectionSettings.DisablePage(text, ComponentSerializer.DisablePage(104));
+				text = string.Concat(text, ComponentSerializer.DisablePage(104));
 				break;
 			case AssemblyContext.sessionMap:
-				text = SelectionSettings.DisablePage(text, ComponentSerializer.DisablePage(113));
+				text = string.Concat(text, ComponentSerializer.DisablePage(113));
 				break;
 			case AssemblyContext.containerMap:
-				text = SelectionSettings.DisablePage(text, ComponentSerializer.DisablePage(124));
+				text = string.Concat(text, ComponentSerializer.DisablePage(124));
 				break;
 			}
 			if (step > 1)
 			{
-				text = SelectionSettings.DisablePage(text, ComponentSerializer.DisablePage(133));
+				text = string.Concat(text, ComponentSerializer.DisablePage(133));
 			}
 			int endDay = ConnectionType.axg(data, 8, true);
 			string endText = string.Empty;
@@ -248,8 +248,8 @@ namespace b
 			if (endDay != -1)
 			{
 				endDate = ReferenceInfo.DisablePage(endDay);
-				endText = TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(136), endDate);
-				text = SelectionSettings.DisablePage(text, endText);
+				endText = string.Format(ComponentSerializer.DisablePage(136), endDate);
+				text = string.Concat(text, endText);
 			}
 			return text;
 		}
@@ -271,74 +271,74 @@ namespace b
 		}
 		public static void DisablePage(ProcessDesigner databases, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			ReferenceInfo.d = LineConverter.DisablePage(databases);
+			ReferenceInfo.d = databases.Count;
 			ReferenceInfo.d += 5;
 			ReferenceInfo.IconToken iconToken = new ReferenceInfo.IconToken();
 			iconToken.colorAvailable = progress;
 			iconToken.ac = state;
 			iconToken.ad = ReferenceInfo.d;
 			iconToken.outputCount = 0;
-			Dictionary<string, ConnectionLoader>.KeyCollection.Enumerator names = ConnectionInvoker.DisablePage(FunctionDesigner.DisablePage(databases));
+			Dictionary<string, ConnectionLoader>.KeyCollection.Enumerator names = databases.Keys.GetEnumerator();
 			try
 			{
-				while (XmlFileList.DisablePage(ref names))
+				while (names.MoveNext())
 				{
-					string name = QueueLoader.DisablePage(ref names);
+					string name = names.Current;
 					XmlFileScope.DisablePage();
-					string namedFolder = BookmarkConverter.DisablePage(outputFolder, name);
-					string otherFolder = BookmarkConverter.DisablePage(outputFolder, BookmarkConverter.DisablePage(ComponentSerializer.DisablePage(161), StreamStack.DisablePage(name, 50)));
-					ConnectionLoader database = new ConnectionLoader(PageDesigner.DisablePage(databases, name));
+					string namedFolder = Path.Combine(outputFolder, name);
+					string otherFolder = Path.Combine(outputFolder, Path.Combine(ComponentSerializer.DisablePage(161), FileLoader.DisablePage(name, 50)));
+					ConnectionLoader database = new ConnectionLoader(databases[name]);
 					if (name != null)
 					{
 						if (ReferenceInfo.databaseKindMap == null)
 						{
-							Dictionary<string, int> dictionary = ResourceInfo.DisablePage(14);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(172), 0);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(207), 1);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(232), 2);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(267), 3);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(284), 3);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(325), 4);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(352), 5);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(369), 5);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(398), 6);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(423), 6);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(460), 7);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(485), 8);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(496), 9);
-							CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(527), 10);
+							Dictionary<string, int> dictionary = new Dictionary<string, int>(14);
+							dictionary.Add(ComponentSerializer.DisablePage(172), 0);
+							dictionary.Add(ComponentSerializer.DisablePage(207), 1);
+							dictionary.Add(ComponentSerializer.DisablePage(232), 2);
+							dictionary.Add(ComponentSerializer.DisablePage(267), 3);
+							dictionary.Add(ComponentSerializer.DisablePage(284), 3);
+							dictionary.Add(ComponentSerializer.DisablePage(325), 4);
+							dictionary.Add(ComponentSerializer.DisablePage(352), 5);
+							dictionary.Add(ComponentSerializer.DisablePage(369), 5);
+							dictionary.Add(ComponentSerializer.DisablePage(398), 6);
+							dictionary.Add(ComponentSerializer.DisablePage(423), 6);
+							dictionary.Add(ComponentSerializer.DisablePage(460), 7);
+							dictionary.Add(ComponentSerializer.DisablePage(485), 8);
+							dictionary.Add(ComponentSerializer.DisablePage(496), 9);
+							dictionary.Add(ComponentSerializer.DisablePage(527), 10);
 							ReferenceInfo.databaseKindMap = dictionary;
 						}
 						int kind = 0;
-						if (FileQueue.DisablePage(ReferenceInfo.databaseKindMap, name, ref kind))
+						if (ReferenceInfo.databaseKindMap.TryGetValue(name, out kind))
 						{
 							switch (kind)
 							{
 							case 0:
-								if (LineProvider.DisablePage(database) > 0)
+								if (database.Count > 0)
 								{
-									ReferenceInfo.DisableQueue(database, BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(538)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.DisableQueue(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(538)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 								}
 								iconToken.outputCount++;
 								continue;
 							case 1:
-								if (LineProvider.DisablePage(database) > 0)
+								if (database.Count > 0)
 								{
 									ReferenceInfo.FindClient(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 								}
 								iconToken.outputCount++;
 								continue;
 							case 2:
-								if (LineProvider.DisablePage(database) > 0)
+								if (database.Count > 0)
 								{
 									ReferenceInfo.DisablePage(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 								}
 								iconToken.outputCount++;
 								continue;
 							case 3:
-								if (LineProvider.DisablePage(database) > 0)
+								if (database.Count > 0)
 								{
-									ReferenceInfo.PublishImage(database, BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(557)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.PublishImage(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(557)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 								}
 								iconToken.outputCount++;
 								continue;
@@ -346,42 +346,42 @@ namespace b
 								iconToken.outputCount++;
 								continue;
 							case 5:
-								if (LineProvider.DisablePage(database) > 0)
+								if (database.Count > 0)
 								{
-									ReferenceInfo.UnregisterDeployment(database, BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(352)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.UnregisterDeployment(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(352)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 								}
 								iconToken.outputCount++;
 								continue;
 							case 6:
-								if (LineProvider.DisablePage(database) > 0)
+								if (database.Count > 0)
 								{
-									ReferenceInfo.IncreaseView(database, BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(570)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.IncreaseView(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(570)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 								}
 								iconToken.outputCount++;
 								continue;
 							case 7:
-								if (LineProvider.DisablePage(database) > 0)
+								if (database.Count > 0)
 								{
 									ReferenceInfo.ShowEditor(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 								}
 								iconToken.outputCount++;
 								continue;
 							case 8:
-								if (LineProvider.DisablePage(database) > 0)
+								if (database.Count > 0)
 								{
 									ReferenceInfo.ExtractTreeNode(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 								}
 								iconToken.outputCount++;
 								continue;
 							case 9:
-								if (LineProvider.DisablePage(database) > 0)
+								if (database.Count > 0)
 								{
-									ReferenceInfo.ViewDatabase(database, BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(587)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.ViewDatabase(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(587)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 								}
 								iconToken.outputCount++;
 								continue;
 							case 10:
-								if (LineProvider.DisablePage(database) > 0)
+								if (database.Count > 0)
 								{
 									ReferenceInfo.UnregisterCommand(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 								}
@@ -390,7 +390,7 @@ namespace b
 							}
 						}
 					}
-					if (LineProvider.DisablePage(database) > 0)
+					if (database.Count > 0)
 					{
 						ReferenceInfo.ProcessServer(database, otherFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 					}
@@ -401,15 +401,15 @@ namespace b
 			{
 				names.Dispose();
 			}
-			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.h, BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(598)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.h, Path.Combine(outputFolder, ComponentSerializer.DisablePage(598)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 			iconToken.outputCount++;
-			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.i, BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(611)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.i, Path.Combine(outputFolder, ComponentSerializer.DisablePage(611)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 			iconToken.outputCount++;
-			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.j, BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(624)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.j, Path.Combine(outputFolder, ComponentSerializer.DisablePage(624)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 			iconToken.outputCount++;
-			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.k, BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(643)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.k, Path.Combine(outputFolder, ComponentSerializer.DisablePage(643)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 			iconToken.outputCount++;
-			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.g, BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(658)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.g, Path.Combine(outputFolder, ComponentSerializer.DisablePage(658)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
 			iconToken.outputCount++;
 			ReferenceInfo.colorAvailable = outputFolder;
 		}
@@ -418,28 +418,28 @@ namespace b
 			ReferenceInfo.IconToken iconToken = (ReferenceInfo.IconToken)state;
 			float total = iconToken.outputCount * 100f / iconToken.ad;
 			total += percent / iconToken.ad;
-			return BuilderSite.DisablePage(iconToken.colorAvailable, iconToken.ac, total, text);
+			return iconToken.colorAvailable.Invoke(iconToken.ac, total, text);
 		}
 		public static DataTable DisablePage(List<Plugin> items)
 		{
-			DataTable dataTable = GroupHelper.DisablePage();
+			DataTable dataTable = new DataTable();
 			foreach (string column in Plugin.DisablePage())
 			{
-				AssistantTable.DisablePage(Vector.DisablePage(dataTable), MenuSite.DisablePage(column));
+				dataTable.Columns.Add(new DataColumn(column));
 			}
-			List<Plugin>.Enumerator enumerator = AspectSettings.DisablePage(items);
+			List<Plugin>.Enumerator enumerator = items.GetEnumerator();
 			try
 			{
-				while (ViewLayout.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					Plugin item = NodeSite.DisablePage(ref enumerator);
+					Plugin item = enumerator.Current;
 					string[] values = item.DisableQueue();
-					DataRow dataRow = VectorOptions.DisablePage(dataTable);
+					DataRow dataRow = dataTable.NewRow();
 					for (int index = 0; index < values.Length; index++)
 					{
-						CommandSite.DisablePage(dataRow, index, values[index]);
+						dataRow[index] = values[index];
 					}
-					ConditionOptions.DisablePage(ToolbarInvoker.DisablePage(dataTable), dataRow);
+					dataTable.Rows.Add(dataRow);
 				}
 			}
 			finally
@@ -450,13 +450,13 @@ namespace b
 		}
 		private static int DisablePage(Dictionary<string, List<byte[]>> record)
 		{
-			if (SelectionCollection.DisablePage(record, ComponentSerializer.DisablePage(673)))
+			if (record.ContainsKey(ComponentSerializer.DisablePage(673)))
 			{
-				if (SelectionCollection.DisablePage(record, ComponentSerializer.DisablePage(690)))
+				if (record.ContainsKey(ComponentSerializer.DisablePage(690)))
 				{
-					if (SelectionCollection.DisablePage(record, ComponentSerializer.DisablePage(707)))
+					if (record.ContainsKey(ComponentSerializer.DisablePage(707)))
 					{
-						return CommandTable.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(673)));
+						return record[ComponentSerializer.DisablePage(673)].Count;
 					}
 				}
 			}
@@ -464,18 +464,18 @@ namespace b
 		}
 		private static int DisableQueue(Dictionary<string, List<byte[]>> record)
 		{
-			if (SelectionCollection.DisablePage(record, ComponentSerializer.DisablePage(724)))
+			if (record.ContainsKey(ComponentSerializer.DisablePage(724)))
 			{
-				if (SelectionCollection.DisablePage(record, ComponentSerializer.DisablePage(739)))
+				if (record.ContainsKey(ComponentSerializer.DisablePage(739)))
 				{
-					return MenuItemTree.DisablePage(CommandTable.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(724))), CommandTable.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(739))));
+					return Math.Min(record[ComponentSerializer.DisablePage(724)].Count, record[ComponentSerializer.DisablePage(739)].Count);
 				}
 			}
 			return 0;
 		}
 		public static int DisablePage(ConnectionLoader database)
 		{
-			Dictionary<string, List<byte[]>> record = AddinFactory.DisablePage(database, 0);
+			Dictionary<string, List<byte[]>> record = database[0];
 			int count = ReferenceInfo.DisableQueue(record);
 			if (count == 0)
 			{
@@ -485,16 +485,16 @@ namespace b
 		}
 		public static List<Plugin> DisablePage(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			List<Plugin> list = DriveLoader.DisablePage();
-			Dictionary<string, List<byte[]>> record = AddinFactory.DisablePage(database, 0);
+			List<Plugin> list = new List<Plugin>();
+			Dictionary<string, List<byte[]>> record = database[0];
 			int moduleCount = ReferenceInfo.DisablePage(record);
-			Dictionary<uint, string> names = DockingPaneSite.DisablePage();
-			Dictionary<uint, string> versions = DockingPaneSite.DisablePage();
+			Dictionary<uint, string> names = new Dictionary<uint, string>();
+			Dictionary<uint, string> versions = new Dictionary<uint, string>();
 			for (int index = 0; index < moduleCount; index++)
 			{
-				uint id = ConnectionType.axh(PcitureType.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(673)), index), 0, true);
-				RegistryCollection.DisablePage(names, id, ReferenceInfo.DisablePage(PcitureType.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(707)), index), 0, ComponentSerializer.DisablePage(22)));
-				RegistryCollection.DisablePage(versions, id, ReferenceInfo.DisablePage(PcitureType.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(690)), index), 0, ComponentSerializer.DisablePage(22)));
+				uint id = ConnectionType.axh(record[ComponentSerializer.DisablePage(673)][index], 0, true);
+				names[id] = ReferenceInfo.DisablePage(record[ComponentSerializer.DisablePage(707)][index], 0, ComponentSerializer.DisablePage(22));
+				versions[id] = ReferenceInfo.DisablePage(record[ComponentSerializer.DisablePage(690)][index], 0, ComponentSerializer.DisablePage(22));
 			}
 			int entryCount = ReferenceInfo.DisableQueue(record);
 			int added = 0;
@@ -505,40 +505,40 @@ namespace b
 					break;
 				}
 				Plugin plugin = new Plugin();
-				byte[] data = PcitureType.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(724)), index);
+				byte[] data = record[ComponentSerializer.DisablePage(724)][index];
 				plugin.sessionMap = ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22));
-				uint key = ConnectionType.axh(PcitureType.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(739)), index), 0, true);
-				plugin.colorAvailable = !ResourceLoader.DisablePage(names, key) ? TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(756), key) : SymbolLayout.DisablePage(names, key);
-				plugin.outputCount = !ResourceLoader.DisablePage(versions, key) ? TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(756), key) : SymbolLayout.DisablePage(versions, key);
-				plugin.parentColor = ReferenceInfo.DisablePage(ConnectionType.axi(PcitureType.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(783)), index), 0, true), true);
-				plugin.af = ConnectionType.axh(PcitureType.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(798)), index), 0, true) == 2u;
+				uint key = ConnectionType.axh(record[ComponentSerializer.DisablePage(739)][index], 0, true);
+				plugin.colorAvailable = !names.ContainsKey(key) ? string.Format(ComponentSerializer.DisablePage(756), key) : names[key];
+				plugin.outputCount = !versions.ContainsKey(key) ? string.Format(ComponentSerializer.DisablePage(756), key) : versions[key];
+				plugin.parentColor = ReferenceInfo.DisablePage(ConnectionType.axi(record[ComponentSerializer.DisablePage(783)][index], 0, true), true);
+				plugin.af = ConnectionType.axh(record[ComponentSerializer.DisablePage(798)][index], 0, true) == 2u;
 				added++;
-				ConnectionCollection.DisablePage(list, plugin);
+				list.Add(plugin);
 				if (progress != null)
 				{
-					if (!BuilderSite.DisablePage(progress, state, index * 50f / entryCount, string.Empty))
+					if (!progress.Invoke(state, index * 50f / entryCount, string.Empty))
 					{
 						break;
 					}
 				}
 			}
 			added = 0;
-			Dictionary<uint, string>.KeyCollection.Enumerator ids = FormProvider.DisablePage(DialogAttribute.DisablePage(versions));
+			Dictionary<uint, string>.KeyCollection.Enumerator ids = versions.Keys.GetEnumerator();
 			try
 			{
-				while (RegistryLayout.DisablePage(ref ids))
+				while (ids.MoveNext())
 				{
-					uint current = BitmapConverter.DisablePage(ref ids);
+					uint current = ids.Current;
 					if (TemplateCollection.bgb() <= 1 && added == 5)
 					{
 						break;
 					}
 					Plugin plugin2 = new Plugin();
-					plugin2.outputCount = SymbolLayout.DisablePage(versions, current);
-					plugin2.colorAvailable = SymbolLayout.DisablePage(names, current);
+					plugin2.outputCount = versions[current];
+					plugin2.colorAvailable = names[current];
 					plugin2.ag = true;
 					added++;
-					ConnectionCollection.DisablePage(list, plugin2);
+					list.Add(plugin2);
 				}
 			}
 			finally
@@ -549,24 +549,24 @@ namespace b
 		}
 		public static void DisablePage(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			BuilderSite.DisablePage(progress, state, 0f, ComponentSerializer.DisablePage(813));
+			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(813));
 			List<Plugin> list = ReferenceInfo.DisablePage(database, progress, state);
-			if (!SymbolTree.DisablePage(outputFolder))
+			if (!File.Exists(outputFolder))
 			{
-				QueueProvider.DisablePage(outputFolder);
+				Directory.CreateDirectory(outputFolder);
 			}
-			List<string> lines = SolutionStream.DisablePage();
+			List<string> lines = new List<string>();
 			int count = 0;
-			int total = BuilderLayout.DisablePage(list);
-			List<Plugin>.Enumerator enumerator = AspectSettings.DisablePage(list);
+			int total = list.Count;
+			List<Plugin>.Enumerator enumerator = list.GetEnumerator();
 			try
 			{
-				while (ViewLayout.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					Plugin current = NodeSite.DisablePage(ref enumerator);
-					SolutionType.DisablePage(lines, DeploymentTable.DisablePage(current.DisableQueue()));
+					Plugin current = enumerator.Current;
+					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
 					count++;
-					if (progress != null && !BuilderSite.DisablePage(progress, state, 50f + count * 50f / total, string.Empty))
+					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -576,58 +576,58 @@ namespace b
 			{
 				enumerator.Dispose();
 			}
-			StoreManager.DisablePage(lines);
-			StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(876)), DeploymentTable.DisablePage(Plugin.DisablePage(), TreeNodeInfo.DisablePage(lines)), CommandStack.DisablePage());
+			lines.Sort();
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(876)), DeploymentTable.DisablePage(Plugin.DisablePage(), lines.ToArray()), Encoding.Unicode);
 		}
 		public static List<WindowDictionary> awp(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			List<WindowDictionary> list = DockingPaneQueue.DisablePage();
+			List<WindowDictionary> list = new List<WindowDictionary>();
 			int count = 0;
-			int total = LineProvider.DisablePage(database);
-			List<Dictionary<string, List<byte[]>>>.Enumerator records = ReferenceLoader.DisablePage(database);
+			int total = database.Count;
+			List<Dictionary<string, List<byte[]>>>.Enumerator records = database.GetEnumerator();
 			try
 			{
-				while (OptionsSet.DisablePage(ref records))
+				while (records.MoveNext())
 				{
-					Dictionary<string, List<byte[]>> record = GroupList.DisablePage(ref records);
+					Dictionary<string, List<byte[]>> record = records.Current;
 					if (TemplateCollection.bgb() <= 1 && count == 5)
 					{
 						break;
 					}
 					WindowDictionary item = new WindowDictionary();
-					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = EmulatorEditor.DisablePage(ReferenceSerializer.DisablePage(record));
+					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = record.Keys.GetEnumerator();
 					try
 					{
-						while (FormScope.DisablePage(ref keys))
+						while (keys.MoveNext())
 						{
-							string key = DialogEventArgs.DisablePage(ref keys);
-							byte[] data = PcitureType.DisablePage(DatabaseType.DisablePage(record, key), 0);
+							string key = keys.Current;
+							byte[] data = record[key][0];
 							if (key == null)
 							{
 								continue;
 							}
-							if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(911)))
+							if (key == ComponentSerializer.DisablePage(911))
 							{
 								if (data.Length > 12 && data[8] == 0)
 								{
 									byte length = data[9];
 									string text = ReferenceInfo.DisablePage(data, 10, ReferenceInfo.DisablePage());
-									if (DirectoryType.DisablePage(text) > length)
+									if (text.Length > length)
 									{
-										text = AssistantLayout.DisablePage(text, 0, length);
+										text = text.Substring(0, length);
 									}
 									item.colorAvailable = text;
 								}
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(926)))
+							else if (key == ComponentSerializer.DisablePage(926))
 							{
 								if (data.Length > 4 && data[0] == 0)
 								{
 									byte length2 = data[1];
 									string text2 = ReferenceInfo.DisablePage(data, 2, ReferenceInfo.DisablePage());
-									if (DirectoryType.DisablePage(text2) > length2)
+									if (text2.Length > length2)
 									{
-										text2 = AssistantLayout.DisablePage(text2, 0, length2);
+										text2 = text2.Substring(0, length2);
 									}
 									item.outputCount = text2;
 								}
@@ -639,8 +639,8 @@ namespace b
 						keys.Dispose();
 					}
 					count++;
-					IconFactory.DisablePage(list, item);
-					if (progress != null && !BuilderSite.DisablePage(progress, state, count * 50f / total, string.Empty))
+					list.Add(item);
+					if (progress != null && !progress.Invoke(state, count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -654,24 +654,24 @@ namespace b
 		}
 		public static void DisableQueue(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			BuilderSite.DisablePage(progress, state, 0f, ComponentSerializer.DisablePage(941));
+			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(941));
 			List<WindowDictionary> list = ReferenceInfo.awp(database, progress, state);
-			if (!SymbolTree.DisablePage(outputFolder))
+			if (!File.Exists(outputFolder))
 			{
-				QueueProvider.DisablePage(outputFolder);
+				Directory.CreateDirectory(outputFolder);
 			}
-			List<string> lines = SolutionStream.DisablePage();
+			List<string> lines = new List<string>();
 			int count = 0;
-			int total = PluginLayout.DisablePage(list);
-			List<WindowDictionary>.Enumerator enumerator = EditorContext.DisablePage(list);
+			int total = list.Count;
+			List<WindowDictionary>.Enumerator enumerator = list.GetEnumerator();
 			try
 			{
-				while (TemplateResolver.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					WindowDictionary current = SymbolTable.DisablePage(ref enumerator);
-					SolutionType.DisablePage(lines, DeploymentTable.DisablePage(current.DisableQueue()));
+					WindowDictionary current = enumerator.Current;
+					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
 					count++;
-					if (progress != null && !BuilderSite.DisablePage(progress, state, 50f + count * 50f / total, string.Empty))
+					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -681,29 +681,29 @@ namespace b
 			{
 				enumerator.Dispose();
 			}
-			StoreManager.DisablePage(lines);
-			StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(988)), DeploymentTable.DisablePage(WindowDictionary.DisablePage(), TreeNodeInfo.DisablePage(lines)), CommandStack.DisablePage());
+			lines.Sort();
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(988)), DeploymentTable.DisablePage(WindowDictionary.DisablePage(), lines.ToArray()), Encoding.Unicode);
 		}
 		public static DataTable DisablePage(List<PaneQueue> items)
 		{
-			DataTable dataTable = GroupHelper.DisablePage();
+			DataTable dataTable = new DataTable();
 			foreach (string column in PaneQueue.UnregisterDeployment())
 			{
-				AssistantTable.DisablePage(Vector.DisablePage(dataTable), MenuSite.DisablePage(column));
+				dataTable.Columns.Add(new DataColumn(column));
 			}
-			List<PaneQueue>.Enumerator enumerator = TreeNodeStream.DisablePage(items);
+			List<PaneQueue>.Enumerator enumerator = items.GetEnumerator();
 			try
 			{
-				while (DialogSerializer.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					PaneQueue item = ResourceTable.DisablePage(ref enumerator);
+					PaneQueue item = enumerator.Current;
 					string[] values = item.ViewDatabase();
-					DataRow dataRow = VectorOptions.DisablePage(dataTable);
+					DataRow dataRow = dataTable.NewRow();
 					for (int index = 0; index < values.Length; index++)
 					{
-						CommandSite.DisablePage(dataRow, index, values[index]);
+						dataRow[index] = values[index];
 					}
-					ConditionOptions.DisablePage(ToolbarInvoker.DisablePage(dataTable), dataRow);
+					dataTable.Rows.Add(dataRow);
 				}
 			}
 			finally
@@ -714,28 +714,28 @@ namespace b
 		}
 		public static List<PaneQueue> awq(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			List<PaneQueue> list = TextFileFactory.DisablePage();
+			List<PaneQueue> list = new List<PaneQueue>();
 			int count = 0;
-			int total = LineProvider.DisablePage(database);
-			List<Dictionary<string, List<byte[]>>>.Enumerator records = ReferenceLoader.DisablePage(database);
+			int total = database.Count;
+			List<Dictionary<string, List<byte[]>>>.Enumerator records = database.GetEnumerator();
 			try
 			{
-				while (OptionsSet.DisablePage(ref records))
+				while (records.MoveNext())
 				{
-					Dictionary<string, List<byte[]>> record = GroupList.DisablePage(ref records);
+					Dictionary<string, List<byte[]>> record = records.Current;
 					if (TemplateCollection.bgb() <= 1 && count == 5)
 					{
 						break;
 					}
 					PaneQueue item = new PaneQueue();
 					bool packed = false;
-					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = EmulatorEditor.DisablePage(ReferenceSerializer.DisablePage(record));
+					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = record.Keys.GetEnumerator();
 					try
 					{
-						while (FormScope.DisablePage(ref keys))
+						while (keys.MoveNext())
 						{
-							string key = DialogEventArgs.DisablePage(ref keys);
-							if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1015)))
+							string key = keys.Current;
+							if (key == ComponentSerializer.DisablePage(1015))
 							{
 								packed = true;
 							}
@@ -745,39 +745,39 @@ namespace b
 					{
 						keys.Dispose();
 					}
-					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys2 = EmulatorEditor.DisablePage(ReferenceSerializer.DisablePage(record));
+					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys2 = record.Keys.GetEnumerator();
 					try
 					{
-						while (FormScope.DisablePage(ref keys2))
+						while (keys2.MoveNext())
 						{
-							string key2 = DialogEventArgs.DisablePage(ref keys2);
-							List<KeyValuePair<int, byte[]>> fields = DeploymentHelper.DisablePage();
+							string key2 = keys2.Current;
+							List<KeyValuePair<int, byte[]>> fields = new List<KeyValuePair<int, byte[]>>();
 							if (packed)
 							{
-								if (EditorResolver.DisablePage(key2, ComponentSerializer.DisablePage(1015)))
+								if (key2 != ComponentSerializer.DisablePage(1015))
 								{
 									continue;
 								}
-								for (int index = 0; index < CommandTable.DisablePage(DatabaseType.DisablePage(record, key2)); index++)
+								for (int index = 0; index < record[key2].Count; index++)
 								{
-									TreeNodeSet.DisablePage(fields, ReferenceInfo.ParseFields(PcitureType.DisablePage(DatabaseType.DisablePage(record, key2), index)));
+									fields.AddRange(ReferenceInfo.ParseFields(record[key2][index]));
 								}
 							}
 							else
 							{
-								for (int index2 = 0; index2 < CommandTable.DisablePage(DatabaseType.DisablePage(record, key2)); index2++)
+								for (int index2 = 0; index2 < record[key2].Count; index2++)
 								{
-									ServerResolver.DisablePage(fields, new KeyValuePair<int, byte[]>(ContextList.DisablePage(ConditionSettings.DisablePage(key2, 5)), PcitureType.DisablePage(DatabaseType.DisablePage(record, key2), index2)));
+									fields.Add(new KeyValuePair<int, byte[]>(int.Parse(key2.Substring(5)), record[key2][index2]));
 								}
 							}
-							List<KeyValuePair<int, byte[]>>.Enumerator fieldEnumerator = ToolbarProvider.DisablePage(fields);
+							List<KeyValuePair<int, byte[]>>.Enumerator fieldEnumerator = fields.GetEnumerator();
 							try
 							{
-								while (BitmapEditor.DisablePage(ref fieldEnumerator))
+								while (fieldEnumerator.MoveNext())
 								{
-									KeyValuePair<int, byte[]> field = MenuItemDictionary.DisablePage(ref fieldEnumerator);
-									int type = AspectEventArgs.DisablePage(ref field);
-									byte[] data = BitmapInfo.DisablePage(ref field);
+									KeyValuePair<int, byte[]> field = fieldEnumerator.Current;
+									int type = field.Key;
+									byte[] data = field.Value;
 									string text = ReferenceInfo.DisablePage(data, 0, ReferenceInfo.DisablePage());
 									string wideText = ReferenceInfo.DisablePage(data, 1, ComponentSerializer.DisablePage(1030));
 									switch (type)
@@ -789,7 +789,7 @@ namespace b
 										item.colorAvailable = wideText;
 										break;
 									case 3:
-										item.fontSet = LineCollection.DisablePage(text);
+										item.fontSet = text.Trim();
 										break;
 									case 4:
 										item.outputCount = text;
@@ -822,35 +822,35 @@ namespace b
 										break;
 									}
 									case 11:
-										if (DirectoryType.DisablePage(item.rootData) > 0)
+										if (item.rootData.Length > 0)
 										{
-											item.rootData = SelectionSettings.DisablePage(item.rootData, ComponentSerializer.DisablePage(1041));
+											item.rootData = string.Concat(item.rootData, ComponentSerializer.DisablePage(1041));
 										}
-										item.rootData = SelectionSettings.DisablePage(item.rootData, ReferenceInfo.DisableQueue(data));
+										item.rootData = string.Concat(item.rootData, ReferenceInfo.DisableQueue(data));
 										break;
 									case 12:
 										item.versionInitialized = ReferenceInfo.DisablePage(data, out item.ai, out item.aj, out item.optionsInitialized);
 										break;
 									case 20:
-										if (DirectoryType.DisablePage(item.wrapperInstance) > 0)
+										if (item.wrapperInstance.Length > 0)
 										{
-											item.wrapperInstance = SelectionSettings.DisablePage(item.wrapperInstance, ComponentSerializer.DisablePage(1041));
+											item.wrapperInstance = string.Concat(item.wrapperInstance, ComponentSerializer.DisablePage(1041));
 										}
-										item.wrapperInstance = SelectionSettings.DisablePage(item.wrapperInstance, ReferenceInfo.DisableQueue(data));
+										item.wrapperInstance = string.Concat(item.wrapperInstance, ReferenceInfo.DisableQueue(data));
 										break;
 									case 21:
-										if (DirectoryType.DisablePage(item.filterMap) > 0)
+										if (item.filterMap.Length > 0)
 										{
-											item.filterMap = SelectionSettings.DisablePage(item.filterMap, ComponentSerializer.DisablePage(1041));
+											item.filterMap = string.Concat(item.filterMap, ComponentSerializer.DisablePage(1041));
 										}
-										item.filterMap = SelectionSettings.DisablePage(item.filterMap, ReferenceInfo.DisableQueue(data));
+										item.filterMap = string.Concat(item.filterMap, ReferenceInfo.DisableQueue(data));
 										break;
 									case 22:
-										if (DirectoryType.DisablePage(item.versionInstance) > 0)
+										if (item.versionInstance.Length > 0)
 										{
-											item.versionInstance = SelectionSettings.DisablePage(item.versionInstance, ComponentSerializer.DisablePage(1041));
+											item.versionInstance = string.Concat(item.versionInstance, ComponentSerializer.DisablePage(1041));
 										}
-										item.versionInstance = SelectionSettings.DisablePage(item.versionInstance, ReferenceInfo.DisableQueue(data));
+										item.versionInstance = string.Concat(item.versionInstance, ReferenceInfo.DisableQueue(data));
 										break;
 									case 28:
 										switch (data[0])
@@ -893,8 +893,8 @@ namespace b
 						keys2.Dispose();
 					}
 					count++;
-					PathLoader.DisablePage(list, item);
-					if (progress != null && !BuilderSite.DisablePage(progress, state, count * 50f / total, string.Empty))
+					list.Add(item);
+					if (progress != null && !progress.Invoke(state, count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -908,26 +908,26 @@ namespace b
 		}
 		public static void UnregisterDeployment(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			BuilderSite.DisablePage(progress, state, 0f, ComponentSerializer.DisablePage(1122));
+			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(1122));
 			List<PaneQueue> list = ReferenceInfo.awq(database, progress, state);
-			if (!SymbolTree.DisablePage(outputFolder))
+			if (!File.Exists(outputFolder))
 			{
-				QueueProvider.DisablePage(outputFolder);
+				Directory.CreateDirectory(outputFolder);
 			}
-			List<string> entries = SolutionStream.DisablePage();
-			List<string> lines = SolutionStream.DisablePage();
+			List<string> entries = new List<string>();
+			List<string> lines = new List<string>();
 			int count = 0;
-			int total = ResourceResolver.DisablePage(list);
-			List<PaneQueue>.Enumerator enumerator = TreeNodeStream.DisablePage(list);
+			int total = list.Count;
+			List<PaneQueue>.Enumerator enumerator = list.GetEnumerator();
 			try
 			{
-				while (DialogSerializer.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					PaneQueue current = ResourceTable.DisablePage(ref enumerator);
-					SolutionType.DisablePage(lines, DeploymentTable.DisablePage(current.DisableQueue()));
-					SolutionType.DisablePage(entries, current.axc());
+					PaneQueue current = enumerator.Current;
+					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
+					entries.Add(current.axc());
 					count++;
-					if (progress != null && !BuilderSite.DisablePage(progress, state, 50f + count * 50f / total, string.Empty))
+					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -937,50 +937,50 @@ namespace b
 			{
 				enumerator.Dispose();
 			}
-			StoreManager.DisablePage(lines);
-			StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(1167)), DeploymentTable.DisablePage(PaneQueue.DisablePage(), TreeNodeInfo.DisablePage(lines)), CommandStack.DisablePage());
-			StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(1192)), DeploymentTable.DisablePage(entries), (Encoding)ReferenceSet.DisablePage(false));
+			lines.Sort();
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1167)), DeploymentTable.DisablePage(PaneQueue.DisablePage(), lines.ToArray()), Encoding.Unicode);
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1192)), DeploymentTable.DisablePage(entries), new UTF8Encoding(false));
 		}
 		public static List<ImageSite> awr(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			List<ImageSite> list = PackageHelper.DisablePage();
+			List<ImageSite> list = new List<ImageSite>();
 			int count = 0;
-			int total = LineProvider.DisablePage(database);
-			List<Dictionary<string, List<byte[]>>>.Enumerator records = ReferenceLoader.DisablePage(database);
+			int total = database.Count;
+			List<Dictionary<string, List<byte[]>>>.Enumerator records = database.GetEnumerator();
 			try
 			{
-				while (OptionsSet.DisablePage(ref records))
+				while (records.MoveNext())
 				{
-					Dictionary<string, List<byte[]>> record = GroupList.DisablePage(ref records);
+					Dictionary<string, List<byte[]>> record = records.Current;
 					if (TemplateCollection.bgb() <= 1 && count == 5)
 					{
 						break;
 					}
 					ImageSite item = new ImageSite();
-					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = EmulatorEditor.DisablePage(ReferenceSerializer.DisablePage(record));
+					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = record.Keys.GetEnumerator();
 					try
 					{
-						while (FormScope.DisablePage(ref keys))
+						while (keys.MoveNext())
 						{
-							string key = DialogEventArgs.DisablePage(ref keys);
-							byte[] data = PcitureType.DisablePage(DatabaseType.DisablePage(record, key), 0);
+							string key = keys.Current;
+							byte[] data = record[key][0];
 							if (key == null)
 							{
 								continue;
 							}
-							if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1217)))
+							if (key == ComponentSerializer.DisablePage(1217))
 							{
 								item.containerMap = StreamStack.UnregisterDeployment((int)ConnectionType.axh(data, 0, true));
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1230)))
+							else if (key == ComponentSerializer.DisablePage(1230))
 							{
 								item.colorAvailable = ReferenceInfo.DisablePage(ConnectionType.axi(data, 0, true), true);
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1243)))
+							else if (key == ComponentSerializer.DisablePage(1243))
 							{
 								item.outputCount = ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22));
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1258)))
+							else if (key == ComponentSerializer.DisablePage(1258))
 							{
 								switch (data[0] & 3)
 								{
@@ -994,19 +994,19 @@ namespace b
 									break;
 								}
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1273)))
+							else if (key == ComponentSerializer.DisablePage(1273))
 							{
-								List<byte[]>.Enumerator values = XmlFileAttribute.DisablePage(DatabaseType.DisablePage(record, key));
+								List<byte[]>.Enumerator values = record[key].GetEnumerator();
 								try
 								{
-									while (QueueResolver.DisablePage(ref values))
+									while (values.MoveNext())
 									{
-										byte[] value = XmlFileInfo.DisablePage(ref values);
-										if (DirectoryType.DisablePage(item.parentColor) > 0)
+										byte[] value = values.Current;
+										if (item.parentColor.Length > 0)
 										{
-											item.parentColor = SelectionSettings.DisablePage(item.parentColor, ComponentSerializer.DisablePage(1318));
+											item.parentColor = string.Concat(item.parentColor, ComponentSerializer.DisablePage(1318));
 										}
-										item.parentColor = SelectionSettings.DisablePage(item.parentColor, ReferenceInfo.DisablePage(value, 0, ComponentSerializer.DisablePage(22)));
+										item.parentColor = string.Concat(item.parentColor, ReferenceInfo.DisablePage(value, 0, ComponentSerializer.DisablePage(22)));
 									}
 								}
 								finally
@@ -1021,8 +1021,8 @@ namespace b
 						keys.Dispose();
 					}
 					count++;
-					DialogService.DisablePage(list, item);
-					if (progress != null && !BuilderSite.DisablePage(progress, state, count * 50f / total, string.Empty))
+					list.Add(item);
+					if (progress != null && !progress.Invoke(state, count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -1036,24 +1036,24 @@ namespace b
 		}
 		public static void ViewDatabase(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			BuilderSite.DisablePage(progress, state, 0f, ComponentSerializer.DisablePage(1321));
+			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(1321));
 			List<ImageSite> list = ReferenceInfo.awr(database, progress, state);
-			if (!SymbolTree.DisablePage(outputFolder))
+			if (!File.Exists(outputFolder))
 			{
-				QueueProvider.DisablePage(outputFolder);
+				Directory.CreateDirectory(outputFolder);
 			}
-			List<string> lines = SolutionStream.DisablePage();
+			List<string> lines = new List<string>();
 			int count = 0;
-			int total = DirectoryContext.DisablePage(list);
-			List<ImageSite>.Enumerator enumerator = Node.DisablePage(list);
+			int total = list.Count;
+			List<ImageSite>.Enumerator enumerator = list.GetEnumerator();
 			try
 			{
-				while (ConditionScope.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					ImageSite current = PaneConverter.DisablePage(ref enumerator);
-					SolutionType.DisablePage(lines, DeploymentTable.DisablePage(current.DisableQueue()));
+					ImageSite current = enumerator.Current;
+					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
 					count++;
-					if (progress != null && !BuilderSite.DisablePage(progress, state, 50f + count * 50f / total, string.Empty))
+					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -1063,29 +1063,29 @@ namespace b
 			{
 				enumerator.Dispose();
 			}
-			StoreManager.DisablePage(lines);
-			StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(1360)), DeploymentTable.DisablePage(ImageSite.DisablePage(), TreeNodeInfo.DisablePage(lines)), CommandStack.DisablePage());
+			lines.Sort();
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1360)), DeploymentTable.DisablePage(ImageSite.DisablePage(), lines.ToArray()), Encoding.Unicode);
 		}
 		public static DataTable DisablePage(List<ReferenceInfo.FormOptions> items)
 		{
-			DataTable dataTable = GroupHelper.DisablePage();
+			DataTable dataTable = new DataTable();
 			foreach (string column in ReferenceInfo.FormOptions.axa())
 			{
-				AssistantTable.DisablePage(Vector.DisablePage(dataTable), MenuSite.DisablePage(column));
+				dataTable.Columns.Add(new DataColumn(column));
 			}
-			List<ReferenceInfo.FormOptions>.Enumerator enumerator = ConfigTree.DisablePage(items);
+			List<ReferenceInfo.FormOptions>.Enumerator enumerator = items.GetEnumerator();
 			try
 			{
-				while (IconProvider.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					ReferenceInfo.FormOptions item = SymbolOptions.DisablePage(ref enumerator);
+					ReferenceInfo.FormOptions item = enumerator.Current;
 					string[] values = item.ViewDatabase();
-					DataRow dataRow = VectorOptions.DisablePage(dataTable);
+					DataRow dataRow = dataTable.NewRow();
 					for (int index = 0; index < values.Length; index++)
 					{
-						CommandSite.DisablePage(dataRow, index, values[index]);
+						dataRow[index] = values[index];
 					}
-					ConditionOptions.DisablePage(ToolbarInvoker.DisablePage(dataTable), dataRow);
+					dataTable.Rows.Add(dataRow);
 				}
 			}
 			finally
@@ -1096,54 +1096,54 @@ namespace b
 		}
 		public static List<ReferenceInfo.FormOptions> aws(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			List<ReferenceInfo.FormOptions> list = ConnectionStack.DisablePage();
+			List<ReferenceInfo.FormOptions> list = new List<FormOptions>();
 			int count = 0;
-			int total = LineProvider.DisablePage(database);
-			List<Dictionary<string, List<byte[]>>>.Enumerator records = ReferenceLoader.DisablePage(database);
+			int total = database.Count;
+			List<Dictionary<string, List<byte[]>>>.Enumerator records = database.GetEnumerator();
 			try
 			{
-				while (OptionsSet.DisablePage(ref records))
+				while (records.MoveNext())
 				{
-					Dictionary<string, List<byte[]>> record = GroupList.DisablePage(ref records);
+					Dictionary<string, List<byte[]>> record = records.Current;
 					if (TemplateCollection.bgb() <= 1 && count == 5)
 					{
 						break;
 					}
 					ReferenceInfo.FormOptions item = new ReferenceInfo.FormOptions();
-					bool packed = SelectionCollection.DisablePage(record, ComponentSerializer.DisablePage(1015));
-					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = EmulatorEditor.DisablePage(ReferenceSerializer.DisablePage(record));
+					bool packed = record.ContainsKey(ComponentSerializer.DisablePage(1015));
+					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = record.Keys.GetEnumerator();
 					try
 					{
-						while (FormScope.DisablePage(ref keys))
+						while (keys.MoveNext())
 						{
-							string key = DialogEventArgs.DisablePage(ref keys);
-							List<KeyValuePair<int, byte[]>> fields = DeploymentHelper.DisablePage();
+							string key = keys.Current;
+							List<KeyValuePair<int, byte[]>> fields = new List<KeyValuePair<int, byte[]>>();
 							if (packed)
 							{
-								if (EditorResolver.DisablePage(key, ComponentSerializer.DisablePage(1015)))
+								if (key != ComponentSerializer.DisablePage(1015))
 								{
 									continue;
 								}
-								for (int index = 0; index < CommandTable.DisablePage(DatabaseType.DisablePage(record, key)); index++)
+								for (int index = 0; index < record[key].Count; index++)
 								{
-									TreeNodeSet.DisablePage(fields, ReferenceInfo.ParseFields(PcitureType.DisablePage(DatabaseType.DisablePage(record, key), index)));
+									fields.AddRange(ReferenceInfo.ParseFields(record[key][index]));
 								}
 							}
 							else
 							{
-								for (int index2 = 0; index2 < CommandTable.DisablePage(DatabaseType.DisablePage(record, key)); index2++)
+								for (int index2 = 0; index2 < record[key].Count; index2++)
 								{
-									ServerResolver.DisablePage(fields, new KeyValuePair<int, byte[]>(ContextList.DisablePage(ConditionSettings.DisablePage(key, 5)), PcitureType.DisablePage(DatabaseType.DisablePage(record, key), index2)));
+									fields.Add(new KeyValuePair<int, byte[]>(int.Parse(key.Substring(5)), record[key][index2]));
 								}
 							}
-							List<KeyValuePair<int, byte[]>>.Enumerator fieldEnumerator = ToolbarProvider.DisablePage(fields);
+							List<KeyValuePair<int, byte[]>>.Enumerator fieldEnumerator = fields.GetEnumerator();
 							try
 							{
-								while (BitmapEditor.DisablePage(ref fieldEnumerator))
+								while (fieldEnumerator.MoveNext())
 								{
-									KeyValuePair<int, byte[]> field = MenuItemDictionary.DisablePage(ref fieldEnumerator);
-									int type = AspectEventArgs.DisablePage(ref field);
-									byte[] data = BitmapInfo.DisablePage(ref field);
+									KeyValuePair<int, byte[]> field = fieldEnumerator.Current;
+									int type = field.Key;
+									byte[] data = field.Value;
 									string text = ReferenceInfo.DisablePage(data, 0, ReferenceInfo.DisablePage());
 									string prefixed = ReferenceInfo.DisablePage(data);
 									switch (type)
@@ -1164,7 +1164,7 @@ namespace b
 										item.nameSet = text;
 										break;
 									case 64:
-										item.colorInitialized = LineCollection.DisablePage(text);
+										item.colorInitialized = text.Trim();
 										break;
 									case 65:
 										item.addressCount = text;
@@ -1203,7 +1203,7 @@ namespace b
 										item.sessionMap = text;
 										break;
 									case 1:
-										if (DirectoryType.DisablePage(item.optionsCount) == 0)
+										if (item.optionsCount.Length == 0)
 										{
 											item.optionsCount = text;
 										}
@@ -1213,31 +1213,31 @@ namespace b
 										}
 										break;
 									case 32:
-										if (DirectoryType.DisablePage(item.outputCount) == 0)
+										if (item.outputCount.Length == 0)
 										{
 											item.outputCount = text;
 										}
 										else
 										{
-											if (DirectoryType.DisablePage(item.parentColor) > 0)
+											if (item.parentColor.Length > 0)
 											{
-												item.parentColor = SelectionSettings.DisablePage(item.parentColor, ComponentSerializer.DisablePage(1318));
+												item.parentColor = string.Concat(item.parentColor, ComponentSerializer.DisablePage(1318));
 											}
-											item.parentColor = SelectionSettings.DisablePage(item.parentColor, text);
+											item.parentColor = string.Concat(item.parentColor, text);
 										}
 										break;
 									case 160:
-										if (DirectoryType.DisablePage(item.outputCount) == 0)
+										if (item.outputCount.Length == 0)
 										{
 											item.outputCount = prefixed;
 										}
 										else
 										{
-											if (DirectoryType.DisablePage(item.parentColor) > 0)
+											if (item.parentColor.Length > 0)
 											{
-												item.parentColor = SelectionSettings.DisablePage(item.parentColor, ComponentSerializer.DisablePage(1318));
+												item.parentColor = string.Concat(item.parentColor, ComponentSerializer.DisablePage(1318));
 											}
-											item.parentColor = SelectionSettings.DisablePage(item.parentColor, prefixed);
+											item.parentColor = string.Concat(item.parentColor, prefixed);
 										}
 										break;
 									case 161:
@@ -1265,34 +1265,34 @@ namespace b
 										item.lastHandler = text;
 										break;
 									case 6:
-										item.filterMap = DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(1318), string.Empty);
+										item.filterMap = text.Replace(ComponentSerializer.DisablePage(1318), string.Empty);
 										break;
 									case 16:
-										item.wrapperInstance = DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(1318), string.Empty);
+										item.wrapperInstance = text.Replace(ComponentSerializer.DisablePage(1318), string.Empty);
 										break;
 									case 7:
-										item.lockHeader = DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(1318), string.Empty);
+										item.lockHeader = text.Replace(ComponentSerializer.DisablePage(1318), string.Empty);
 										break;
 									case 17:
-										item.versionInstance = DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(1318), string.Empty);
+										item.versionInstance = text.Replace(ComponentSerializer.DisablePage(1318), string.Empty);
 										break;
 									case 8:
-										item.rootData = DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(1318), string.Empty);
+										item.rootData = text.Replace(ComponentSerializer.DisablePage(1318), string.Empty);
 										break;
 									case 19:
-										item.fontSet = DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(1318), string.Empty);
+										item.fontSet = text.Replace(ComponentSerializer.DisablePage(1318), string.Empty);
 										break;
 									case 9:
-										item.optionsInitialized = DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(1318), string.Empty);
+										item.optionsInitialized = text.Replace(ComponentSerializer.DisablePage(1318), string.Empty);
 										break;
 									case 3:
-										item.optionsEnabled = DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(1318), string.Empty);
+										item.optionsEnabled = text.Replace(ComponentSerializer.DisablePage(1318), string.Empty);
 										break;
 									case 20:
-										item.lineHandle = DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(1318), string.Empty);
+										item.lineHandle = text.Replace(ComponentSerializer.DisablePage(1318), string.Empty);
 										break;
 									case 18:
-										item.currentOptions = DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(1318), string.Empty);
+										item.currentOptions = text.Replace(ComponentSerializer.DisablePage(1318), string.Empty);
 										break;
 									case 10:
 										item.timerCollection = text;
@@ -1338,8 +1338,8 @@ namespace b
 						keys.Dispose();
 					}
 					count++;
-					Disk.DisablePage(list, item);
-					if (progress != null && !BuilderSite.DisablePage(progress, state, count * 33f / total, string.Empty))
+					list.Add(item);
+					if (progress != null && !progress.Invoke(state, count * 33f / total, string.Empty))
 					{
 						break;
 					}
@@ -1353,51 +1353,51 @@ namespace b
 		}
 		public static void IncreaseView(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			BuilderSite.DisablePage(progress, state, 0f, ComponentSerializer.DisablePage(1379));
+			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(1379));
 			List<ReferenceInfo.FormOptions> list = ReferenceInfo.aws(database, progress, state);
-			if (!SymbolTree.DisablePage(outputFolder))
+			if (!File.Exists(outputFolder))
 			{
-				QueueProvider.DisablePage(outputFolder);
+				Directory.CreateDirectory(outputFolder);
 			}
-			List<string> lines = SolutionStream.DisablePage();
-			StringBuilder allCards = ConditionHelper.DisablePage();
+			List<string> lines = new List<string>();
+			StringBuilder allCards = new StringBuilder();
 			int count = 0;
-			int total = AssistantConverter.DisablePage(list);
-			List<string> usedNames = SolutionStream.DisablePage();
-			List<ReferenceInfo.FormOptions>.Enumerator enumerator = ConfigTree.DisablePage(list);
+			int total = list.Count;
+			List<string> usedNames = new List<string>();
+			List<ReferenceInfo.FormOptions>.Enumerator enumerator = list.GetEnumerator();
 			try
 			{
-				while (IconProvider.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					ReferenceInfo.FormOptions current = SymbolOptions.DisablePage(ref enumerator);
+					ReferenceInfo.FormOptions current = enumerator.Current;
 					count++;
-					string name = StreamStack.DisablePage(RegistryStream.DisablePage(current.outputCount, ComponentSerializer.DisablePage(1318), current.parentColor), 50);
-					if (DirectoryType.DisablePage(name) == 0)
+					string name = FileLoader.DisablePage(string.Concat(current.outputCount, ComponentSerializer.DisablePage(1318), current.parentColor), 50);
+					if (name.Length == 0)
 					{
-						name = StreamStack.DisablePage(current.containerMap, 50);
+						name = FileLoader.DisablePage(current.containerMap, 50);
 					}
-					if (DirectoryType.DisablePage(name) == 0 || WindowContext.DisablePage(name, 0) == '_' || QueueDictionary.DisablePage(name, ComponentSerializer.DisablePage(1424)) > 0)
+					if (name.Length == 0 || name[0] == '_' || name.IndexOf(ComponentSerializer.DisablePage(1424)) > 0)
 					{
-						name = TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(1429), count);
+						name = string.Format(ComponentSerializer.DisablePage(1429), count);
 					}
 					else
 					{
-						name = StreamStack.DisableQueue(name);
+						name = name.Trim();
 					}
 					string card = current.axb();
-					ControlToken.DisablePage(allCards, card);
-					while (CommandInvoker.DisablePage(usedNames, Database.DisablePage(name)))
+					allCards.Append(card);
+					while (usedNames.Contains(name.ToUpper()))
 					{
-						name = StreamStack.DisablePage(name);
+						name = FileLoader.DisableQueue(name);
 					}
-					SolutionType.DisablePage(usedNames, Database.DisablePage(name));
-					StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, SelectionSettings.DisablePage(name, ComponentSerializer.DisablePage(1460))), card, MenuItemQueue.DisablePage());
-					SolutionType.DisablePage(lines, DeploymentTable.DisablePage(current.awz()));
+					usedNames.Add(name.ToUpper());
+					File.WriteAllText(Path.Combine(outputFolder, string.Concat(name, ComponentSerializer.DisablePage(1460))), card, Encoding.UTF8);
+					lines.Add(DeploymentTable.DisablePage(current.awz()));
 					if (current.colorAvailable.Length > 0)
 					{
-						StreamStack.DisableQueue(BookmarkConverter.DisablePage(outputFolder, SelectionSettings.DisablePage(name, ComponentSerializer.DisablePage(1469))), current.colorAvailable);
+						File.WriteAllBytes(Path.Combine(outputFolder, string.Concat(name, ComponentSerializer.DisablePage(1469))), current.colorAvailable);
 					}
-					if (progress != null && !BuilderSite.DisablePage(progress, state, 33f + count * 67f / total, string.Empty))
+					if (progress != null && !progress.Invoke(state, 33f + count * 67f / total, string.Empty))
 					{
 						break;
 					}
@@ -1407,39 +1407,39 @@ namespace b
 			{
 				enumerator.Dispose();
 			}
-			StoreManager.DisablePage(lines);
-			StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(1478)), DeploymentTable.DisablePage(ReferenceInfo.FormOptions.awy(), TreeNodeInfo.DisablePage(lines)), CommandStack.DisablePage());
-			StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(1495)), ComponentAttribute.DisablePage(allCards), MenuItemQueue.DisablePage());
+			lines.Sort();
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1478)), DeploymentTable.DisablePage(ReferenceInfo.FormOptions.awy(), lines.ToArray()), Encoding.Unicode);
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1495)), allCards.ToString(), Encoding.UTF8);
 		}
 		private static List<string> ReadEntryNames(ConnectionLoader database)
 		{
-			List<string> list = SolutionStream.DisablePage();
-			List<Dictionary<string, List<byte[]>>>.Enumerator records = ReferenceLoader.DisablePage(database);
+			List<string> list = new List<string>();
+			List<Dictionary<string, List<byte[]>>>.Enumerator records = database.GetEnumerator();
 			try
 			{
-				while (OptionsSet.DisablePage(ref records))
+				while (records.MoveNext())
 				{
-					Dictionary<string, List<byte[]>> record = GroupList.DisablePage(ref records);
+					Dictionary<string, List<byte[]>> record = records.Current;
 					string name = string.Empty;
 					bool isDirectory = false;
-					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = EmulatorEditor.DisablePage(ReferenceSerializer.DisablePage(record));
+					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = record.Keys.GetEnumerator();
 					try
 					{
-						while (FormScope.DisablePage(ref keys))
+						while (keys.MoveNext())
 						{
-							string key = DialogEventArgs.DisablePage(ref keys);
-							byte[] data = PcitureType.DisablePage(DatabaseType.DisablePage(record, key), 0);
+							string key = keys.Current;
+							byte[] data = record[key][0];
 							if (key == null)
 							{
 								continue;
 							}
-							if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1512)))
+							if (key == ComponentSerializer.DisablePage(1512))
 							{
 								name = ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22));
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1525)))
+							else if (key == ComponentSerializer.DisablePage(1525))
 							{
-								if (QueueHelper.DisablePage(ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22)), ComponentSerializer.DisablePage(1538)))
+								if (ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22)) == ComponentSerializer.DisablePage(1538))
 								{
 									isDirectory = true;
 								}
@@ -1450,16 +1450,16 @@ namespace b
 					{
 						keys.Dispose();
 					}
-					if (DirectoryType.DisablePage(name) != 0)
+					if (name.Length != 0)
 					{
 						if (isDirectory)
 						{
-							if (!DriveFactory.DisablePage(name, ComponentSerializer.DisablePage(1551)))
+							if (!name.EndsWith(ComponentSerializer.DisablePage(1551)))
 							{
-								name = SelectionSettings.DisablePage(name, ComponentSerializer.DisablePage(1551));
+								name = string.Concat(name, ComponentSerializer.DisablePage(1551));
 							}
 						}
-						SolutionType.DisablePage(list, TreeNodeAttribute.DisablePage(name, '\\', '/'));
+						list.Add(name.Replace('\\', '/'));
 					}
 				}
 			}
@@ -1467,45 +1467,45 @@ namespace b
 			{
 				records.Dispose();
 			}
-			StoreManager.DisablePage(list);
+			list.Sort();
 			return list;
 		}
 		private static string DisablePage(string path)
 		{
-			if (!SelectionSerializer.DisablePage(path, ComponentSerializer.DisablePage(1551)))
+			if (!path.Contains(ComponentSerializer.DisablePage(1551)))
 			{
 				return string.Empty;
 			}
-			if (DriveFactory.DisablePage(path, ComponentSerializer.DisablePage(1551)))
+			if (path.EndsWith(ComponentSerializer.DisablePage(1551)))
 			{
-				return ReferenceInfo.DisablePage(AssistantLayout.DisablePage(path, 0, DirectoryType.DisablePage(path) - 1));
+				return ReferenceInfo.DisablePage(path.Substring(0, path.Length - 1));
 			}
-			return AssistantLayout.DisablePage(path, 0, ImageToken.DisablePage(path, ComponentSerializer.DisablePage(1551)) + 1);
+			return path.Substring(0, path.LastIndexOf(ComponentSerializer.DisablePage(1551)) + 1);
 		}
 		private static string DisablePage(List<string> paths)
 		{
-			if (ToolboxLayout.DisablePage(paths) == 0)
+			if (paths.Count == 0)
 			{
 				return string.Empty;
 			}
-			if (QueueHelper.DisablePage(TreeNodeEditor.DisablePage(paths, 0), ComponentSerializer.DisablePage(1551)))
+			if (paths[0] == ComponentSerializer.DisablePage(1551))
 			{
 				return ComponentSerializer.DisablePage(1551);
 			}
-			string prefix = ReferenceInfo.DisablePage(TreeNodeEditor.DisablePage(paths, 0));
-			List<string>.Enumerator enumerator = ConditionLayout.DisablePage(paths);
+			string prefix = ReferenceInfo.DisablePage(paths[0]);
+			List<string>.Enumerator enumerator = paths.GetEnumerator();
 			try
 			{
-				while (AspectQueue.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					string current = AspectLayout.DisablePage(ref enumerator);
-					if (!BuilderInvoker.DisablePage(current, prefix))
+					string current = enumerator.Current;
+					if (!current.StartsWith(prefix))
 					{
 						string candidate = current;
-						while (!BuilderInvoker.DisablePage(prefix, candidate))
+						while (!prefix.StartsWith(candidate))
 						{
 							candidate = ReferenceInfo.DisablePage(candidate);
-							if (QueueHelper.DisablePage(candidate, string.Empty))
+							if (candidate == string.Empty)
 							{
 								return string.Empty;
 							}
@@ -1524,14 +1524,14 @@ namespace b
 		{
 			string prefix = ReferenceInfo.DisablePage(names);
 			int processed = 0;
-			int total = LineProvider.DisablePage(database);
+			int total = database.Count;
 			int written = 0;
-			List<Dictionary<string, List<byte[]>>>.Enumerator records = ReferenceLoader.DisablePage(database);
+			List<Dictionary<string, List<byte[]>>>.Enumerator records = database.GetEnumerator();
 			try
 			{
-				while (OptionsSet.DisablePage(ref records))
+				while (records.MoveNext())
 				{
-					Dictionary<string, List<byte[]>> record = GroupList.DisablePage(ref records);
+					Dictionary<string, List<byte[]>> record = records.Current;
 					if (TemplateCollection.bgb() <= 1 && written == 5)
 					{
 						break;
@@ -1539,33 +1539,33 @@ namespace b
 					string name = string.Empty;
 					bool isDirectory = false;
 					byte[] content = new byte[0];
-					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = EmulatorEditor.DisablePage(ReferenceSerializer.DisablePage(record));
+					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = record.Keys.GetEnumerator();
 					try
 					{
-						while (FormScope.DisablePage(ref keys))
+						while (keys.MoveNext())
 						{
-							string key = DialogEventArgs.DisablePage(ref keys);
-							byte[] data = PcitureType.DisablePage(DatabaseType.DisablePage(record, key), 0);
+							string key = keys.Current;
+							byte[] data = record[key][0];
 							if (key == null)
 							{
 								continue;
 							}
-							if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1512)))
+							if (key == ComponentSerializer.DisablePage(1512))
 							{
 								name = ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22));
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1525)))
+							else if (key == ComponentSerializer.DisablePage(1525))
 							{
-								if (QueueHelper.DisablePage(ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22)), ComponentSerializer.DisablePage(1538)))
+								if (ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22)) == ComponentSerializer.DisablePage(1538))
 								{
 									isDirectory = true;
 								}
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1554)))
+							else if (key == ComponentSerializer.DisablePage(1554))
 							{
-								for (int index = 1; index < CommandTable.DisablePage(DatabaseType.DisablePage(record, key)); index++)
+								for (int index = 1; index < record[key].Count; index++)
 								{
-									content = ConnectionType.DisableQueue(content, PcitureType.DisablePage(DatabaseType.DisablePage(record, key), index));
+									content = ConnectionType.DisableQueue(content, record[key][index]);
 								}
 							}
 						}
@@ -1575,32 +1575,32 @@ namespace b
 						keys.Dispose();
 					}
 					processed++;
-					if (progress != null && !BuilderSite.DisablePage(progress, state, processed * 100f / total, string.Empty))
+					if (progress != null && !progress.Invoke(state, processed * 100f / total, string.Empty))
 					{
 						break;
 					}
-					if (DirectoryType.DisablePage(name) == 0)
+					if (name.Length == 0)
 					{
 						continue;
 					}
-					if (names != null && !CommandInvoker.DisablePage(names, name))
+					if (names != null && !names.Contains(name))
 					{
 						continue;
 					}
-					string relative = ConditionSettings.DisablePage(name, DirectoryType.DisablePage(prefix));
-					string target = BookmarkConverter.DisablePage(outputFolder, TreeNodeAttribute.DisablePage(relative, '/', Path.DirectorySeparatorChar));
+					string relative = name.Substring(prefix.Length);
+					string target = Path.Combine(outputFolder, relative.Replace('/', Path.DirectorySeparatorChar));
 					if (!ReferenceInfo.IsInsideFolder(outputFolder, target))
 					{
 						continue;
 					}
 					if (!isDirectory)
 					{
-						string directoryName = DirectoryInvoker.DisablePage(target);
-						if (!SymbolTree.DisablePage(directoryName))
+						string directoryName = Path.GetDirectoryName(target);
+						if (!File.Exists(directoryName))
 						{
-							QueueProvider.DisablePage(directoryName);
+							Directory.CreateDirectory(directoryName);
 						}
-						Dialog.DisablePage(target, content);
+						File.WriteAllBytes(target, content);
 						written++;
 					}
 				}
@@ -1623,39 +1623,39 @@ namespace b
 		private static string DisableQueue()
 		{
 			string alphabet = ComponentSerializer.DisablePage(1567);
-			StringBuilder builder = ConditionHelper.DisablePage();
-			Random random = DeviceEventArgs.DisablePage();
+			StringBuilder builder = new StringBuilder();
+			Random random = new Random();
 			for (int index = 0; index < 40; index++)
 			{
-				GroupAttribute.DisablePage(builder, WindowContext.DisablePage(alphabet, OptionsSettings.DisablePage(random, DirectoryType.DisablePage(alphabet))));
+				builder.Append(alphabet[random.Next(alphabet.Length)]);
 			}
-			return ComponentAttribute.DisablePage(builder);
+			return builder.ToString();
 		}
 		public static void PublishImage(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			BuilderSite.DisablePage(progress, state, 0f, ComponentSerializer.DisablePage(1692));
-			if (!SymbolTree.DisablePage(outputFolder))
+			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(1692));
+			if (!File.Exists(outputFolder))
 			{
-				QueueProvider.DisablePage(outputFolder);
+				Directory.CreateDirectory(outputFolder);
 			}
 			XmlFileScope.DisablePage();
 			int count = 0;
-			int total = LineProvider.DisablePage(database);
-			List<string> usedNames = SolutionStream.DisablePage();
-			List<Dictionary<string, List<byte[]>>>.Enumerator records = ReferenceLoader.DisablePage(database);
+			int total = database.Count;
+			List<string> usedNames = new List<string>();
+			List<Dictionary<string, List<byte[]>>>.Enumerator records = database.GetEnumerator();
 			try
 			{
-				while (OptionsSet.DisablePage(ref records))
+				while (records.MoveNext())
 				{
-					Dictionary<string, List<byte[]>> record = GroupList.DisablePage(ref records);
+					Dictionary<string, List<byte[]>> record = records.Current;
 					if (TemplateCollection.bgb() <= 1 && count == 5)
 					{
 						break;
 					}
-					StringBuilder headers = ConditionHelper.DisablePage();
-					StringBuilder textPart = ConditionHelper.DisablePage();
-					StringBuilder htmlPart = ConditionHelper.DisablePage();
-					List<string> attachments = SolutionStream.DisablePage();
+					StringBuilder headers = new StringBuilder();
+					StringBuilder textPart = new StringBuilder();
+					StringBuilder htmlPart = new StringBuilder();
+					List<string> attachments = new List<string>();
 					string sentText = string.Empty;
 					string receivedText = string.Empty;
 					DateTime sent = DateTime.MinValue;
@@ -1664,33 +1664,33 @@ namespace b
 					string sender = string.Empty;
 					string subject = string.Empty;
 					bool valid = true;
-					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = EmulatorEditor.DisablePage(ReferenceSerializer.DisablePage(record));
+					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = record.Keys.GetEnumerator();
 					try
 					{
-						while (FormScope.DisablePage(ref keys))
+						while (keys.MoveNext())
 						{
-							string key = DialogEventArgs.DisablePage(ref keys);
-							byte[] data = PcitureType.DisablePage(DatabaseType.DisablePage(record, key), 0);
+							string key = keys.Current;
+							byte[] data = record[key][0];
 							if (key == null)
 							{
 								continue;
 							}
 							if (ReferenceInfo.messageFieldMap == null)
 							{
-								Dictionary<string, int> dictionary = ResourceInfo.DisablePage(9);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1733), 0);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1512), 1);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1746), 2);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1525), 3);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1759), 4);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1243), 5);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1774), 6);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1789), 7);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1804), 8);
+								Dictionary<string, int> dictionary = new Dictionary<string, int>(9);
+								dictionary.Add(ComponentSerializer.DisablePage(1733), 0);
+								dictionary.Add(ComponentSerializer.DisablePage(1512), 1);
+								dictionary.Add(ComponentSerializer.DisablePage(1746), 2);
+								dictionary.Add(ComponentSerializer.DisablePage(1525), 3);
+								dictionary.Add(ComponentSerializer.DisablePage(1759), 4);
+								dictionary.Add(ComponentSerializer.DisablePage(1243), 5);
+								dictionary.Add(ComponentSerializer.DisablePage(1774), 6);
+								dictionary.Add(ComponentSerializer.DisablePage(1789), 7);
+								dictionary.Add(ComponentSerializer.DisablePage(1804), 8);
 								ReferenceInfo.messageFieldMap = dictionary;
 							}
 							int field = 0;
-							if (!FileQueue.DisablePage(ReferenceInfo.messageFieldMap, key, ref field))
+							if (!ReferenceInfo.messageFieldMap.TryGetValue(key, out field))
 							{
 								continue;
 							}
@@ -1704,21 +1704,21 @@ namespace b
 								}
 								sent = ReferenceInfo.DisablePage(data, 32);
 								received = ReferenceInfo.DisablePage(data, 36);
-								sentText = TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(1819), sent);
-								receivedText = TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(1819), received);
-								ControlToken.DisablePage(headers, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(1830), sentText));
-								ControlToken.DisablePage(headers, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(1863), receivedText));
+								sentText = string.Format(ComponentSerializer.DisablePage(1819), sent);
+								receivedText = string.Format(ComponentSerializer.DisablePage(1819), received);
+								headers.Append(string.Format(ComponentSerializer.DisablePage(1830), sentText));
+								headers.Append(string.Format(ComponentSerializer.DisablePage(1863), receivedText));
 								break;
 							case 1:
 							{
-								sender = ReferenceInfo.ViewDatabase(PcitureType.DisablePage(DatabaseType.DisablePage(record, key), 0));
-								List<byte[]>.Enumerator values = XmlFileAttribute.DisablePage(DatabaseType.DisablePage(record, key));
+								sender = ReferenceInfo.ViewDatabase(record[key][0]);
+								List<byte[]>.Enumerator values = record[key].GetEnumerator();
 								try
 								{
-									while (QueueResolver.DisablePage(ref values))
+									while (values.MoveNext())
 									{
-										byte[] value = XmlFileInfo.DisablePage(ref values);
-										ControlToken.DisablePage(headers, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(1888), ReferenceInfo.UnregisterDeployment(value)));
+										byte[] value = values.Current;
+										headers.Append(string.Format(ComponentSerializer.DisablePage(1888), ReferenceInfo.UnregisterDeployment(value)));
 									}
 								}
 								finally
@@ -1729,13 +1729,13 @@ namespace b
 							}
 							case 2:
 							{
-								List<byte[]>.Enumerator values = XmlFileAttribute.DisablePage(DatabaseType.DisablePage(record, key));
+								List<byte[]>.Enumerator values = record[key].GetEnumerator();
 								try
 								{
-									while (QueueResolver.DisablePage(ref values))
+									while (values.MoveNext())
 									{
-										byte[] value = XmlFileInfo.DisablePage(ref values);
-										ControlToken.DisablePage(headers, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(1909), ReferenceInfo.UnregisterDeployment(value)));
+										byte[] value = values.Current;
+										headers.Append(string.Format(ComponentSerializer.DisablePage(1909), ReferenceInfo.UnregisterDeployment(value)));
 									}
 								}
 								finally
@@ -1746,22 +1746,22 @@ namespace b
 							}
 							case 3:
 								address = ReferenceInfo.ViewDatabase(data);
-								ControlToken.DisablePage(headers, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(1930), address));
+								headers.Append(string.Format(ComponentSerializer.DisablePage(1930), address));
 								break;
 							case 4:
 								subject = ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22));
-								ControlToken.DisablePage(headers, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(1955), subject));
+								headers.Append(string.Format(ComponentSerializer.DisablePage(1955), subject));
 								break;
 							case 5:
 							{
-								List<byte[]>.Enumerator values = XmlFileAttribute.DisablePage(DatabaseType.DisablePage(record, key));
+								List<byte[]>.Enumerator values = record[key].GetEnumerator();
 								try
 								{
-									while (QueueResolver.DisablePage(ref values))
+									while (values.MoveNext())
 									{
-										byte[] value = XmlFileInfo.DisablePage(ref values);
-										string text = FileTree.DisablePage(ReferenceInfo.DisablePage(value, 0, ComponentSerializer.DisablePage(22)), new char[0]);
-										ControlToken.DisablePage(textPart, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(1986), text));
+										byte[] value = values.Current;
+										string text = ReferenceInfo.DisablePage(value, 0, ComponentSerializer.DisablePage(22)).Trim(new char[0]);
+										textPart.Append(string.Format(ComponentSerializer.DisablePage(1986), text));
 									}
 								}
 								finally
@@ -1772,14 +1772,14 @@ namespace b
 							}
 							case 6:
 							{
-								List<byte[]>.Enumerator values = XmlFileAttribute.DisablePage(DatabaseType.DisablePage(record, key));
+								List<byte[]>.Enumerator values = record[key].GetEnumerator();
 								try
 								{
-									while (QueueResolver.DisablePage(ref values))
+									while (values.MoveNext())
 									{
-										byte[] value = XmlFileInfo.DisablePage(ref values);
-										string attachment = LineCollection.DisablePage(ReferenceInfo.SplitNullTerminated(value, 10, ComponentSerializer.DisablePage(22))[0]);
-										SolutionType.DisablePage(attachments, attachment);
+										byte[] value = values.Current;
+										string attachment = ReferenceInfo.SplitNullTerminated(value, 10, ComponentSerializer.DisablePage(22))[0].Trim();
+										attachments.Add(attachment);
 									}
 								}
 								finally
@@ -1790,14 +1790,14 @@ namespace b
 							}
 							case 7:
 							{
-								List<byte[]>.Enumerator values = XmlFileAttribute.DisablePage(DatabaseType.DisablePage(record, key));
+								List<byte[]>.Enumerator values = record[key].GetEnumerator();
 								try
 								{
-									while (QueueResolver.DisablePage(ref values))
+									while (values.MoveNext())
 									{
-										byte[] value = XmlFileInfo.DisablePage(ref values);
-										string text = FileTree.DisablePage(ReferenceInfo.DisablePage(value, 136, ComponentSerializer.DisablePage(22)), new char[0]);
-										ControlToken.DisablePage(htmlPart, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(1986), text));
+										byte[] value = values.Current;
+										string text = ReferenceInfo.DisablePage(value, 136, ComponentSerializer.DisablePage(22)).Trim(new char[0]);
+										htmlPart.Append(string.Format(ComponentSerializer.DisablePage(1986), text));
 									}
 								}
 								finally
@@ -1808,14 +1808,14 @@ namespace b
 							}
 							case 8:
 							{
-								List<byte[]>.Enumerator values = XmlFileAttribute.DisablePage(DatabaseType.DisablePage(record, key));
+								List<byte[]>.Enumerator values = record[key].GetEnumerator();
 								try
 								{
-									while (QueueResolver.DisablePage(ref values))
+									while (values.MoveNext())
 									{
-										byte[] value = XmlFileInfo.DisablePage(ref values);
-										string attachment = LineCollection.DisablePage(ReferenceInfo.SplitNullTerminated(value, 10, ComponentSerializer.DisablePage(22))[0]);
-										SolutionType.DisablePage(attachments, attachment);
+										byte[] value = values.Current;
+										string attachment = ReferenceInfo.SplitNullTerminated(value, 10, ComponentSerializer.DisablePage(22))[0].Trim();
+										attachments.Add(attachment);
 									}
 								}
 								finally
@@ -1837,36 +1837,36 @@ namespace b
 						continue;
 					}
 					string boundary = ReferenceInfo.DisableQueue();
-					string boundaryLine = TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(1999), boundary);
-					ControlToken.DisablePage(headers, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(2018), boundary));
-					StringBuilder message = ConditionHelper.DisablePage();
-					ControlToken.DisablePage(message, ComponentAttribute.DisablePage(headers));
-					if (TextFileSet.DisablePage(htmlPart) > 0 && TextFileSet.DisablePage(textPart) > 0)
+					string boundaryLine = string.Format(ComponentSerializer.DisablePage(1999), boundary);
+					headers.Append(string.Format(ComponentSerializer.DisablePage(2018), boundary));
+					StringBuilder message = new StringBuilder();
+					message.Append(headers.ToString());
+					if (htmlPart.Length > 0 && textPart.Length > 0)
 					{
-						string innerBoundary = TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(2111), XmlFileScope.DisablePage() + 1);
-						string innerLine = TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(1999), innerBoundary);
-						ControlToken.DisablePage(message, SelectionSettings.DisablePage(boundaryLine, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(2204), innerBoundary)));
-						ControlToken.DisablePage(message, PathService.DisablePage(innerLine, ComponentSerializer.DisablePage(2309), textPart));
-						ControlToken.DisablePage(message, PathService.DisablePage(innerLine, ComponentSerializer.DisablePage(2392), htmlPart));
-						ControlToken.DisablePage(message, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(2473), innerBoundary));
+						string innerBoundary = string.Format(ComponentSerializer.DisablePage(2111), XmlFileScope.DisablePage() + 1);
+						string innerLine = string.Format(ComponentSerializer.DisablePage(1999), innerBoundary);
+						message.Append(string.Concat(boundaryLine, string.Format(ComponentSerializer.DisablePage(2204), innerBoundary)));
+						message.Append(string.Concat(innerLine, ComponentSerializer.DisablePage(2309), textPart));
+						message.Append(string.Concat(innerLine, ComponentSerializer.DisablePage(2392), htmlPart));
+						message.Append(string.Format(ComponentSerializer.DisablePage(2473), innerBoundary));
 					}
-					else if (TextFileSet.DisablePage(htmlPart) > 0)
+					else if (htmlPart.Length > 0)
 					{
-						ControlToken.DisablePage(message, PathService.DisablePage(boundaryLine, ComponentSerializer.DisablePage(2392), htmlPart));
+						message.Append(string.Concat(boundaryLine, ComponentSerializer.DisablePage(2392), htmlPart));
 					}
-					else if (TextFileSet.DisablePage(textPart) > 0)
+					else if (textPart.Length > 0)
 					{
-						ControlToken.DisablePage(message, PathService.DisablePage(boundaryLine, ComponentSerializer.DisablePage(2309), textPart));
+						message.Append(string.Concat(boundaryLine, ComponentSerializer.DisablePage(2309), textPart));
 					}
-					if (ToolboxLayout.DisablePage(attachments) > 0)
+					if (attachments.Count > 0)
 					{
-						List<string>.Enumerator attachmentEnumerator = ConditionLayout.DisablePage(attachments);
+						List<string>.Enumerator attachmentEnumerator = attachments.GetEnumerator();
 						try
 						{
-							while (AspectQueue.DisablePage(ref attachmentEnumerator))
+							while (attachmentEnumerator.MoveNext())
 							{
-								string attachment = AspectLayout.DisablePage(ref attachmentEnumerator);
-								ControlToken.DisablePage(message, SelectionSettings.DisablePage(boundaryLine, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(2496), attachment)));
+								string attachment = attachmentEnumerator.Current;
+								message.Append(string.Concat(boundaryLine, string.Format(ComponentSerializer.DisablePage(2496), attachment)));
 							}
 						}
 						finally
@@ -1874,29 +1874,29 @@ namespace b
 							attachmentEnumerator.Dispose();
 						}
 					}
-					ControlToken.DisablePage(message, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(2473), boundary));
+					message.Append(string.Format(ComponentSerializer.DisablePage(2473), boundary));
 					count++;
-					bool hasAddress = EditorResolver.DisablePage(address, string.Empty);
-					string party = StreamStack.DisablePage(!hasAddress ? sender : address, 50);
-					string fileName = WindowQueue.DisablePage(ComponentSerializer.DisablePage(2774), new object[]
+					bool hasAddress = address != string.Empty;
+					string party = FileLoader.DisablePage(!hasAddress ? sender : address, 50);
+					string fileName = string.Format(ComponentSerializer.DisablePage(2774), new object[]
 					{
-						StubHelper.DisablePage(ref sent),
-						FunctionContext.DisablePage(ref sent),
-						ContextQueue.DisablePage(ref sent),
-						StreamManager.DisablePage(ref sent),
-						WindowDesigner.DisablePage(ref sent),
+						sent.Year,
+						sent.Month,
+						sent.Day,
+						sent.Hour,
+						sent.Minute,
 						!hasAddress ? ComponentSerializer.DisablePage(2886) : ComponentSerializer.DisablePage(2877),
-						StreamStack.DisablePage(party, 50),
-						StreamStack.DisablePage(subject, 50)
+						FileLoader.DisablePage(party, 50),
+						FileLoader.DisablePage(subject, 50)
 					});
-					while (CommandInvoker.DisablePage(usedNames, Database.DisablePage(fileName)))
+					while (usedNames.Contains(fileName.ToUpper()))
 					{
-						fileName = StreamStack.DisablePage(fileName);
+						fileName = FileLoader.DisableQueue(fileName);
 					}
-					SolutionType.DisablePage(usedNames, Database.DisablePage(fileName));
-					string path = BookmarkConverter.DisablePage(outputFolder, SelectionSettings.DisablePage(fileName, ComponentSerializer.DisablePage(2891)));
-					StreamStack.DisablePage(path, ComponentAttribute.DisablePage(message), CommandStack.DisablePage());
-					if (progress != null && !BuilderSite.DisablePage(progress, state, count * 100f / total, string.Empty))
+					usedNames.Add(fileName.ToUpper());
+					string path = Path.Combine(outputFolder, string.Concat(fileName, ComponentSerializer.DisablePage(2891)));
+					File.WriteAllText(path, message.ToString(), Encoding.Unicode);
+					if (progress != null && !progress.Invoke(state, count * 100f / total, string.Empty))
 					{
 						break;
 					}
@@ -1909,19 +1909,19 @@ namespace b
 		}
 		private static string DisableQueue(List<string> paths)
 		{
-			if (CommandInvoker.DisablePage(paths, ComponentSerializer.DisablePage(2900)))
+			if (paths.Contains(ComponentSerializer.DisablePage(2900)))
 			{
 				return ComponentSerializer.DisablePage(2900);
 			}
-			List<string>.Enumerator enumerator = ConditionLayout.DisablePage(paths);
+			List<string>.Enumerator enumerator = paths.GetEnumerator();
 			try
 			{
-				while (AspectQueue.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					string current = AspectLayout.DisablePage(ref enumerator);
-					if (BuilderInvoker.DisablePage(current, ComponentSerializer.DisablePage(2923)))
+					string current = enumerator.Current;
+					if (current.StartsWith(ComponentSerializer.DisablePage(2923)))
 					{
-						if (DriveFactory.DisablePage(current, ComponentSerializer.DisablePage(2900)))
+						if (current.EndsWith(ComponentSerializer.DisablePage(2900)))
 						{
 							return current;
 						}
@@ -1936,19 +1936,19 @@ namespace b
 		}
 		public static string UnregisterDeployment(List<string> paths)
 		{
-			List<string>.Enumerator enumerator = ConditionLayout.DisablePage(paths);
+			List<string>.Enumerator enumerator = paths.GetEnumerator();
 			try
 			{
-				while (AspectQueue.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					string current = AspectLayout.DisablePage(ref enumerator);
-					if (BuilderInvoker.DisablePage(current, ComponentSerializer.DisablePage(2940)))
+					string current = enumerator.Current;
+					if (current.StartsWith(ComponentSerializer.DisablePage(2940)))
 					{
 						return ComponentSerializer.DisablePage(2940);
 					}
-					if (BuilderInvoker.DisablePage(current, ComponentSerializer.DisablePage(2923)))
+					if (current.StartsWith(ComponentSerializer.DisablePage(2923)))
 					{
-						if (DriveFactory.DisablePage(current, ComponentSerializer.DisablePage(2940)))
+						if (current.EndsWith(ComponentSerializer.DisablePage(2940)))
 						{
 							return current;
 						}
@@ -1964,15 +1964,15 @@ namespace b
 		public static string DisablePage(List<string> paths, string folderName)
 		{
 			string root = ReferenceInfo.DisableQueue(paths);
-			if (CommandInvoker.DisablePage(paths, RegistryStream.DisablePage(root, folderName, ComponentSerializer.DisablePage(1551))))
+			if (paths.Contains(string.Concat(root, folderName, ComponentSerializer.DisablePage(1551))))
 			{
-				return RegistryStream.DisablePage(root, folderName, ComponentSerializer.DisablePage(1551));
+				return string.Concat(root, folderName, ComponentSerializer.DisablePage(1551));
 			}
-			if (QueueHelper.DisablePage(folderName, ComponentSerializer.DisablePage(2959)))
+			if (folderName == ComponentSerializer.DisablePage(2959))
 			{
-				if (CommandInvoker.DisablePage(paths, SelectionSettings.DisablePage(root, ComponentSerializer.DisablePage(2976))))
+				if (paths.Contains(string.Concat(root, ComponentSerializer.DisablePage(2976))))
 				{
-					return SelectionSettings.DisablePage(root, ComponentSerializer.DisablePage(2976));
+					return string.Concat(root, ComponentSerializer.DisablePage(2976));
 				}
 			}
 			return string.Empty;
@@ -1980,21 +1980,21 @@ namespace b
 		private static List<string> DisablePage(ProcessDesigner databases, string sourcePath)
 		{
 			List<string> list;
-			if (StubQueue.DisablePage(databases, ComponentSerializer.DisablePage(325)))
+			if (databases.ContainsKey(ComponentSerializer.DisablePage(325)))
 			{
-				list = ReferenceInfo.ReadEntryNames(PageDesigner.DisablePage(databases, ComponentSerializer.DisablePage(325)));
+				list = ReferenceInfo.ReadEntryNames(databases[ComponentSerializer.DisablePage(325)]);
 			}
 			else
 			{
 				list = ReferenceInfo.ViewDatabase(sourcePath);
 			}
-			if (ToolboxLayout.DisablePage(list) > 0)
+			if (list.Count > 0)
 			{
-				for (int index = ToolboxLayout.DisablePage(list) - 1; index >= 0; index--)
+				for (int index = list.Count - 1; index >= 0; index--)
 				{
-					if (DriveFactory.DisablePage(TreeNodeEditor.DisablePage(list, index), ComponentSerializer.DisablePage(2991)))
+					if (list[index].EndsWith(ComponentSerializer.DisablePage(2991)))
 					{
-						BuilderManager.DisablePage(list, index);
+						list.RemoveAt(index);
 					}
 				}
 			}
@@ -2005,13 +2005,13 @@ namespace b
 			int count = 0;
 			if (paths != null)
 			{
-				List<string>.Enumerator enumerator = ConditionLayout.DisablePage(paths);
+				List<string>.Enumerator enumerator = paths.GetEnumerator();
 				try
 				{
-					while (AspectQueue.DisablePage(ref enumerator))
+					while (enumerator.MoveNext())
 					{
-						string current = AspectLayout.DisablePage(ref enumerator);
-						if (!DriveFactory.DisablePage(current, ComponentSerializer.DisablePage(1551)))
+						string current = enumerator.Current;
+						if (!current.EndsWith(ComponentSerializer.DisablePage(1551)))
 						{
 							count++;
 						}
@@ -2026,23 +2026,23 @@ namespace b
 		}
 		private static List<string> UnregisterDeployment(List<string> paths, string prefix)
 		{
-			List<string> list = SolutionStream.DisablePage();
+			List<string> list = new List<string>();
 			// An empty prefix means the folder is absent: it takes no paths.
-			if (QueueHelper.DisablePage(prefix, string.Empty))
+			if (prefix == string.Empty)
 			{
 				return list;
 			}
-			List<string>.Enumerator enumerator = ConditionLayout.DisablePage(paths);
+			List<string>.Enumerator enumerator = paths.GetEnumerator();
 			try
 			{
-				while (AspectQueue.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					string current = AspectLayout.DisablePage(ref enumerator);
-					if (BuilderInvoker.DisablePage(current, prefix))
+					string current = enumerator.Current;
+					if (current.StartsWith(prefix))
 					{
-						if (EditorResolver.DisablePage(current, prefix))
+						if (current != prefix)
 						{
-							SolutionType.DisablePage(list, current);
+							list.Add(current);
 						}
 					}
 				}
@@ -2055,16 +2055,16 @@ namespace b
 		}
 		private static List<string> DisableQueue(List<string> paths, List<string> excluded)
 		{
-			List<string> list = SolutionStream.DisablePage();
-			List<string>.Enumerator enumerator = ConditionLayout.DisablePage(paths);
+			List<string> list = new List<string>();
+			List<string>.Enumerator enumerator = paths.GetEnumerator();
 			try
 			{
-				while (AspectQueue.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					string current = AspectLayout.DisablePage(ref enumerator);
-					if (!CommandInvoker.DisablePage(excluded, current))
+					string current = enumerator.Current;
+					if (!excluded.Contains(current))
 					{
-						SolutionType.DisablePage(list, current);
+						list.Add(current);
 					}
 				}
 			}
@@ -2076,10 +2076,10 @@ namespace b
 		}
 		public static void DisablePage(ProcessDesigner databases, string sourcePath, List<string> names, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			BuilderSite.DisablePage(progress, state, 0f, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(3018), Database.DisablePage(SelectionFactory.DisablePage(outputFolder))));
-			if (StubQueue.DisablePage(databases, ComponentSerializer.DisablePage(325)))
+			progress.Invoke(state, 0f, string.Format(ComponentSerializer.DisablePage(3018), Path.GetFullPath(outputFolder).ToUpper()));
+			if (databases.ContainsKey(ComponentSerializer.DisablePage(325)))
 			{
-				ReferenceInfo.DisablePage(PageDesigner.DisablePage(databases, ComponentSerializer.DisablePage(325)), outputFolder, names, progress, state);
+				ReferenceInfo.DisablePage(databases[ComponentSerializer.DisablePage(325)], outputFolder, names, progress, state);
 			}
 			else
 			{
@@ -2088,51 +2088,51 @@ namespace b
 		}
 		private static void ProcessServer(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			BuilderSite.DisablePage(progress, state, 0f, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(3018), Database.DisablePage(SelectionFactory.DisablePage(outputFolder))));
-			BookmarkConverter.DisablePage(ComponentSerializer.DisablePage(161), SelectionFactory.DisablePage(outputFolder));
+			progress.Invoke(state, 0f, string.Format(ComponentSerializer.DisablePage(3018), Path.GetFullPath(outputFolder).ToUpper()));
+			Path.Combine(ComponentSerializer.DisablePage(161), Path.GetFullPath(outputFolder));
 			try
 			{
-				if (!PathDictionary.DisablePage(outputFolder))
+				if (!Directory.Exists(outputFolder))
 				{
-					QueueProvider.DisablePage(outputFolder);
+					Directory.CreateDirectory(outputFolder);
 				}
 				XmlFileScope.DisablePage();
-				StringBuilder allLines = ConditionHelper.DisablePage();
-				int total = LineProvider.DisablePage(database);
+				StringBuilder allLines = new StringBuilder();
+				int total = database.Count;
 				for (int index = 0; index < total; index++)
 				{
 					if (TemplateCollection.bgb() <= 1 && index == 5)
 					{
 						break;
 					}
-					Dictionary<string, List<byte[]>> record = AddinFactory.DisablePage(database, index);
-					StringBuilder recordText = ConditionHelper.DisablePage();
-					List<string> values = SolutionStream.DisablePage();
-					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = EmulatorEditor.DisablePage(ReferenceSerializer.DisablePage(record));
+					Dictionary<string, List<byte[]>> record = database[index];
+					StringBuilder recordText = new StringBuilder();
+					List<string> values = new List<string>();
+					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = record.Keys.GetEnumerator();
 					try
 					{
-						while (FormScope.DisablePage(ref keys))
+						while (keys.MoveNext())
 						{
-							string key = DialogEventArgs.DisablePage(ref keys);
-							StringBuilder fieldText = ConditionHelper.DisablePage();
-							List<byte[]>.Enumerator parts = XmlFileAttribute.DisablePage(DatabaseType.DisablePage(record, key));
+							string key = keys.Current;
+							StringBuilder fieldText = new StringBuilder();
+							List<byte[]>.Enumerator parts = record[key].GetEnumerator();
 							try
 							{
-								while (QueueResolver.DisablePage(ref parts))
+								while (parts.MoveNext())
 								{
-									byte[] part = XmlFileInfo.DisablePage(ref parts);
-									ControlToken.DisablePage(fieldText, SelectionSettings.DisablePage(StreamStack.DisablePage(part, true), ComponentSerializer.DisablePage(1318)));
+									byte[] part = parts.Current;
+									fieldText.Append(string.Concat(StreamStack.DisablePage(part, true), ComponentSerializer.DisablePage(1318)));
 								}
 							}
 							finally
 							{
 								parts.Dispose();
 							}
-							string text = LineCollection.DisablePage(ComponentAttribute.DisablePage(fieldText));
-							SolutionType.DisablePage(values, text);
-							if (DirectoryType.DisablePage(text) > 0)
+							string text = fieldText.ToString().Trim();
+							values.Add(text);
+							if (text.Length > 0)
 							{
-								ControlToken.DisablePage(recordText, SelectionSettings.DisablePage(text, ComponentSerializer.DisablePage(3053)));
+								recordText.Append(string.Concat(text, ComponentSerializer.DisablePage(3053)));
 							}
 						}
 					}
@@ -2140,27 +2140,27 @@ namespace b
 					{
 						keys.Dispose();
 					}
-					if (TextFileSet.DisablePage(recordText) > 0)
+					if (recordText.Length > 0)
 					{
-						string fileName = TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(3056), index + 1);
-						ControlToken.DisablePage(allLines, DeploymentTable.DisablePage(TreeNodeInfo.DisablePage(values)));
-						StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, SelectionSettings.DisablePage(fileName, ComponentSerializer.DisablePage(3081))), ComponentAttribute.DisablePage(recordText), CommandStack.DisablePage());
+						string fileName = string.Format(ComponentSerializer.DisablePage(3056), index + 1);
+						allLines.Append(DeploymentTable.DisablePage(values.ToArray()));
+						File.WriteAllText(Path.Combine(outputFolder, string.Concat(fileName, ComponentSerializer.DisablePage(3081))), recordText.ToString(), Encoding.Unicode);
 					}
 					if (progress != null)
 					{
-						if (!BuilderSite.DisablePage(progress, state, index * 100f / total, string.Empty))
+						if (!progress.Invoke(state, index * 100f / total, string.Empty))
 						{
 							break;
 						}
 					}
 				}
-				if (NetworkType.DisablePage(outputFolder).Length > 0)
+				if (Directory.GetFiles(outputFolder).Length > 0)
 				{
-					StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(3090)), ComponentAttribute.DisablePage(allLines), CommandStack.DisablePage());
+					File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(3090)), allLines.ToString(), Encoding.Unicode);
 				}
 				else
 				{
-					BitmapList.DisablePage(outputFolder);
+					Directory.Delete(outputFolder);
 				}
 			}
 			catch (Exception exception)
@@ -2168,34 +2168,34 @@ namespace b
 				TemplateCollection.DisablePage(exception);
 				TemplateCollection.DisablePage(exception, string.Empty);
 			}
-			if (PathDictionary.DisablePage(outputFolder))
+			if (Directory.Exists(outputFolder))
 			{
-				if (NetworkType.DisablePage(outputFolder).Length == 0)
+				if (Directory.GetFiles(outputFolder).Length == 0)
 				{
-					BitmapList.DisablePage(outputFolder);
+					Directory.Delete(outputFolder);
 				}
 			}
 		}
 		public static DataTable DisablePage(List<AssemblyConverter> items)
 		{
-			DataTable dataTable = GroupHelper.DisablePage();
+			DataTable dataTable = new DataTable();
 			foreach (string column in AssemblyConverter.DisablePage())
 			{
-				AssistantTable.DisablePage(Vector.DisablePage(dataTable), MenuSite.DisablePage(column));
+				dataTable.Columns.Add(new DataColumn(column));
 			}
-			List<AssemblyConverter>.Enumerator enumerator = ActivatorTree.DisablePage(items);
+			List<AssemblyConverter>.Enumerator enumerator = items.GetEnumerator();
 			try
 			{
-				while (PcitureContext.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					AssemblyConverter item = RegistryTable.DisablePage(ref enumerator);
+					AssemblyConverter item = enumerator.Current;
 					string[] values = item.DisableQueue();
-					DataRow dataRow = VectorOptions.DisablePage(dataTable);
+					DataRow dataRow = dataTable.NewRow();
 					for (int index = 0; index < values.Length; index++)
 					{
-						CommandSite.DisablePage(dataRow, index, values[index]);
+						dataRow[index] = values[index];
 					}
-					ConditionOptions.DisablePage(ToolbarInvoker.DisablePage(dataTable), dataRow);
+					dataTable.Rows.Add(dataRow);
 				}
 			}
 			finally
@@ -2206,45 +2206,45 @@ namespace b
 		}
 		public static List<AssemblyConverter> awt(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			List<AssemblyConverter> list = TextFileManager.DisablePage();
+			List<AssemblyConverter> list = new List<AssemblyConverter>();
 			int count = 0;
-			int total = LineProvider.DisablePage(database);
-			List<Dictionary<string, List<byte[]>>>.Enumerator records = ReferenceLoader.DisablePage(database);
+			int total = database.Count;
+			List<Dictionary<string, List<byte[]>>>.Enumerator records = database.GetEnumerator();
 			try
 			{
-				while (OptionsSet.DisablePage(ref records))
+				while (records.MoveNext())
 				{
-					Dictionary<string, List<byte[]>> record = GroupList.DisablePage(ref records);
+					Dictionary<string, List<byte[]>> record = records.Current;
 					if (TemplateCollection.bgb() <= 1 && count == 5)
 					{
 						break;
 					}
 					AssemblyConverter assemblyConverter = new AssemblyConverter();
-					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = EmulatorEditor.DisablePage(ReferenceSerializer.DisablePage(record));
+					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = record.Keys.GetEnumerator();
 					try
 					{
-						while (FormScope.DisablePage(ref keys))
+						while (keys.MoveNext())
 						{
-							string key = DialogEventArgs.DisablePage(ref keys);
-							string text = ReferenceInfo.DisablePage(PcitureType.DisablePage(DatabaseType.DisablePage(record, key), 0), 0, ComponentSerializer.DisablePage(22));
-							string text2 = ReferenceInfo.DisablePage(PcitureType.DisablePage(DatabaseType.DisablePage(record, key), 0), 1, ComponentSerializer.DisablePage(1030));
+							string key = keys.Current;
+							string text = ReferenceInfo.DisablePage(record[key][0], 0, ComponentSerializer.DisablePage(22));
+							string text2 = ReferenceInfo.DisablePage(record[key][0], 1, ComponentSerializer.DisablePage(1030));
 							if (key == null)
 							{
 								continue;
 							}
-							if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1512)))
+							if (key == ComponentSerializer.DisablePage(1512))
 							{
 								assemblyConverter.colorAvailable = text;
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1746)))
+							else if (key == ComponentSerializer.DisablePage(1746))
 							{
-								assemblyConverter.parentColor = LineCollection.DisablePage(text);
+								assemblyConverter.parentColor = text.Trim();
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(3105)))
+							else if (key == ComponentSerializer.DisablePage(3105))
 							{
-								assemblyConverter.parentColor = LineCollection.DisablePage(text2);
+								assemblyConverter.parentColor = text2.Trim();
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1230)))
+							else if (key == ComponentSerializer.DisablePage(1230))
 							{
 								assemblyConverter.outputCount = text;
 							}
@@ -2255,8 +2255,8 @@ namespace b
 						keys.Dispose();
 					}
 					count++;
-					StoreList.DisablePage(list, assemblyConverter);
-					if (progress != null && !BuilderSite.DisablePage(progress, state, count * 50f / total, string.Empty))
+					list.Add(assemblyConverter);
+					if (progress != null && !progress.Invoke(state, count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -2270,24 +2270,24 @@ namespace b
 		}
 		public static void ExtractTreeNode(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			BuilderSite.DisablePage(progress, state, 0f, ComponentSerializer.DisablePage(3122));
+			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(3122));
 			List<AssemblyConverter> list = ReferenceInfo.awt(database, progress, state);
-			if (!SymbolTree.DisablePage(outputFolder))
+			if (!File.Exists(outputFolder))
 			{
-				QueueProvider.DisablePage(outputFolder);
+				Directory.CreateDirectory(outputFolder);
 			}
-			List<string> lines = SolutionStream.DisablePage();
+			List<string> lines = new List<string>();
 			int count = 0;
-			int total = ComponentFactory.DisablePage(list);
-			List<AssemblyConverter>.Enumerator enumerator = ActivatorTree.DisablePage(list);
+			int total = list.Count;
+			List<AssemblyConverter>.Enumerator enumerator = list.GetEnumerator();
 			try
 			{
-				while (PcitureContext.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					AssemblyConverter current = RegistryTable.DisablePage(ref enumerator);
-					SolutionType.DisablePage(lines, DeploymentTable.DisablePage(current.DisableQueue()));
+					AssemblyConverter current = enumerator.Current;
+					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
 					count++;
-					if (progress != null && !BuilderSite.DisablePage(progress, state, 50f + count * 50f / total, string.Empty))
+					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -2297,15 +2297,15 @@ namespace b
 			{
 				enumerator.Dispose();
 			}
-			StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(3161)), DeploymentTable.DisablePage(AssemblyConverter.DisablePage(), TreeNodeInfo.DisablePage(lines)), CommandStack.DisablePage());
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(3161)), DeploymentTable.DisablePage(AssemblyConverter.DisablePage(), lines.ToArray()), Encoding.Unicode);
 		}
 		public static string DisableQueue(string text)
 		{
-			foreach (string line in ComponentQueue.DisablePage(text, new char[] { '\n' }))
+			foreach (string line in text.Split(new char[] { '\n' }))
 			{
-				if (BuilderInvoker.DisablePage(line, ComponentSerializer.DisablePage(3180)))
+				if (line.StartsWith(ComponentSerializer.DisablePage(3180)))
 				{
-					return FileTree.DisablePage(ConditionSettings.DisablePage(line, 3), new char[0]);
+					return line.Substring(3).Trim(new char[0]);
 				}
 			}
 			return string.Empty;
@@ -2316,7 +2316,7 @@ namespace b
 			{
 				return true;
 			}
-			for (int index = 0; index < MenuItemTree.DisablePage(10, field.ak.Length); index++)
+			for (int index = 0; index < Math.Min(10, field.ak.Length); index++)
 			{
 				if (field.ak[index] < 9 || field.ak[index] > 126)
 				{
@@ -2327,8 +2327,8 @@ namespace b
 		}
 		public static string DisablePage(DeviceInvoker contact, string outputFolder)
 		{
-			StringBuilder stringBuilder = ConditionHelper.DisablePage();
-			ControlToken.DisablePage(stringBuilder, ComponentSerializer.DisablePage(3187));
+			StringBuilder stringBuilder = new StringBuilder();
+			stringBuilder.Append(ComponentSerializer.DisablePage(3187));
 			string name;
 			if (contact.ao)
 			{
@@ -2338,44 +2338,44 @@ namespace b
 			{
 				name = ComponentSerializer.DisablePage(3297);
 			}
-			ControlToken.DisablePage(stringBuilder, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(3254), name));
+			stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3254), name));
 			if (contact.an != null)
 			{
-				for (int index = 0; index < ToolboxLayout.DisablePage(contact.an); index++)
+				for (int index = 0; index < contact.an.Count; index++)
 				{
 					if (index == 0)
 					{
-						ControlToken.DisablePage(stringBuilder, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(3302), TreeNodeEditor.DisablePage(contact.an, 0)));
+						stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3302), contact.an[0]));
 					}
 					else
 					{
-						ControlToken.DisablePage(stringBuilder, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(3331), TreeNodeEditor.DisablePage(contact.an, index)));
+						stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3331), contact.an[index]));
 					}
 				}
-				ControlToken.DisablePage(stringBuilder, ComponentSerializer.DisablePage(3356));
+				stringBuilder.Append(ComponentSerializer.DisablePage(3356));
 			}
-			ControlToken.DisablePage(stringBuilder, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(3367), contact.am));
-			if (PartitionType.DisablePage(contact.al, ComponentSerializer.DisablePage(3410)))
+			stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3367), contact.am));
+			if (contact.al.ContainsKey(ComponentSerializer.DisablePage(3410)))
 			{
-				if (EditorResolver.DisablePage(ActionCollection.DisablePage(contact.al, ComponentSerializer.DisablePage(3410)), string.Empty))
+				if (contact.al[ComponentSerializer.DisablePage(3410)] != string.Empty)
 				{
-					ControlToken.DisablePage(stringBuilder, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(3425), ActionCollection.DisablePage(contact.al, ComponentSerializer.DisablePage(3410))));
+					stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3425), contact.al[ComponentSerializer.DisablePage(3410)]));
 				}
 			}
-			PageProvider.DisablePage(FormConverter.DisablePage());
-			Dictionary<int, BookmarkEventArgs>.KeyCollection.Enumerator fieldKeys = PluginFactory.DisablePage(PageLoader.DisablePage(contact.colorAvailable));
+			GC.KeepAlive(Environment.TickCount);
+			Dictionary<int, BookmarkEventArgs>.KeyCollection.Enumerator fieldKeys = contact.colorAvailable.Keys.GetEnumerator();
 			try
 			{
-				while (XmlFileTree.DisablePage(ref fieldKeys))
+				while (fieldKeys.MoveNext())
 				{
-					int current = MenuItemProvider.DisablePage(ref fieldKeys);
-					if (PathHelper.DisablePage(contact.colorAvailable, current).ak != null && EditorResolver.DisablePage(PathHelper.DisablePage(contact.colorAvailable, current).outputCount, ComponentSerializer.DisablePage(3474)))
+					int current = fieldKeys.Current;
+					if (contact.colorAvailable[current].ak != null && contact.colorAvailable[current].outputCount != ComponentSerializer.DisablePage(3474))
 					{
-						if (ReferenceInfo.DisablePage(PathHelper.DisablePage(contact.colorAvailable, current)))
+						if (ReferenceInfo.DisablePage(contact.colorAvailable[current]))
 						{
-							string text = ReferenceInfo.DisablePage(PathHelper.DisablePage(contact.colorAvailable, current).ak, 0, ComponentSerializer.DisablePage(22));
-							string encoded = StubSet.DisablePage(text);
-							ControlToken.DisablePage(stringBuilder, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(3477), encoded));
+							string text = ReferenceInfo.DisablePage(contact.colorAvailable[current].ak, 0, ComponentSerializer.DisablePage(22));
+							string encoded = HttpUtility.HtmlEncode(text);
+							stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3477), encoded));
 						}
 					}
 				}
@@ -2384,40 +2384,40 @@ namespace b
 			{
 				fieldKeys.Dispose();
 			}
-			Dictionary<int, BookmarkEventArgs>.KeyCollection.Enumerator fieldKeys2 = PluginFactory.DisablePage(PageLoader.DisablePage(contact.colorAvailable));
+			Dictionary<int, BookmarkEventArgs>.KeyCollection.Enumerator fieldKeys2 = contact.colorAvailable.Keys.GetEnumerator();
 			try
 			{
-				while (XmlFileTree.DisablePage(ref fieldKeys2))
+				while (fieldKeys2.MoveNext())
 				{
-					int current2 = MenuItemProvider.DisablePage(ref fieldKeys2);
-					if (PathHelper.DisablePage(contact.colorAvailable, current2).ak == null)
+					int current2 = fieldKeys2.Current;
+					if (contact.colorAvailable[current2].ak == null)
 					{
 						continue;
 					}
-					if (QueueHelper.DisablePage(PathHelper.DisablePage(contact.colorAvailable, current2).outputCount, ComponentSerializer.DisablePage(3474)))
+					if (contact.colorAvailable[current2].outputCount == ComponentSerializer.DisablePage(3474))
 					{
-						string text3 = ReferenceInfo.DisablePage(PathHelper.DisablePage(contact.colorAvailable, current2).ak, 0, ComponentSerializer.DisablePage(22));
-						string noteName = StreamStack.DisablePage(ReferenceInfo.DisableQueue(text3), 50);
-						string notesFolder = BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(3516));
-						if (!PathDictionary.DisablePage(notesFolder))
+						string text3 = ReferenceInfo.DisablePage(contact.colorAvailable[current2].ak, 0, ComponentSerializer.DisablePage(22));
+						string noteName = FileLoader.DisablePage(ReferenceInfo.DisableQueue(text3), 50);
+						string notesFolder = Path.Combine(outputFolder, ComponentSerializer.DisablePage(3516));
+						if (!Directory.Exists(notesFolder))
 						{
-							QueueProvider.DisablePage(notesFolder);
+							Directory.CreateDirectory(notesFolder);
 						}
-						string notePath = BookmarkConverter.DisablePage(notesFolder, SelectionSettings.DisablePage(noteName, ComponentSerializer.DisablePage(1460)));
-						StreamStack.DisablePage(notePath, text3, MenuItemQueue.DisablePage());
-						ControlToken.DisablePage(stringBuilder, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(3529), SelectionSettings.DisablePage(noteName, ComponentSerializer.DisablePage(1460))));
+						string notePath = Path.Combine(notesFolder, string.Concat(noteName, ComponentSerializer.DisablePage(1460)));
+						File.WriteAllText(notePath, text3, Encoding.UTF8);
+						stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3529), string.Concat(noteName, ComponentSerializer.DisablePage(1460))));
 					}
-					else if (!ReferenceInfo.DisablePage(PathHelper.DisablePage(contact.colorAvailable, current2)))
+					else if (!ReferenceInfo.DisablePage(contact.colorAvailable[current2]))
 					{
-						string fileName = StreamStack.DisablePage(PathHelper.DisablePage(contact.colorAvailable, current2).colorAvailable, 50);
-						string filesFolder = BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(3632));
-						if (!PathDictionary.DisablePage(filesFolder))
+						string fileName = FileLoader.DisablePage(contact.colorAvailable[current2].colorAvailable, 50);
+						string filesFolder = Path.Combine(outputFolder, ComponentSerializer.DisablePage(3632));
+						if (!Directory.Exists(filesFolder))
 						{
-							QueueProvider.DisablePage(filesFolder);
+							Directory.CreateDirectory(filesFolder);
 						}
-						string path = BookmarkConverter.DisablePage(filesFolder, fileName);
-						StreamStack.DisableQueue(path, PathHelper.DisablePage(contact.colorAvailable, current2).ak);
-						ControlToken.DisablePage(stringBuilder, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(3645), fileName));
+						string path = Path.Combine(filesFolder, fileName);
+						File.WriteAllBytes(path, contact.colorAvailable[current2].ak);
+						stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3645), fileName));
 					}
 				}
 			}
@@ -2425,20 +2425,20 @@ namespace b
 			{
 				fieldKeys2.Dispose();
 			}
-			ControlToken.DisablePage(stringBuilder, ComponentSerializer.DisablePage(3809));
-			return ComponentAttribute.DisablePage(stringBuilder);
+			stringBuilder.Append(ComponentSerializer.DisablePage(3809));
+			return stringBuilder.ToString();
 		}
 		public static List<DeviceInvoker> awu(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			List<DeviceInvoker> list = ControlInfo.DisablePage();
+			List<DeviceInvoker> list = new List<DeviceInvoker>();
 			int count = 0;
-			int total = LineProvider.DisablePage(database);
-			List<Dictionary<string, List<byte[]>>>.Enumerator records = ReferenceLoader.DisablePage(database);
+			int total = database.Count;
+			List<Dictionary<string, List<byte[]>>>.Enumerator records = database.GetEnumerator();
 			try
 			{
-				while (OptionsSet.DisablePage(ref records))
+				while (records.MoveNext())
 				{
-					Dictionary<string, List<byte[]>> record = GroupList.DisablePage(ref records);
+					Dictionary<string, List<byte[]>> record = records.Current;
 					if (TemplateCollection.bgb() <= 1 && count == 5)
 					{
 						break;
@@ -2446,63 +2446,63 @@ namespace b
 					try
 					{
 						DeviceInvoker deviceInvoker = new DeviceInvoker();
-						deviceInvoker.al = ActivityDictionary.DisablePage();
-						for (int index = 0; index < CommandTable.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(3832))); index++)
+						deviceInvoker.al = new Dictionary<string, string>();
+						for (int index = 0; index < record[ComponentSerializer.DisablePage(3832)].Count; index++)
 						{
-							ViewToken.DisablePage(deviceInvoker.al, ReferenceInfo.DisablePage(PcitureType.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(3832)), index), 0, ComponentSerializer.DisablePage(22)), ReferenceInfo.DisablePage(PcitureType.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(3847)), index), 0, ReferenceInfo.DisablePage()));
+							deviceInvoker.al.Add(ReferenceInfo.DisablePage(record[ComponentSerializer.DisablePage(3832)][index], 0, ComponentSerializer.DisablePage(22)), ReferenceInfo.DisablePage(record[ComponentSerializer.DisablePage(3847)][index], 0, ReferenceInfo.DisablePage()));
 						}
-						deviceInvoker.colorAvailable = ControlSettings.DisablePage();
-						if (SelectionCollection.DisablePage(record, ComponentSerializer.DisablePage(3862)))
+						deviceInvoker.colorAvailable = new Dictionary<int, BookmarkEventArgs>();
+						if (record.ContainsKey(ComponentSerializer.DisablePage(3862)))
 						{
-							for (int index2 = 0; index2 < CommandTable.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(3862))); index2++)
+							for (int index2 = 0; index2 < record[ComponentSerializer.DisablePage(3862)].Count; index2++)
 							{
-								string label = ReferenceInfo.DisablePage(PcitureType.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(3862)), index2), 0, ComponentSerializer.DisablePage(22));
-								uint type = ConnectionType.axh(PcitureType.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(3879)), index2), 0, true);
+								string label = ReferenceInfo.DisablePage(record[ComponentSerializer.DisablePage(3862)][index2], 0, ComponentSerializer.DisablePage(22));
+								uint type = ConnectionType.axh(record[ComponentSerializer.DisablePage(3879)][index2], 0, true);
 								string typeText = type.ToString();
-								DockingPaneStream.DisablePage(deviceInvoker.colorAvailable, index2, new BookmarkEventArgs(label, typeText));
+								deviceInvoker.colorAvailable.Add(index2, new BookmarkEventArgs(label, typeText));
 							}
 						}
 						int fieldIndex = 0;
-						Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = EmulatorEditor.DisablePage(ReferenceSerializer.DisablePage(record));
+						Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = record.Keys.GetEnumerator();
 						try
 						{
-							while (FormScope.DisablePage(ref keys))
+							while (keys.MoveNext())
 							{
-								string key = DialogEventArgs.DisablePage(ref keys);
-								byte[] data = PcitureType.DisablePage(DatabaseType.DisablePage(record, key), 0);
+								string key = keys.Current;
+								byte[] data = record[key][0];
 								if (key == null)
 								{
 									continue;
 								}
-								if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(3896)))
+								if (key == ComponentSerializer.DisablePage(3896))
 								{
 									deviceInvoker.am = ReferenceInfo.DisablePage(ConnectionType.axi(data, 0, true), false);
 								}
-								else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(3911)))
+								else if (key == ComponentSerializer.DisablePage(3911))
 								{
-									for (int index3 = 0; index3 < CommandTable.DisablePage(DatabaseType.DisablePage(record, key)); index3++)
+									for (int index3 = 0; index3 < record[key].Count; index3++)
 									{
-										PathHelper.DisablePage(deviceInvoker.colorAvailable, fieldIndex++).ak = PcitureType.DisablePage(DatabaseType.DisablePage(record, key), index3);
+										deviceInvoker.colorAvailable[fieldIndex++].ak = record[key][index3];
 									}
 								}
-								else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(3928)))
+								else if (key == ComponentSerializer.DisablePage(3928))
 								{
 									int chunk = 0;
-									while (chunk < CommandTable.DisablePage(DatabaseType.DisablePage(record, key)))
+									while (chunk < record[key].Count)
 									{
-										int remaining = ConnectionType.axg(PcitureType.DisablePage(DatabaseType.DisablePage(record, key), chunk++), 0, true);
-										System.IO.MemoryStream memoryStream = ToolboxStream.DisablePage();
+										int remaining = ConnectionType.axg(record[key][chunk++], 0, true);
+										System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
 										while (remaining > 0)
 										{
-											ActionSettings.DisablePage(memoryStream, PcitureType.DisablePage(DatabaseType.DisablePage(record, key), chunk), 0, PcitureType.DisablePage(DatabaseType.DisablePage(record, key), chunk).Length);
-											remaining -= PcitureType.DisablePage(DatabaseType.DisablePage(record, key), chunk++).Length;
+											memoryStream.Write(record[key][chunk], 0, record[key][chunk].Length);
+											remaining -= record[key][chunk++].Length;
 										}
-										PathHelper.DisablePage(deviceInvoker.colorAvailable, fieldIndex).ak = ConnectionSerializer.DisablePage(memoryStream);
-										if (QueueHelper.DisablePage(PathHelper.DisablePage(deviceInvoker.colorAvailable, fieldIndex).colorAvailable, ComponentSerializer.DisablePage(3962)))
+										deviceInvoker.colorAvailable[fieldIndex].ak = memoryStream.ToArray();
+										if (deviceInvoker.colorAvailable[fieldIndex].colorAvailable == ComponentSerializer.DisablePage(3962))
 										{
-											byte[] content = PathHelper.DisablePage(deviceInvoker.colorAvailable, fieldIndex).ak;
+											byte[] content = deviceInvoker.colorAvailable[fieldIndex].ak;
 											int start = 0;
-											int limit = MenuItemTree.DisablePage(content.Length - 5, 1024);
+											int limit = Math.Min(content.Length - 5, 1024);
 											for (int position = 0; position < limit; position++)
 											{
 												if ((content[position] == 255 && content[position + 1] == 216 && content[position + 2] == 255) || (content[position] == 137 && content[position + 1] == 80 && content[position + 2] == 78 && content[position + 3] == 71))
@@ -2516,29 +2516,29 @@ namespace b
 											}
 											if (start > 0)
 											{
-												PathHelper.DisablePage(deviceInvoker.colorAvailable, fieldIndex).colorAvailable = ReferenceInfo.SplitNullTerminated(content, start, ComponentSerializer.DisablePage(22))[0];
-												start += DirectoryType.DisablePage(PathHelper.DisablePage(deviceInvoker.colorAvailable, fieldIndex).colorAvailable) + 1;
-												PathHelper.DisablePage(deviceInvoker.colorAvailable, fieldIndex).ak = new byte[content.Length - start];
-												SelectionProvider.DisablePage(content, start, PathHelper.DisablePage(deviceInvoker.colorAvailable, fieldIndex).ak, 0, PathHelper.DisablePage(deviceInvoker.colorAvailable, fieldIndex).ak.Length);
+												deviceInvoker.colorAvailable[fieldIndex].colorAvailable = ReferenceInfo.SplitNullTerminated(content, start, ComponentSerializer.DisablePage(22))[0];
+												start += deviceInvoker.colorAvailable[fieldIndex].colorAvailable.Length + 1;
+												deviceInvoker.colorAvailable[fieldIndex].ak = new byte[content.Length - start];
+												Array.Copy(content, start, deviceInvoker.colorAvailable[fieldIndex].ak, 0, deviceInvoker.colorAvailable[fieldIndex].ak.Length);
 											}
 										}
 										fieldIndex++;
 									}
 								}
-								else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(690)))
+								else if (key == ComponentSerializer.DisablePage(690))
 								{
 									deviceInvoker.outputCount = ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22));
 									deviceInvoker.ao = true;
 								}
-								else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(707)) || QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(3945)))
+								else if (key == ComponentSerializer.DisablePage(707) || key == ComponentSerializer.DisablePage(3945))
 								{
 									if (deviceInvoker.an == null)
 									{
-										deviceInvoker.an = SolutionStream.DisablePage();
+										deviceInvoker.an = new List<string>();
 									}
-									for (int index4 = 0; index4 < CommandTable.DisablePage(DatabaseType.DisablePage(record, key)); index4++)
+									for (int index4 = 0; index4 < record[key].Count; index4++)
 									{
-										SolutionType.DisablePage(deviceInvoker.an, ReferenceInfo.DisablePage(PcitureType.DisablePage(DatabaseType.DisablePage(record, key), index4), 0, ComponentSerializer.DisablePage(22)));
+										deviceInvoker.an.Add(ReferenceInfo.DisablePage(record[key][index4], 0, ComponentSerializer.DisablePage(22)));
 									}
 								}
 							}
@@ -2548,13 +2548,13 @@ namespace b
 							keys.Dispose();
 						}
 						count++;
-						ClientStream.DisablePage(list, deviceInvoker);
+						list.Add(deviceInvoker);
 					}
 					catch (Exception exception)
 					{
 						TemplateCollection.DisablePage(exception);
 					}
-					if (progress != null && !BuilderSite.DisablePage(progress, state, count * 33f / total, string.Empty))
+					if (progress != null && !progress.Invoke(state, count * 33f / total, string.Empty))
 					{
 						break;
 					}
@@ -2568,45 +2568,45 @@ namespace b
 		}
 		public static void FindClient(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			BuilderSite.DisablePage(progress, state, 0f, ComponentSerializer.DisablePage(4011));
+			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(4011));
 			List<DeviceInvoker> list = ReferenceInfo.awu(database, progress, state);
-			if (!SymbolTree.DisablePage(outputFolder))
+			if (!File.Exists(outputFolder))
 			{
-				QueueProvider.DisablePage(outputFolder);
+				Directory.CreateDirectory(outputFolder);
 			}
-			StringBuilder stringBuilder = ConditionHelper.DisablePage();
+			StringBuilder stringBuilder = new StringBuilder();
 			int count = 0;
-			int total = PathSerializer.DisablePage(list);
-			List<DeviceInvoker>.Enumerator enumerator = ResourceScope.DisablePage(list);
+			int total = list.Count;
+			List<DeviceInvoker>.Enumerator enumerator = list.GetEnumerator();
 			try
 			{
-				while (PluginCollection.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					DeviceInvoker current = EditorSet.DisablePage(ref enumerator);
+					DeviceInvoker current = enumerator.Current;
 					try
 					{
 						string card = ReferenceInfo.DisablePage(current, outputFolder);
-						ControlToken.DisablePage(stringBuilder, card);
+						stringBuilder.Append(card);
 						string name = current.outputCount;
 						if (!current.ao)
 						{
-							name = (current.an == null || ToolboxLayout.DisablePage(current.an) <= 0) ? string.Empty : TreeNodeEditor.DisablePage(current.an, 0);
+							name = (current.an == null || current.an.Count <= 0) ? string.Empty : current.an[0];
 						}
-						string created = DomainHelper.DisablePage(DomainHelper.DisablePage(current.am, ComponentSerializer.DisablePage(1318), ComponentSerializer.DisablePage(4064)), ComponentSerializer.DisablePage(4073), ComponentSerializer.DisablePage(4076));
-						if (DriveFactory.DisablePage(created, ComponentSerializer.DisablePage(4079)))
+						string created = current.am.Replace(ComponentSerializer.DisablePage(1318), ComponentSerializer.DisablePage(4064)).Replace(ComponentSerializer.DisablePage(4073), ComponentSerializer.DisablePage(4076));
+						if (created.EndsWith(ComponentSerializer.DisablePage(4079)))
 						{
-							created = AssistantLayout.DisablePage(created, 0, DirectoryType.DisablePage(created) - 3);
+							created = created.Substring(0, created.Length - 3);
 						}
-						string fileName = FileCollection.DisablePage(ComponentSerializer.DisablePage(4086), created, !current.ao ? ComponentSerializer.DisablePage(2886) : ComponentSerializer.DisablePage(2877), StreamStack.DisablePage(name, 50));
-						string path = BookmarkConverter.DisablePage(outputFolder, SelectionSettings.DisablePage(fileName, ComponentSerializer.DisablePage(4109)));
-						StreamStack.DisablePage(path, card, CommandStack.DisablePage());
+						string fileName = string.Format(ComponentSerializer.DisablePage(4086), created, !current.ao ? ComponentSerializer.DisablePage(2886) : ComponentSerializer.DisablePage(2877), FileLoader.DisablePage(name, 50));
+						string path = Path.Combine(outputFolder, string.Concat(fileName, ComponentSerializer.DisablePage(4109)));
+						File.WriteAllText(path, card, Encoding.Unicode);
 					}
 					catch (Exception exception)
 					{
 						TemplateCollection.DisablePage(exception);
 					}
 					count++;
-					if (progress != null && !BuilderSite.DisablePage(progress, state, 33f + count * 67f / total, string.Empty))
+					if (progress != null && !progress.Invoke(state, 33f + count * 67f / total, string.Empty))
 					{
 						break;
 					}
@@ -2616,67 +2616,67 @@ namespace b
 			{
 				enumerator.Dispose();
 			}
-			string allPath = BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(4120));
-			StreamStack.DisablePage(allPath, ComponentAttribute.DisablePage(stringBuilder), CommandStack.DisablePage());
+			string allPath = Path.Combine(outputFolder, ComponentSerializer.DisablePage(4120));
+			File.WriteAllText(allPath, stringBuilder.ToString(), Encoding.Unicode);
 		}
 		public static List<SelectionQueue> awv(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			List<SelectionQueue> list = ProjectTable.DisablePage();
+			List<SelectionQueue> list = new List<SelectionQueue>();
 			int count = 0;
-			int total = LineProvider.DisablePage(database);
-			List<Dictionary<string, List<byte[]>>>.Enumerator records = ReferenceLoader.DisablePage(database);
+			int total = database.Count;
+			List<Dictionary<string, List<byte[]>>>.Enumerator records = database.GetEnumerator();
 			try
 			{
-				while (OptionsSet.DisablePage(ref records))
+				while (records.MoveNext())
 				{
-					Dictionary<string, List<byte[]>> record = GroupList.DisablePage(ref records);
+					Dictionary<string, List<byte[]>> record = records.Current;
 					if (TemplateCollection.bgb() <= 1 && count == 5)
 					{
 						break;
 					}
 					SelectionQueue selectionQueue = new SelectionQueue();
-					if (SelectionCollection.DisablePage(record, ComponentSerializer.DisablePage(1554)))
+					if (record.ContainsKey(ComponentSerializer.DisablePage(1554)))
 					{
-						if (PcitureType.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(1554)), 0).Length == 15)
+						if (record[ComponentSerializer.DisablePage(1554)][0].Length == 15)
 						{
-							if (PcitureType.DisablePage(DatabaseType.DisablePage(record, ComponentSerializer.DisablePage(1554)), 0)[0] == 2)
+							if (record[ComponentSerializer.DisablePage(1554)][0][0] == 2)
 							{
 								selectionQueue.aq = true;
 							}
 						}
 					}
-					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = EmulatorEditor.DisablePage(ReferenceSerializer.DisablePage(record));
+					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = record.Keys.GetEnumerator();
 					try
 					{
-						while (FormScope.DisablePage(ref keys))
+						while (keys.MoveNext())
 						{
-							string key = DialogEventArgs.DisablePage(ref keys);
-							byte[] data = PcitureType.DisablePage(DatabaseType.DisablePage(record, key), 0);
+							string key = keys.Current;
+							byte[] data = record[key][0];
 							if (key == null)
 							{
 								continue;
 							}
-							if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1746)))
+							if (key == ComponentSerializer.DisablePage(1746))
 							{
 								selectionQueue.colorAvailable = ReferenceInfo.DisablePage(data, 4, ComponentSerializer.DisablePage(22));
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1230)))
+							else if (key == ComponentSerializer.DisablePage(1230))
 							{
 								if (selectionQueue.aq)
 								{
-									selectionQueue.sessionMap = ToolboxSerializer.DisablePage(OutlineProvider.DisablePage(true, false), data);
+									selectionQueue.sessionMap = new UnicodeEncoding(true, false).GetString(data);
 								}
 								else
 								{
 									selectionQueue.sessionMap = ReferenceInfo.IncreaseView(data);
 								}
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1512)))
+							else if (key == ComponentSerializer.DisablePage(1512))
 							{
 								selectionQueue.parentColor = ReferenceInfo.DisablePage(ConnectionType.axi(data, 13, true), true);
 								selectionQueue.outputCount = ReferenceInfo.DisablePage(ConnectionType.axi(data, 21, true), true);
 							}
-							else if (QueueHelper.DisablePage(key, ComponentSerializer.DisablePage(1759)))
+							else if (key == ComponentSerializer.DisablePage(1759))
 							{
 								if (data[0] == 0)
 								{
@@ -2690,8 +2690,8 @@ namespace b
 						keys.Dispose();
 					}
 					count++;
-					SelectionList.DisablePage(list, selectionQueue);
-					if (progress != null && !BuilderSite.DisablePage(progress, state, count * 33f / total, string.Empty))
+					list.Add(selectionQueue);
+					if (progress != null && !progress.Invoke(state, count * 33f / total, string.Empty))
 					{
 						break;
 					}
@@ -2705,24 +2705,24 @@ namespace b
 		}
 		public static void ShowEditor(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			BuilderSite.DisablePage(progress, state, 0f, ComponentSerializer.DisablePage(4139));
+			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(4139));
 			List<SelectionQueue> list = ReferenceInfo.awv(database, progress, state);
-			if (!SymbolTree.DisablePage(outputFolder))
+			if (!File.Exists(outputFolder))
 			{
-				QueueProvider.DisablePage(outputFolder);
+				Directory.CreateDirectory(outputFolder);
 			}
-			List<string> lines = SolutionStream.DisablePage();
+			List<string> lines = new List<string>();
 			int count = 0;
-			int total = ActivityEventArgs.DisablePage(list);
-			List<SelectionQueue>.Enumerator enumerator = ConnectionDictionary.DisablePage(list);
+			int total = list.Count;
+			List<SelectionQueue>.Enumerator enumerator = list.GetEnumerator();
 			try
 			{
-				while (DomainLoader.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					SelectionQueue current = DeploymentDictionary.DisablePage(ref enumerator);
-					SolutionType.DisablePage(lines, DeploymentTable.DisablePage(current.DisableQueue()));
+					SelectionQueue current = enumerator.Current;
+					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
 					count++;
-					if (progress != null && !BuilderSite.DisablePage(progress, state, 33f + count * 67f / total, string.Empty))
+					if (progress != null && !progress.Invoke(state, 33f + count * 67f / total, string.Empty))
 					{
 						break;
 					}
@@ -2732,8 +2732,8 @@ namespace b
 			{
 				enumerator.Dispose();
 			}
-			StoreManager.DisablePage(lines);
-			StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(4192)), DeploymentTable.DisablePage(SelectionQueue.DisablePage(), TreeNodeInfo.DisablePage(lines)), CommandStack.DisablePage());
+			lines.Sort();
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(4192)), DeploymentTable.DisablePage(SelectionQueue.DisablePage(), lines.ToArray()), Encoding.Unicode);
 		}
 		private static string IncreaseView(byte[] data)
 		{
@@ -2748,37 +2748,37 @@ namespace b
 					{
 						c = (char)data[index];
 					}
-					if (PaneCollection.DisablePage(ReferenceInfo.escapeMap, c))
+					if (ReferenceInfo.escapeMap.ContainsKey(c))
 					{
-						text = ProcessTree.DisablePage(text, BuilderEditor.DisablePage(ReferenceInfo.escapeMap, c));
+						text = string.Concat(text, ReferenceInfo.escapeMap[c]);
 					}
 					else
 					{
-						text = ProcessTree.DisablePage(text, c);
+						text = string.Concat(text, c);
 					}
 				}
-				else if (c < DirectoryType.DisablePage(ReferenceInfo.parentColor))
+				else if (c < ReferenceInfo.parentColor.Length)
 				{
-					text = ProcessTree.DisablePage(text, WindowContext.DisablePage(ReferenceInfo.parentColor, c));
+					text = string.Concat(text, ReferenceInfo.parentColor[c]);
 				}
 				else
 				{
-					text = ProcessTree.DisablePage(text, c);
+					text = string.Concat(text, c);
 				}
 			}
 			return text;
 		}
 		private static List<string> ViewDatabase(string path)
 		{
-			List<string> list = SolutionStream.DisablePage();
-			if (!SymbolTree.DisablePage(path))
+			List<string> list = new List<string>();
+			if (!File.Exists(path))
 			{
 				return list;
 			}
 			System.IO.FileStream fileStream;
 			try
 			{
-				fileStream = Selection.DisablePage(path);
+				fileStream = File.OpenRead(path);
 			}
 			catch
 			{
@@ -2791,39 +2791,39 @@ namespace b
 			}
 			catch
 			{
-				PcitureToken.DisablePage(fileStream);
+				fileStream.Close();
 				return list;
 			}
 			for (int index = 0; index < zipFile.Count; index++)
 			{
-				if (BuilderInvoker.DisablePage(zipFile[index].FileName, ComponentSerializer.DisablePage(2923)))
+				if (zipFile[index].FileName.StartsWith(ComponentSerializer.DisablePage(2923)))
 				{
 					string text = zipFile[index].FileName;
 					if (zipFile[index].Attributes == FileAttributes.Directory)
 					{
-						if (!DriveFactory.DisablePage(text, ComponentSerializer.DisablePage(1551)))
+						if (!text.EndsWith(ComponentSerializer.DisablePage(1551)))
 						{
-							text = ProcessTree.DisablePage(text, '/');
+							text = string.Concat(text, '/');
 						}
 					}
-					SolutionType.DisablePage(list, TreeNodeAttribute.DisablePage(text, '\\', '/'));
+					list.Add(text.Replace('\\', '/'));
 				}
 			}
-			CommandType.DisablePage(zipFile);
-			PcitureToken.DisablePage(fileStream);
-			StoreManager.DisablePage(list);
+			zipFile.Dispose();
+			fileStream.Close();
+			list.Sort();
 			return list;
 		}
 		private static void DisablePage(string sourcePath, string outputFolder, List<string> names, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			if (!SymbolTree.DisablePage(sourcePath))
+			if (!File.Exists(sourcePath))
 			{
 				return;
 			}
 			System.IO.FileStream fileStream;
 			try
 			{
-				fileStream = Selection.DisablePage(sourcePath);
+				fileStream = File.OpenRead(sourcePath);
 			}
 			catch (Exception exception)
 			{
@@ -2837,7 +2837,7 @@ namespace b
 			}
 			catch
 			{
-				PcitureToken.DisablePage(fileStream);
+				fileStream.Close();
 				return;
 			}
 			string prefix = ReferenceInfo.DisablePage(names);
@@ -2848,7 +2848,7 @@ namespace b
 				{
 					break;
 				}
-				if (progress != null && !BuilderSite.DisablePage(progress, state, (index + 1) * 100f / zipFile.Count, string.Empty))
+				if (progress != null && !progress.Invoke(state, (index + 1) * 100f / zipFile.Count, string.Empty))
 				{
 					break;
 				}
@@ -2856,70 +2856,70 @@ namespace b
 				{
 					continue;
 				}
-				if (names != null && !CommandInvoker.DisablePage(names, TreeNodeAttribute.DisablePage(zipFile[index].FileName, '\\', '/')))
+				if (names != null && !names.Contains(zipFile[index].FileName.Replace('\\', '/')))
 				{
 					continue;
 				}
-				string target = BookmarkConverter.DisablePage(outputFolder, ConditionSettings.DisablePage(zipFile[index].FileName, DirectoryType.DisablePage(prefix)));
+				string target = Path.Combine(outputFolder, zipFile[index].FileName.Substring(prefix.Length));
 				if (!ReferenceInfo.IsInsideFolder(outputFolder, target))
 				{
 					continue;
 				}
-				string directoryName = DirectoryInvoker.DisablePage(target);
-				if (!PathDictionary.DisablePage(directoryName))
+				string directoryName = Path.GetDirectoryName(target);
+				if (!Directory.Exists(directoryName))
 				{
-					QueueProvider.DisablePage(directoryName);
+					Directory.CreateDirectory(directoryName);
 				}
-				System.IO.MemoryStream memoryStream = ToolboxStream.DisablePage();
+				System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
 				zipFile[index].Extract(memoryStream);
-				Dialog.DisablePage(target, ConnectionSerializer.DisablePage(memoryStream));
+				File.WriteAllBytes(target, memoryStream.ToArray());
 				written++;
 			}
-			CommandType.DisablePage(zipFile);
-			PcitureToken.DisablePage(fileStream);
+			zipFile.Dispose();
+			fileStream.Close();
 		}
 		private static List<DirectoryEventArgs> ReadTaskRecords(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			List<DirectoryEventArgs> list = TreeNodeSite.DisablePage();
+			List<DirectoryEventArgs> list = new List<DirectoryEventArgs>();
 			int count = 0;
-			int total = LineProvider.DisablePage(database);
-			List<Dictionary<string, List<byte[]>>>.Enumerator records = ReferenceLoader.DisablePage(database);
+			int total = database.Count;
+			List<Dictionary<string, List<byte[]>>>.Enumerator records = database.GetEnumerator();
 			try
 			{
-				while (OptionsSet.DisablePage(ref records))
+				while (records.MoveNext())
 				{
-					Dictionary<string, List<byte[]>> record = GroupList.DisablePage(ref records);
+					Dictionary<string, List<byte[]>> record = records.Current;
 					if (TemplateCollection.bgb() <= 1 && count == 5)
 					{
 						break;
 					}
 					DirectoryEventArgs directoryEventArgs = new DirectoryEventArgs();
-					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = EmulatorEditor.DisablePage(ReferenceSerializer.DisablePage(record));
+					Dictionary<string, List<byte[]>>.KeyCollection.Enumerator keys = record.Keys.GetEnumerator();
 					try
 					{
-						while (FormScope.DisablePage(ref keys))
+						while (keys.MoveNext())
 						{
-							string key = DialogEventArgs.DisablePage(ref keys);
-							byte[] data = PcitureType.DisablePage(DatabaseType.DisablePage(record, key), 0);
+							string key = keys.Current;
+							byte[] data = record[key][0];
 							if (key == null)
 							{
 								continue;
 							}
 							if (ReferenceInfo.taskFieldMap == null)
 							{
-								Dictionary<string, int> dictionary = ResourceInfo.DisablePage(8);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1746), 0);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1217), 1);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1525), 2);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(4207), 3);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1015), 4);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(1243), 5);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(4220), 6);
-								CommandEventArgs.DisablePage(dictionary, ComponentSerializer.DisablePage(911), 7);
+								Dictionary<string, int> dictionary = new Dictionary<string, int>(8);
+								dictionary.Add(ComponentSerializer.DisablePage(1746), 0);
+								dictionary.Add(ComponentSerializer.DisablePage(1217), 1);
+								dictionary.Add(ComponentSerializer.DisablePage(1525), 2);
+								dictionary.Add(ComponentSerializer.DisablePage(4207), 3);
+								dictionary.Add(ComponentSerializer.DisablePage(1015), 4);
+								dictionary.Add(ComponentSerializer.DisablePage(1243), 5);
+								dictionary.Add(ComponentSerializer.DisablePage(4220), 6);
+								dictionary.Add(ComponentSerializer.DisablePage(911), 7);
 								ReferenceInfo.taskFieldMap = dictionary;
 							}
 							int field = 0;
-							if (!FileQueue.DisablePage(ReferenceInfo.taskFieldMap, key, ref field))
+							if (!ReferenceInfo.taskFieldMap.TryGetValue(key, out field))
 							{
 								continue;
 							}
@@ -2985,8 +2985,8 @@ namespace b
 						keys.Dispose();
 					}
 					count++;
-					ConfigProvider.DisablePage(list, directoryEventArgs);
-					if (progress != null && !BuilderSite.DisablePage(progress, state, count * 50f / total, string.Empty))
+					list.Add(directoryEventArgs);
+					if (progress != null && !progress.Invoke(state, count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -3000,26 +3000,26 @@ namespace b
 		}
 		public static void UnregisterCommand(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			BuilderSite.DisablePage(progress, state, 0f, ComponentSerializer.DisablePage(4361));
+			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(4361));
 			List<DirectoryEventArgs> list = ReferenceInfo.ReadTaskRecords(database, progress, state);
-			if (!SymbolTree.DisablePage(outputFolder))
+			if (!File.Exists(outputFolder))
 			{
-				QueueProvider.DisablePage(outputFolder);
+				Directory.CreateDirectory(outputFolder);
 			}
-			List<string> lines = SolutionStream.DisablePage();
-			List<string> entries = SolutionStream.DisablePage();
+			List<string> lines = new List<string>();
+			List<string> entries = new List<string>();
 			int count = 0;
-			int total = MenuSettings.DisablePage(list);
-			List<DirectoryEventArgs>.Enumerator enumerator = ProjectScope.DisablePage(list);
+			int total = list.Count;
+			List<DirectoryEventArgs>.Enumerator enumerator = list.GetEnumerator();
 			try
 			{
-				while (XmlFileLayout.DisablePage(ref enumerator))
+				while (enumerator.MoveNext())
 				{
-					DirectoryEventArgs current = VectorFactory.DisablePage(ref enumerator);
-					SolutionType.DisablePage(lines, DeploymentTable.DisablePage(current.DisableQueue()));
-					SolutionType.DisablePage(entries, current.axd());
+					DirectoryEventArgs current = enumerator.Current;
+					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
+					entries.Add(current.axd());
 					count++;
-					if (progress != null && !BuilderSite.DisablePage(progress, state, 50f + count * 50f / total, string.Empty))
+					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -3029,9 +3029,9 @@ namespace b
 			{
 				enumerator.Dispose();
 			}
-			StoreManager.DisablePage(lines);
-			StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(4400)), DeploymentTable.DisablePage(DirectoryEventArgs.DisablePage(), TreeNodeInfo.DisablePage(lines)), CommandStack.DisablePage());
-			StreamStack.DisablePage(BookmarkConverter.DisablePage(outputFolder, ComponentSerializer.DisablePage(4419)), DeploymentTable.DisablePage(entries), (Encoding)ReferenceSet.DisablePage(false));
+			lines.Sort();
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(4400)), DeploymentTable.DisablePage(DirectoryEventArgs.DisablePage(), lines.ToArray()), Encoding.Unicode);
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(4419)), DeploymentTable.DisablePage(entries), new UTF8Encoding(false));
 		}
 		public static bool DisablePage(string path, out bool isArchive, out bool isEncrypted, out bool isUnsupported)
 		{
@@ -3041,39 +3041,39 @@ namespace b
 			System.IO.FileStream fileStream;
 			try
 			{
-				fileStream = DatabaseInfo.DisablePage(path, FileMode.Open, FileAccess.Read, FileShare.Read);
+				fileStream = new System.IO.FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
 			}
 			catch (Exception)
 			{
 				return false;
 			}
-			if (TemplateAttribute.DisablePage(fileStream) < 49L)
+			if (fileStream.Length < 49L)
 			{
-				PcitureToken.DisablePage(fileStream);
+				fileStream.Close();
 				return false;
 			}
 			byte[] header = new byte[50];
-			DockingPaneAttribute.DisablePage(fileStream, header, 0, header.Length);
-			PcitureToken.DisablePage(fileStream);
-			if (QueueHelper.DisablePage(ConnectionType.DisablePage(header, 0, 2, ComponentSerializer.DisablePage(22)), ComponentSerializer.DisablePage(4438)))
+			fileStream.Read(header, 0, header.Length);
+			fileStream.Close();
+			if (ConnectionType.DisablePage(header, 0, 2, ComponentSerializer.DisablePage(22)) == ComponentSerializer.DisablePage(4438))
 			{
 				isArchive = true;
 				string text = ConnectionType.DisablePage(header, 30, 20, ComponentSerializer.DisablePage(22));
-				if (SelectionSerializer.DisablePage(text, ComponentSerializer.DisablePage(4443)))
+				if (text.Contains(ComponentSerializer.DisablePage(4443)))
 				{
-					if (SelectionSerializer.DisablePage(text, ComponentSerializer.DisablePage(4460)))
+					if (text.Contains(ComponentSerializer.DisablePage(4460)))
 					{
 						isUnsupported = true;
 					}
 				}
 				return true;
 			}
-			if (QueueHelper.DisablePage(ConnectionType.DisablePage(header, 0, 38, ComponentSerializer.DisablePage(22)), ComponentSerializer.DisablePage(4469)))
+			if (ConnectionType.DisablePage(header, 0, 38, ComponentSerializer.DisablePage(22)) == ComponentSerializer.DisablePage(4469))
 			{
 				return true;
 			}
 			string text2 = ConnectionType.DisablePage(header, 0, 49, ComponentSerializer.DisablePage(22));
-			if (QueueHelper.DisablePage(text2, ComponentSerializer.DisablePage(4546)) || QueueHelper.DisablePage(text2, ComponentSerializer.DisablePage(4645)))
+			if (text2 == ComponentSerializer.DisablePage(4546) || text2 == ComponentSerializer.DisablePage(4645))
 			{
 				isEncrypted = true;
 				return true;
@@ -3088,17 +3088,17 @@ namespace b
 			}
 			ReferenceInfo.sessionMap = string.Empty;
 			encrypted = false;
-			TextFileDesigner.DisablePage(status, ComponentSerializer.DisablePage(4744), 0);
+			status(ComponentSerializer.DisablePage(4744), 0);
 			System.IO.FileStream fileStream;
 			try
 			{
-				fileStream = DatabaseInfo.DisablePage(path, FileMode.Open, FileAccess.Read, FileShare.Read);
+				fileStream = new System.IO.FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
 			}
 			catch (Exception exception)
 			{
-				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), SelectionSettings.DisablePage(ComponentSerializer.DisablePage(4812), ComponentAttribute.DisablePage(SymbolLoader.DisablePage(exception))), string.Empty, -1);
-				string message = TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(4827), ToolboxConverter.DisablePage(exception));
-				TextFileDesigner.DisablePage(status, message, 101);
+				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), string.Concat(ComponentSerializer.DisablePage(4812), exception.GetType().ToString()), string.Empty, -1);
+				string message = string.Format(ComponentSerializer.DisablePage(4827), exception.Message);
+				status(message, 101);
 				return false;
 			}
 			bool isArchive;
@@ -3107,16 +3107,16 @@ namespace b
 			{
 				string message2 = ComponentSerializer.DisablePage(4850);
 				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), message2, string.Empty, -1);
-				TextFileDesigner.DisablePage(status, message2, 101);
-				PcitureToken.DisablePage(fileStream);
+				status(message2, 101);
+				fileStream.Close();
 				return false;
 			}
 			if (isUnsupported)
 			{
 				string message3 = ComponentSerializer.DisablePage(4923);
 				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), message3, string.Empty, -1);
-				TextFileDesigner.DisablePage(status, message3, 101);
-				PcitureToken.DisablePage(fileStream);
+				status(message3, 101);
+				fileStream.Close();
 				return false;
 			}
 			ReferenceInfo.containerMap = path;
@@ -3127,12 +3127,12 @@ namespace b
 			}
 			else if (encrypted)
 			{
-				if (QueueHelper.DisablePage(ReferenceInfo.sessionMap, string.Empty))
+				if (ReferenceInfo.sessionMap == string.Empty)
 				{
 					if (!PartitionDesigner.DisablePage())
 					{
-						TextFileDesigner.DisablePage(status, PartitionDesigner.outputCount, 0);
-						PcitureToken.DisablePage(fileStream);
+						status(PartitionDesigner.outputCount, 0);
+						fileStream.Close();
 						return false;
 					}
 				}
@@ -3142,10 +3142,10 @@ namespace b
 			{
 				error = ReferenceInfo.DisablePage(fileStream, ref databases, status);
 			}
-			PcitureToken.DisablePage(fileStream);
-			if (EditorResolver.DisablePage(error, string.Empty))
+			fileStream.Close();
+			if (error != string.Empty)
 			{
-				if (EditorResolver.DisablePage(ReferenceInfo.sessionMap, string.Empty))
+				if (ReferenceInfo.sessionMap != string.Empty)
 				{
 					string text = ComponentSerializer.DisablePage(5026);
 					TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), text, string.Empty, -1);
@@ -3153,10 +3153,10 @@ namespace b
 					return ReferenceInfo.DisablePage(path, ref databases, out encrypted, status);
 				}
 				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), error, string.Empty, -1);
-				TextFileDesigner.DisablePage(status, error, 101);
+				status(error, 101);
 				return false;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), RegistryStream.DisablePage(ComponentSerializer.DisablePage(5108), BitmapAttribute.DisablePage(path), !encrypted ? string.Empty : ComponentSerializer.DisablePage(5127)), string.Empty, -1);
+			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), string.Concat(ComponentSerializer.DisablePage(5108), Path.GetFileName(path), !encrypted ? string.Empty : ComponentSerializer.DisablePage(5127)), string.Empty, -1);
 			ReferenceInfo.g = ReferenceInfo.DisablePage(databases, path);
 			ReferenceInfo.lastHandler = ReferenceInfo.DisablePage(ReferenceInfo.g, ComponentSerializer.DisablePage(2959));
 			ReferenceInfo.h = ReferenceInfo.UnregisterDeployment(ReferenceInfo.g, ReferenceInfo.lastHandler);
@@ -3170,24 +3170,24 @@ namespace b
 			ReferenceInfo.lockHeader = ReferenceInfo.UnregisterDeployment(ReferenceInfo.g);
 			ReferenceInfo.k = ReferenceInfo.UnregisterDeployment(ReferenceInfo.g, ReferenceInfo.lockHeader);
 			ReferenceInfo.g = ReferenceInfo.DisableQueue(ReferenceInfo.g, ReferenceInfo.k);
-			if (LineConverter.DisablePage(databases) == 0 && ToolboxLayout.DisablePage(ReferenceInfo.g) == 0)
+			if (databases.Count == 0 && ReferenceInfo.g.Count == 0)
 			{
-				TextFileDesigner.DisablePage(status, SelectionSettings.DisablePage(ComponentSerializer.DisablePage(5180), SelectionFactory.DisablePage(path)), 101);
+				status(string.Concat(ComponentSerializer.DisablePage(5180), Path.GetFullPath(path)), 101);
 			}
 			else
 			{
-				TextFileDesigner.DisablePage(status, SelectionSettings.DisablePage(ComponentSerializer.DisablePage(5219), SelectionFactory.DisablePage(path)), 101);
+				status(string.Concat(ComponentSerializer.DisablePage(5219), Path.GetFullPath(path)), 101);
 			}
 			return true;
 		}
 		public static string DisablePage(Stream input, ref ProcessDesigner databases, DiskService status)
 		{
 			byte[] header = new byte[42];
-			DockingPaneAttribute.DisablePage(input, header, 0, header.Length);
+			input.Read(header, 0, header.Length);
 			string signature = ConnectionType.DisablePage(header, 0, 38, ComponentSerializer.DisablePage(22));
-			if (EditorResolver.DisablePage(signature, ComponentSerializer.DisablePage(4469)))
+			if (signature != ComponentSerializer.DisablePage(4469))
 			{
-				return !QueueHelper.DisablePage(ReferenceInfo.sessionMap, string.Empty) ? PartitionDesigner.outputCount : ComponentSerializer.DisablePage(5246);
+				return !(ReferenceInfo.sessionMap == string.Empty) ? PartitionDesigner.outputCount : ComponentSerializer.DisablePage(5246);
 			}
 			byte version = header[38];
 			if (version != 2)
@@ -3198,19 +3198,19 @@ namespace b
 			string[] names = new string[databaseCount + 1];
 			for (ushort index = 0; index < databaseCount; index++)
 			{
-				DockingPaneAttribute.DisablePage(input, ReferenceInfo.readBuffer, 0, 2);
+				input.Read(ReferenceInfo.readBuffer, 0, 2);
 				ushort length = ConnectionType.DisablePage(ReferenceInfo.readBuffer, 0, true);
 				if (length == 0)
 				{
-					return WindowQueue.DisablePage(ComponentSerializer.DisablePage(5380), new object[0]);
+					return string.Format(ComponentSerializer.DisablePage(5380), new object[0]);
 				}
-				DockingPaneAttribute.DisablePage(input, ReferenceInfo.readBuffer, 0, length);
+				input.Read(ReferenceInfo.readBuffer, 0, length);
 				names[(int)index] = ConnectionType.DisablePage(ReferenceInfo.readBuffer, 0, length - 1, ComponentSerializer.DisablePage(22));
 			}
 			names[(int)databaseCount] = ComponentSerializer.DisablePage(5463);
-			while (ReferenceStack.DisablePage(input) < TemplateAttribute.DisablePage(input) - 13L)
+			while (input.Position < input.Length - 13L)
 			{
-				DockingPaneAttribute.DisablePage(input, ReferenceInfo.readBuffer, 0, 13);
+				input.Read(ReferenceInfo.readBuffer, 0, 13);
 				ushort databaseId = ConnectionType.DisablePage(ReferenceInfo.readBuffer, 0, true);
 				int recordLength = (int)ConnectionType.axh(ReferenceInfo.readBuffer, 2, true);
 				if (recordLength == 0)
@@ -3219,10 +3219,10 @@ namespace b
 				}
 				if ((databaseId == 65535 && recordLength == 65538) || recordLength == 16777218)
 				{
-					SelectionProvider.DisablePage(ReferenceInfo.readBuffer, 6, ReferenceInfo.readBuffer, 0, 7);
+					Array.Copy(ReferenceInfo.readBuffer, 6, ReferenceInfo.readBuffer, 0, 7);
 					databaseId = ConnectionType.DisablePage(ReferenceInfo.readBuffer, 0, true);
 					recordLength = (int)ConnectionType.axh(ReferenceInfo.readBuffer, 2, true);
-					DockingPaneAttribute.DisablePage(input, ReferenceInfo.readBuffer, 7, 6);
+					input.Read(ReferenceInfo.readBuffer, 7, 6);
 				}
 				ConnectionType.DisablePage(ReferenceInfo.readBuffer, 7, true);
 				ConnectionType.axh(ReferenceInfo.readBuffer, 9, true);
@@ -3236,23 +3236,23 @@ namespace b
 				}
 				else if (databaseId >= names.Length - 1)
 				{
-					return WindowQueue.DisablePage(ComponentSerializer.DisablePage(5380), new object[0]);
+					return string.Format(ComponentSerializer.DisablePage(5380), new object[0]);
 				}
 				if (recordLength < 7)
 				{
-					return WindowQueue.DisablePage(ComponentSerializer.DisablePage(5380), new object[0]);
+					return string.Format(ComponentSerializer.DisablePage(5380), new object[0]);
 				}
 				recordLength -= 7;
-				if (ReferenceStack.DisablePage(input) + recordLength > TemplateAttribute.DisablePage(input))
+				if (input.Position + recordLength > input.Length)
 				{
-					return WindowQueue.DisablePage(ComponentSerializer.DisablePage(5380), new object[0]);
+					return string.Format(ComponentSerializer.DisablePage(5380), new object[0]);
 				}
 				if (recordLength > ReferenceInfo.readBuffer.Length)
 				{
-					return WindowQueue.DisablePage(ComponentSerializer.DisablePage(5380), new object[0]);
+					return string.Format(ComponentSerializer.DisablePage(5380), new object[0]);
 				}
-				Dictionary<string, List<byte[]>> fields = ViewDictionary.DisablePage();
-				recordLength = DockingPaneAttribute.DisablePage(input, ReferenceInfo.readBuffer, 0, recordLength);
+				Dictionary<string, List<byte[]>> fields = new Dictionary<string, List<byte[]>>();
+				recordLength = input.Read(ReferenceInfo.readBuffer, 0, recordLength);
 				int offset = 0;
 				while (offset < recordLength - 3)
 				{
@@ -3262,41 +3262,41 @@ namespace b
 					offset++;
 					if (offset + fieldLength > recordLength)
 					{
-						return WindowQueue.DisablePage(ComponentSerializer.DisablePage(5380), new object[0]);
+						return string.Format(ComponentSerializer.DisablePage(5380), new object[0]);
 					}
 					if (fieldLength != 0)
 					{
 						byte[] value = new byte[fieldLength];
-						SelectionProvider.DisablePage(ReferenceInfo.readBuffer, offset, value, 0, fieldLength);
+						Array.Copy(ReferenceInfo.readBuffer, offset, value, 0, fieldLength);
 						offset += fieldLength;
-						string key = TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(5478), fieldType);
-						if (SelectionCollection.DisablePage(fields, key))
+						string key = string.Format(ComponentSerializer.DisablePage(5478), fieldType);
+						if (fields.ContainsKey(key))
 						{
-							DialogQueue.DisablePage(DatabaseType.DisablePage(fields, key), value);
+							fields[key].Add(value);
 						}
 						else
 						{
-							List<byte[]> list = DatabaseSite.DisablePage();
-							DialogQueue.DisablePage(list, value);
-							ActivatorHelper.DisablePage(fields, key, list);
+							List<byte[]> list = new List<byte[]>();
+							list.Add(value);
+							fields.Add(key, list);
 						}
 					}
 				}
 				string name = names[(int)databaseId];
-				if (StubQueue.DisablePage(databases, name))
+				if (databases.ContainsKey(name))
 				{
-					ConfigInvoker.DisablePage(PageDesigner.DisablePage(databases, name), fields);
+					databases[name].Add(fields);
 				}
 				else
 				{
 					ConnectionLoader database = new ConnectionLoader();
-					ConfigInvoker.DisablePage(database, fields);
-					EmulatorEventArgs.DisablePage(databases, name, database);
+					database.Add(fields);
+					databases.Add(name, database);
 				}
-				if (TemplateAttribute.DisablePage(input) > 204800L)
+				if (input.Length > 204800L)
 				{
-					float percent = (float)ReferenceStack.DisablePage(input) / (float)TemplateAttribute.DisablePage(input) * 100f;
-					TextFileDesigner.DisablePage(status, null, (int)percent);
+					float percent = (float)input.Position / (float)input.Length * 100f;
+					status(null, (int)percent);
 				}
 			}
 			return string.Empty;
@@ -3304,28 +3304,28 @@ namespace b
 		public static bool DisablePage(Stream input, out TemplateDesigner manifest)
 		{
 			manifest = new TemplateDesigner();
-			XmlReader xmlReader = EditorInfo.DisablePage(input);
-			AddinStream.DisablePage(xmlReader, ComponentSerializer.DisablePage(5499));
-			ComponentHelper.DisablePage(xmlReader, ComponentSerializer.DisablePage(5516));
-			manifest.colorAvailable = ViewList.DisablePage(xmlReader);
-			AddinStream.DisablePage(xmlReader, ComponentSerializer.DisablePage(5525));
-			ComponentHelper.DisablePage(xmlReader, ComponentSerializer.DisablePage(5546));
-			string key = ViewList.DisablePage(xmlReader);
-			if (QueueHelper.DisablePage(key, string.Empty))
+			XmlReader xmlReader = XmlReader.Create(input);
+			xmlReader.ReadToFollowing(ComponentSerializer.DisablePage(5499));
+			xmlReader.ReadToFollowing(ComponentSerializer.DisablePage(5516));
+			manifest.colorAvailable = xmlReader.Value;
+			xmlReader.ReadToFollowing(ComponentSerializer.DisablePage(5525));
+			xmlReader.ReadToFollowing(ComponentSerializer.DisablePage(5546));
+			string key = xmlReader.Value;
+			if (key == string.Empty)
 			{
-				ComponentHelper.DisablePage(xmlReader, ComponentSerializer.DisablePage(5555));
-				key = ViewList.DisablePage(xmlReader);
+				xmlReader.ReadToFollowing(ComponentSerializer.DisablePage(5555));
+				key = xmlReader.Value;
 			}
-			if (EditorResolver.DisablePage(key, string.Empty))
+			if (key != string.Empty)
 			{
-				if (QueueHelper.DisablePage(ReferenceInfo.sessionMap, string.Empty))
+				if (ReferenceInfo.sessionMap == string.Empty)
 				{
 					if (!PartitionDesigner.DisablePage())
 					{
 						return false;
 					}
 				}
-				manifest.bi = ResourceToken.ViewDatabase(ReferenceInfo.sessionMap, ToolboxProvider.DisablePage(key), 20000);
+				manifest.bi = ResourceToken.ViewDatabase(ReferenceInfo.sessionMap, Convert.FromBase64String(key), 20000);
 			}
 			return true;
 		}
@@ -3338,16 +3338,16 @@ namespace b
 			}
 			catch (Exception exception)
 			{
-				return ToolboxConverter.DisablePage(exception);
+				return exception.Message;
 			}
 			for (int index = 0; index < zipFile.Count; index++)
 			{
-				if (QueueHelper.DisablePage(zipFile[index].FileName, ComponentSerializer.DisablePage(5564)) || QueueHelper.DisablePage(zipFile[index].FileName, ComponentSerializer.DisablePage(5589)))
+				if (zipFile[index].FileName == ComponentSerializer.DisablePage(5564) || zipFile[index].FileName == ComponentSerializer.DisablePage(5589))
 				{
 					Stream manifestStream = zipFile[index].OpenReader();
 					if (!ReferenceInfo.DisablePage(manifestStream, out databases.colorAvailable))
 					{
-						CommandType.DisablePage(zipFile);
+						zipFile.Dispose();
 						return PartitionDesigner.outputCount;
 					}
 					break;
@@ -3357,7 +3357,7 @@ namespace b
 			bool anyRead = false;
 			for (int index2 = 0; index2 < zipFile.Count; index2++)
 			{
-				if (zipFile[index2].IsDirectory || !BuilderInvoker.DisablePage(zipFile[index2].FileName, ComponentSerializer.DisablePage(5632)))
+				if (zipFile[index2].IsDirectory || !zipFile[index2].FileName.StartsWith(ComponentSerializer.DisablePage(5632)))
 				{
 					continue;
 				}
@@ -3377,21 +3377,21 @@ namespace b
 					{
 						entryStatus = status;
 					}
-					if (QueueHelper.DisablePage(ReferenceInfo.DisablePage(stream, ref databases, entryStatus), string.Empty))
+					if (ReferenceInfo.DisablePage(stream, ref databases, entryStatus) == string.Empty)
 					{
 						anyRead = true;
 					}
 					if (manyEntries)
 					{
-						TextFileDesigner.DisablePage(status, null, (index2 + 1) * 100 / zipFile.Count);
+						status(null, (index2 + 1) * 100 / zipFile.Count);
 					}
 				}
 				catch
 				{
 				}
 			}
-			CommandType.DisablePage(zipFile);
-			if (!anyRead && EditorResolver.DisablePage(ReferenceInfo.sessionMap, string.Empty))
+			zipFile.Dispose();
+			if (!anyRead && ReferenceInfo.sessionMap != string.Empty)
 			{
 				return PartitionDesigner.outputCount;
 			}
@@ -3458,23 +3458,23 @@ namespace b
 				string[] array = ReferenceInfo.FormOptions.awy();
 				string[] array2 = this.awz();
 				int num = array.Length;
-				List<string> list = SolutionStream.DisablePage();
+				List<string> list = new List<string>();
 				for (int index = 0; index < num; index++)
 				{
-					if (DirectoryType.DisablePage(LineCollection.DisablePage(array2[index])) > 0)
+					if (array2[index].Trim().Length > 0)
 					{
-						SolutionType.DisablePage(list, DeploymentTable.DisablePage(new string[]
+						list.Add(DeploymentTable.DisablePage(new string[]
 						{
 							array[index],
 							array2[index]
 						}));
 					}
 				}
-				return DeploymentTable.DisablePage(new string[0], TreeNodeInfo.DisablePage(list));
+				return DeploymentTable.DisablePage(new string[0], list.ToArray());
 			}
 			public string DisableQueue()
 			{
-				return LineCollection.DisablePage(AddinConverter.DisablePage(new string[]
+				return string.Concat(new string[]
 				{
 					this.cancelCount,
 					ComponentSerializer.DisablePage(1318),
@@ -3487,11 +3487,11 @@ namespace b
 					this.addressID,
 					ComponentSerializer.DisablePage(3053),
 					this.colorID
-				}));
+				}).Trim();
 			}
 			public string UnregisterDeployment()
 			{
-				return LineCollection.DisablePage(AddinConverter.DisablePage(new string[]
+				return string.Concat(new string[]
 				{
 					this.lastCaption,
 					ComponentSerializer.DisablePage(1318),
@@ -3504,7 +3504,7 @@ namespace b
 					this.optionsSet,
 					ComponentSerializer.DisablePage(3053),
 					this.lastNames
-				}));
+				}).Trim();
 			}
 			public static string[] awy()
 			{
