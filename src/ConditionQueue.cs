@@ -260,11 +260,11 @@ namespace b
 					initialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 				}
 				openFileDialog.InitialDirectory = initialDirectory;
-				ProjectQueue.DisablePage(openFileDialog, ComponentSerializer.DisablePage(9534));
-				OutlineEditor.DisablePage(openFileDialog, ComponentSerializer.DisablePage(9593));
+				openFileDialog.Title = ComponentSerializer.DisablePage(9534);
+				openFileDialog.Filter = ComponentSerializer.DisablePage(9593);
 				openFileDialog.FilterIndex = 3;
-				VectorSet.DisablePage(openFileDialog, true);
-				ViewCollection.DisablePage(openFileDialog, false);
+				openFileDialog.RestoreDirectory = true;
+				openFileDialog.Multiselect = false;
 				dialogResult = openFileDialog.ShowDialog();
 				fileName = openFileDialog.FileName;
 			}
@@ -293,15 +293,15 @@ namespace b
 		/// </summary>
 		private int GetRecordCount(string table)
 		{
-			if (!StubQueue.DisablePage(backup, table))
+			if (!backup.ContainsKey(table))
 			{
 				return 0;
 			}
 			if (table == ComponentSerializer.DisablePage(232))
 			{
-				return ReferenceInfo.DisablePage(PageDesigner.DisablePage(backup, table));
+				return ReferenceInfo.DisablePage(backup[table]);
 			}
-			return LineProvider.DisablePage(PageDesigner.DisablePage(backup, table));
+			return backup[table].Count;
 		}
 
 		private void OnExpandTimerTick(object sender, EventArgs e)
@@ -316,20 +316,20 @@ namespace b
 			int collapsed = expandedExtent - rowsExtent;
 			// This reads which visual line the current extent has reached. Past the collapsed
 			// height, each step of growth reveals one more line of rows in every column.
-			int first = (TextFileList.DisablePage(this) - collapsed) / step;
-			AssistantDesigner.DisablePage(this, TextFileList.DisablePage(this) + step);
+			int first = (this.Height - collapsed) / step;
+			this.Height = this.Height + step;
 			int row = first;
 			while (row < categoryRows.Count)
 			{
 				for (int i = 0; i < 3; i++)
 				{
-					Component.DisablePage(categoryRows[row][i], true);
+					categoryRows[row][i].Visible = true;
 				}
 				row += perColumn;
 			}
 			// The timer keeps firing until the extent reaches the height recorded at load. A final
 			// step can overshoot it, because the step is rounded up.
-			if (TextFileList.DisablePage(this) >= expandedExtent)
+			if (this.Height >= expandedExtent)
 			{
 				expandTimer.Stop();
 			}
@@ -384,8 +384,8 @@ namespace b
 			foreach (Control[] row in categoryRows)
 			{
 				UpdateCategoryLink((LinkLabel)row[1], row[2], loaded);
-				ActionDictionary.DisablePage(row[2], VectorSettings.DisablePage(row[1]));
-				Component.DisablePage(row[2], loaded);
+				row[2].Left = row[1].Right;
+				row[2].Visible = loaded;
 			}
 		}
 
@@ -406,7 +406,7 @@ namespace b
 			FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
 			try
 			{
-				ViewTable.DisablePage(folderBrowserDialog, ComponentSerializer.DisablePage(9825));
+				folderBrowserDialog.Description = ComponentSerializer.DisablePage(9825);
 				folderBrowserDialog.ShowNewFolderButton = true;
 				dialogResult = folderBrowserDialog.ShowDialog();
 				folder = folderBrowserDialog.SelectedPath;
@@ -423,7 +423,7 @@ namespace b
 			{
 				return false;
 			}
-			outputLink.Text = SelectionSettings.DisablePage(ComponentSerializer.DisablePage(9920), SelectionFactory.DisablePage(folder));
+			outputLink.Text = string.Concat(ComponentSerializer.DisablePage(9920), Path.GetFullPath(folder));
 			// The link starts at character 15, so the leading prefix text stays plain and only the
 			// path part is clickable.
 			outputLink.LinkArea = new LinkArea(15, -1);
@@ -454,8 +454,8 @@ namespace b
 			button.Enabled = enabled;
 			// The back colour and fore colour use opposite conditions, so the text colour always
 			// pairs with the background chosen for that state.
-			button.BackColor = enabled ? DirectorySettings.DisablePage() : DatabaseList.DisablePage();
-			button.ForeColor = !enabled ? FunctionConverter.DisablePage() : CommandResolver.DisablePage();
+			button.BackColor = enabled ? Color.RoyalBlue : Color.LightGray;
+			button.ForeColor = !enabled ? Color.DarkGray : Color.White;
 			button.Focus();
 		}
 
@@ -480,7 +480,7 @@ namespace b
 				{
 					progressTimer.Stop();
 					pendingProgress = 100;
-					if ((backup != null && LineConverter.DisablePage(backup) > 0) || (ReferenceInfo.g != null && ToolboxLayout.DisablePage(ReferenceInfo.g) > 0))
+					if ((backup != null && backup.Count > 0) || (ReferenceInfo.g != null && ReferenceInfo.g.Count > 0))
 					{
 						ResetView(true);
 					}
@@ -498,10 +498,10 @@ namespace b
 
 		private void OnFormLoad(object sender, EventArgs e)
 		{
-			expandedExtent = TextFileList.DisablePage(this);
+			expandedExtent = this.Height;
 			// The distance from the first count label to the last is the total height of the rows;
 			// OnExpandTimerTick divides it into steps.
-			rowsExtent = OutlineStream.DisablePage(category15Count) - DiskDesigner.DisablePage(category1Count);
+			rowsExtent = category15Count.Bottom - category1Count.Top;
 			List<Control[]> list = new List<Control[]>();
 			list.Add(new Control[3] { category1Panel, category1Link, category1Count });
 			list.Add(new Control[3] { category2Panel, category2Link, category2Count });
@@ -528,8 +528,8 @@ namespace b
 			// FunctionScope.DisableQueue(). The link covers 20 characters.
 			links.Add(FunctionScope.DisableQueue() ? linkStart - 2 : linkStart, 20, TemplateCollection.sessionMap);
 			extractButton.Enabled = false;
-			extractButton.BackColor = DatabaseList.DisablePage();
-			extractButton.ForeColor = FunctionConverter.DisablePage();
+			extractButton.BackColor = Color.LightGray;
+			extractButton.ForeColor = Color.DarkGray;
 			AllowDrop = true;
 			DragEnter += OnDragEnter;
 			DragDrop += OnDragDrop;
@@ -573,7 +573,7 @@ namespace b
 		{
 			// Extraction is possible only when no worker is alive and at least one of the two
 			// sources holds records.
-			if ((workerThread != null && workerThread.IsAlive) || ((backup == null || LineConverter.DisablePage(backup) == 0) && (ReferenceInfo.g == null || ToolboxLayout.DisablePage(ReferenceInfo.g) == 0)))
+			if ((workerThread != null && workerThread.IsAlive) || ((backup == null || backup.Count == 0) && (ReferenceInfo.g == null || ReferenceInfo.g.Count == 0)))
 			{
 				return false;
 			}
@@ -602,9 +602,9 @@ namespace b
 			}
 			// A subfolder named after the device is added and created only when the helper returns
 			// a non-empty value for the chosen folder.
-			if (NetworkType.DisablePage(folder).Length > 0)
+			if (Directory.GetFiles(folder).Length > 0)
 			{
-				folder = Path.Combine(folder, MemoryInfo.DisablePage(deviceName));
+				folder = Path.Combine(folder, Path.GetFileNameWithoutExtension(deviceName));
 				if (!Directory.Exists(folder))
 				{
 					Directory.CreateDirectory(folder);
@@ -682,7 +682,7 @@ namespace b
 			// reported value was.
 			progressTimer.Stop();
 			extractProgressBar.Value = extractProgressBar.Maximum;
-			outputLink.Text = SelectionSettings.DisablePage(ComponentSerializer.DisablePage(9920), SelectionFactory.DisablePage(ReferenceInfo.outputCount));
+			outputLink.Text = string.Concat(ComponentSerializer.DisablePage(9920), Path.GetFullPath(ReferenceInfo.outputCount));
 			outputLink.LinkArea = new LinkArea(15, -1);
 			if (Directory.Exists(ReferenceInfo.colorAvailable))
 			{
@@ -692,7 +692,7 @@ namespace b
 
 		private void OnCategory1LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (backup == null || !StubQueue.DisablePage(backup, ComponentSerializer.DisablePage(423)))
+			if (backup == null || !backup.ContainsKey(ComponentSerializer.DisablePage(423)))
 			{
 				return;
 			}
@@ -703,7 +703,7 @@ namespace b
 
 		private void OnCategory2LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (backup == null || !StubQueue.DisablePage(backup, ComponentSerializer.DisablePage(496)))
+			if (backup == null || !backup.ContainsKey(ComponentSerializer.DisablePage(496)))
 			{
 				return;
 			}
@@ -714,7 +714,7 @@ namespace b
 
 		private void OnCategory3LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (backup == null || !StubQueue.DisablePage(backup, ComponentSerializer.DisablePage(460)))
+			if (backup == null || !backup.ContainsKey(ComponentSerializer.DisablePage(460)))
 			{
 				return;
 			}
@@ -725,7 +725,7 @@ namespace b
 
 		private void OnCategory4LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (backup == null || !StubQueue.DisablePage(backup, ComponentSerializer.DisablePage(207)))
+			if (backup == null || !backup.ContainsKey(ComponentSerializer.DisablePage(207)))
 			{
 				return;
 			}
@@ -738,7 +738,7 @@ namespace b
 		{
 			// Category 5 also needs a non-zero count from its own counting helper, not just the
 			// presence of the table.
-			if (backup == null || !StubQueue.DisablePage(backup, ComponentSerializer.DisablePage(232)) || ReferenceInfo.DisablePage(PageDesigner.DisablePage(backup, ComponentSerializer.DisablePage(232))) == 0)
+			if (backup == null || !backup.ContainsKey(ComponentSerializer.DisablePage(232)) || ReferenceInfo.DisablePage(backup[ComponentSerializer.DisablePage(232)]) == 0)
 			{
 				return;
 			}
@@ -749,7 +749,7 @@ namespace b
 
 		private void OnCategory6LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (backup == null || !StubQueue.DisablePage(backup, ComponentSerializer.DisablePage(267)))
+			if (backup == null || !backup.ContainsKey(ComponentSerializer.DisablePage(267)))
 			{
 				return;
 			}
@@ -760,7 +760,7 @@ namespace b
 
 		private void OnCategory7LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (backup == null || !StubQueue.DisablePage(backup, ComponentSerializer.DisablePage(369)))
+			if (backup == null || !backup.ContainsKey(ComponentSerializer.DisablePage(369)))
 			{
 				return;
 			}
@@ -771,7 +771,7 @@ namespace b
 
 		private void OnCategory8LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (backup == null || !StubQueue.DisablePage(backup, ComponentSerializer.DisablePage(527)))
+			if (backup == null || !backup.ContainsKey(ComponentSerializer.DisablePage(527)))
 			{
 				return;
 			}
@@ -782,7 +782,7 @@ namespace b
 
 		private void OnCategory9LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (backup == null || !StubQueue.DisablePage(backup, ComponentSerializer.DisablePage(485)))
+			if (backup == null || !backup.ContainsKey(ComponentSerializer.DisablePage(485)))
 			{
 				return;
 			}
@@ -793,7 +793,7 @@ namespace b
 
 		private void OnCategory10LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (backup == null || !StubQueue.DisablePage(backup, ComponentSerializer.DisablePage(172)))
+			if (backup == null || !backup.ContainsKey(ComponentSerializer.DisablePage(172)))
 			{
 				return;
 			}
@@ -995,7 +995,7 @@ namespace b
 			category8Panel.SuspendLayout();
 			((ISupportInitialize)category8Picture).BeginInit();
 			SuspendLayout();
-			dw.BackColor = PageSettings.DisablePage();
+			dw.BackColor = Color.Transparent;
 			dw.Controls.Add(bottomLine);
 			dw.Controls.Add(contentPanel);
 			dw.Controls.Add(titleLabel);
@@ -1007,14 +1007,14 @@ namespace b
 			dw.Name = ComponentSerializer.DisablePage(10205);
 			dw.Size = new Size(530, 298);
 			dw.TabIndex = 0;
-			bottomLine.BackColor = NetworkFactory.DisablePage();
+			bottomLine.BackColor = Color.Silver;
 			bottomLine.Location = new Point(0, 251);
 			bottomLine.Name = ComponentSerializer.DisablePage(10224);
 			bottomLine.Size = new Size(534, 1);
 			bottomLine.TabIndex = 35;
 			bottomLine.TabStop = false;
 			contentPanel.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-			contentPanel.BackColor = CommandResolver.DisablePage();
+			contentPanel.BackColor = Color.White;
 			contentPanel.Controls.Add(category10Count);
 			contentPanel.Controls.Add(category15Count);
 			contentPanel.Controls.Add(category9Count);
@@ -1074,10 +1074,10 @@ namespace b
 			contentPanel.TabIndex = 34;
 			category10Count.AutoSize = true;
 			category10Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category10Count.ForeColor = PluginTable.DisablePage();
+			category10Count.ForeColor = Color.Black;
 			category10Count.LinkArea = new LinkArea(0, 0);
 			category10Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category10Count.LinkColor = MethodDesigner.DisablePage();
+			category10Count.LinkColor = Color.Black;
 			category10Count.Location = new Point(336, 88);
 			category10Count.Name = ComponentSerializer.DisablePage(10283);
 			category10Count.Size = new Size(14, 14);
@@ -1085,10 +1085,10 @@ namespace b
 			category10Count.Text = ComponentSerializer.DisablePage(9725);
 			category15Count.AutoSize = true;
 			category15Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category15Count.ForeColor = PluginTable.DisablePage();
+			category15Count.ForeColor = Color.Black;
 			category15Count.LinkArea = new LinkArea(0, 0);
 			category15Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category15Count.LinkColor = MethodDesigner.DisablePage();
+			category15Count.LinkColor = Color.Black;
 			category15Count.Location = new Point(450, 88);
 			category15Count.Name = ComponentSerializer.DisablePage(10312);
 			category15Count.Size = new Size(14, 14);
@@ -1096,10 +1096,10 @@ namespace b
 			category15Count.Text = ComponentSerializer.DisablePage(9725);
 			category9Count.AutoSize = true;
 			category9Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category9Count.ForeColor = PluginTable.DisablePage();
+			category9Count.ForeColor = Color.Black;
 			category9Count.LinkArea = new LinkArea(0, 0);
 			category9Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category9Count.LinkColor = MethodDesigner.DisablePage();
+			category9Count.LinkColor = Color.Black;
 			category9Count.Location = new Point(310, 70);
 			category9Count.Name = ComponentSerializer.DisablePage(10337);
 			category9Count.Size = new Size(14, 14);
@@ -1107,10 +1107,10 @@ namespace b
 			category9Count.Text = ComponentSerializer.DisablePage(9725);
 			category13Count.AutoSize = true;
 			category13Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category13Count.ForeColor = PluginTable.DisablePage();
+			category13Count.ForeColor = Color.Black;
 			category13Count.LinkArea = new LinkArea(0, 0);
 			category13Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category13Count.LinkColor = MethodDesigner.DisablePage();
+			category13Count.LinkColor = Color.Black;
 			category13Count.Location = new Point(463, 52);
 			category13Count.Name = ComponentSerializer.DisablePage(10358);
 			category13Count.Size = new Size(14, 14);
@@ -1118,10 +1118,10 @@ namespace b
 			category13Count.Text = ComponentSerializer.DisablePage(9725);
 			category11Count.AutoSize = true;
 			category11Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category11Count.ForeColor = PluginTable.DisablePage();
+			category11Count.ForeColor = Color.Black;
 			category11Count.LinkArea = new LinkArea(0, 0);
 			category11Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category11Count.LinkColor = MethodDesigner.DisablePage();
+			category11Count.LinkColor = Color.Black;
 			category11Count.Location = new Point(444, 16);
 			category11Count.Name = ComponentSerializer.DisablePage(10387);
 			category11Count.Size = new Size(14, 14);
@@ -1129,10 +1129,10 @@ namespace b
 			category11Count.Text = ComponentSerializer.DisablePage(9725);
 			category8Count.AutoSize = true;
 			category8Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category8Count.ForeColor = PluginTable.DisablePage();
+			category8Count.ForeColor = Color.Black;
 			category8Count.LinkArea = new LinkArea(0, 0);
 			category8Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category8Count.LinkColor = MethodDesigner.DisablePage();
+			category8Count.LinkColor = Color.Black;
 			category8Count.Location = new Point(298, 52);
 			category8Count.Name = ComponentSerializer.DisablePage(10410);
 			category8Count.Size = new Size(14, 14);
@@ -1140,10 +1140,10 @@ namespace b
 			category8Count.Text = ComponentSerializer.DisablePage(9725);
 			category12Count.AutoSize = true;
 			category12Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category12Count.ForeColor = PluginTable.DisablePage();
+			category12Count.ForeColor = Color.Black;
 			category12Count.LinkArea = new LinkArea(0, 0);
 			category12Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category12Count.LinkColor = MethodDesigner.DisablePage();
+			category12Count.LinkColor = Color.Black;
 			category12Count.Location = new Point(442, 34);
 			category12Count.Name = ComponentSerializer.DisablePage(10431);
 			category12Count.Size = new Size(14, 14);
@@ -1151,10 +1151,10 @@ namespace b
 			category12Count.Text = ComponentSerializer.DisablePage(9725);
 			category14Count.AutoSize = true;
 			category14Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category14Count.ForeColor = PluginTable.DisablePage();
+			category14Count.ForeColor = Color.Black;
 			category14Count.LinkArea = new LinkArea(0, 0);
 			category14Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category14Count.LinkColor = MethodDesigner.DisablePage();
+			category14Count.LinkColor = Color.Black;
 			category14Count.Location = new Point(457, 70);
 			category14Count.Name = ComponentSerializer.DisablePage(10454);
 			category14Count.Size = new Size(14, 14);
@@ -1162,10 +1162,10 @@ namespace b
 			category14Count.Text = ComponentSerializer.DisablePage(9725);
 			category5Count.AutoSize = true;
 			category5Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category5Count.ForeColor = PluginTable.DisablePage();
+			category5Count.ForeColor = Color.Black;
 			category5Count.LinkArea = new LinkArea(0, 0);
 			category5Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category5Count.LinkColor = MethodDesigner.DisablePage();
+			category5Count.LinkColor = Color.Black;
 			category5Count.Location = new Point(169, 88);
 			category5Count.Name = ComponentSerializer.DisablePage(10479);
 			category5Count.Size = new Size(14, 14);
@@ -1173,10 +1173,10 @@ namespace b
 			category5Count.Text = ComponentSerializer.DisablePage(9725);
 			category3Count.AutoSize = true;
 			category3Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category3Count.ForeColor = PluginTable.DisablePage();
+			category3Count.ForeColor = Color.Black;
 			category3Count.LinkArea = new LinkArea(0, 0);
 			category3Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category3Count.LinkColor = MethodDesigner.DisablePage();
+			category3Count.LinkColor = Color.Black;
 			category3Count.Location = new Point(167, 52);
 			category3Count.Name = ComponentSerializer.DisablePage(10496);
 			category3Count.Size = new Size(14, 14);
@@ -1184,10 +1184,10 @@ namespace b
 			category3Count.Text = ComponentSerializer.DisablePage(9725);
 			category4Count.AutoSize = true;
 			category4Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category4Count.ForeColor = PluginTable.DisablePage();
+			category4Count.ForeColor = Color.Black;
 			category4Count.LinkArea = new LinkArea(0, 0);
 			category4Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category4Count.LinkColor = MethodDesigner.DisablePage();
+			category4Count.LinkColor = Color.Black;
 			category4Count.Location = new Point(172, 70);
 			category4Count.Name = ComponentSerializer.DisablePage(10513);
 			category4Count.Size = new Size(14, 14);
@@ -1195,10 +1195,10 @@ namespace b
 			category4Count.Text = ComponentSerializer.DisablePage(9725);
 			category6Count.AutoSize = true;
 			category6Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category6Count.ForeColor = PluginTable.DisablePage();
+			category6Count.ForeColor = Color.Black;
 			category6Count.LinkArea = new LinkArea(0, 0);
 			category6Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category6Count.LinkColor = MethodDesigner.DisablePage();
+			category6Count.LinkColor = Color.Black;
 			category6Count.Location = new Point(305, 16);
 			category6Count.Name = ComponentSerializer.DisablePage(10530);
 			category6Count.Size = new Size(14, 14);
@@ -1206,10 +1206,10 @@ namespace b
 			category6Count.Text = ComponentSerializer.DisablePage(9725);
 			category1Count.AutoSize = true;
 			category1Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category1Count.ForeColor = PluginTable.DisablePage();
+			category1Count.ForeColor = Color.Black;
 			category1Count.LinkArea = new LinkArea(0, 0);
 			category1Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category1Count.LinkColor = MethodDesigner.DisablePage();
+			category1Count.LinkColor = Color.Black;
 			category1Count.Location = new Point(198, 16);
 			category1Count.Name = ComponentSerializer.DisablePage(10553);
 			category1Count.Size = new Size(14, 14);
@@ -1217,10 +1217,10 @@ namespace b
 			category1Count.Text = ComponentSerializer.DisablePage(9725);
 			category2Count.AutoSize = true;
 			category2Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category2Count.ForeColor = PluginTable.DisablePage();
+			category2Count.ForeColor = Color.Black;
 			category2Count.LinkArea = new LinkArea(0, 0);
 			category2Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category2Count.LinkColor = MethodDesigner.DisablePage();
+			category2Count.LinkColor = Color.Black;
 			category2Count.Location = new Point(171, 34);
 			category2Count.Name = ComponentSerializer.DisablePage(10580);
 			category2Count.Size = new Size(14, 14);
@@ -1228,16 +1228,16 @@ namespace b
 			category2Count.Text = ComponentSerializer.DisablePage(9725);
 			category7Count.AutoSize = true;
 			category7Count.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			category7Count.ForeColor = PluginTable.DisablePage();
+			category7Count.ForeColor = Color.Black;
 			category7Count.LinkArea = new LinkArea(0, 0);
 			category7Count.LinkBehavior = LinkBehavior.HoverUnderline;
-			category7Count.LinkColor = MethodDesigner.DisablePage();
+			category7Count.LinkColor = Color.Black;
 			category7Count.Location = new Point(322, 34);
 			category7Count.Name = ComponentSerializer.DisablePage(10601);
 			category7Count.Size = new Size(14, 14);
 			category7Count.TabIndex = 6;
 			category7Count.Text = ComponentSerializer.DisablePage(9725);
-			topLine.BackColor = NetworkFactory.DisablePage();
+			topLine.BackColor = Color.Silver;
 			topLine.Location = new Point(0, 0);
 			topLine.Name = ComponentSerializer.DisablePage(10628);
 			topLine.Size = new Size(534, 1);
@@ -1256,10 +1256,10 @@ namespace b
 			logoPicture.SizeMode = PictureBoxSizeMode.StretchImage;
 			logoPicture.TabIndex = 14;
 			logoPicture.TabStop = false;
-			openButton.BackColor = MethodSettings.DisablePage();
+			openButton.BackColor = Color.SteelBlue;
 			openButton.DialogResult = DialogResult.Cancel;
 			openButton.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			openButton.ForeColor = CommandResolver.DisablePage();
+			openButton.ForeColor = Color.White;
 			openButton.Location = new Point(12, 115);
 			openButton.Name = ComponentSerializer.DisablePage(10691);
 			openButton.Size = new Size(100, 32);
@@ -1267,7 +1267,7 @@ namespace b
 			openButton.Text = ComponentSerializer.DisablePage(10724);
 			openButton.UseVisualStyleBackColor = false;
 			openButton.Click += OnOpenButtonClick;
-			statusLink.ForeColor = PluginTable.DisablePage();
+			statusLink.ForeColor = Color.Black;
 			statusLink.LinkArea = new LinkArea(0, 0);
 			statusLink.LinkBehavior = LinkBehavior.HoverUnderline;
 			statusLink.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1277,7 +1277,7 @@ namespace b
 			statusLink.TabIndex = 1;
 			statusLink.Text = ComponentSerializer.DisablePage(10760);
 			statusLink.LinkClicked += OnStatusLinkClicked;
-			outputLink.ForeColor = PluginTable.DisablePage();
+			outputLink.ForeColor = Color.Black;
 			outputLink.LinkArea = new LinkArea(0, 0);
 			outputLink.LinkBehavior = LinkBehavior.HoverUnderline;
 			outputLink.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1302,7 +1302,7 @@ namespace b
 			category2Picture.TabStop = false;
 			category10Link.AutoSize = true;
 			category10Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category10Link.ForeColor = FunctionService.DisablePage();
+			category10Link.ForeColor = Color.Gray;
 			category10Link.LinkArea = new LinkArea(0, 0);
 			category10Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category10Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1327,7 +1327,7 @@ namespace b
 			category11Picture.TabStop = false;
 			category15Link.AutoSize = true;
 			category15Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category15Link.ForeColor = FunctionService.DisablePage();
+			category15Link.ForeColor = Color.Gray;
 			category15Link.LinkArea = new LinkArea(0, 0);
 			category15Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category15Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1378,7 +1378,7 @@ namespace b
 			category4Picture.TabStop = false;
 			category13Link.AutoSize = true;
 			category13Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category13Link.ForeColor = FunctionService.DisablePage();
+			category13Link.ForeColor = Color.Gray;
 			category13Link.LinkArea = new LinkArea(0, 0);
 			category13Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category13Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1403,7 +1403,7 @@ namespace b
 			category5Picture.TabStop = false;
 			category9Link.AutoSize = true;
 			category9Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category9Link.ForeColor = FunctionService.DisablePage();
+			category9Link.ForeColor = Color.Gray;
 			category9Link.LinkArea = new LinkArea(0, 0);
 			category9Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category9Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1428,7 +1428,7 @@ namespace b
 			category14Picture.TabStop = false;
 			category14Link.AutoSize = true;
 			category14Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category14Link.ForeColor = FunctionService.DisablePage();
+			category14Link.ForeColor = Color.Gray;
 			category14Link.LinkArea = new LinkArea(0, 0);
 			category14Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category14Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1453,7 +1453,7 @@ namespace b
 			category13Picture.TabStop = false;
 			category11Link.AutoSize = true;
 			category11Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category11Link.ForeColor = FunctionService.DisablePage();
+			category11Link.ForeColor = Color.Gray;
 			category11Link.LinkArea = new LinkArea(0, 0);
 			category11Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category11Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1478,7 +1478,7 @@ namespace b
 			category15Picture.TabStop = false;
 			category5Link.AutoSize = true;
 			category5Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category5Link.ForeColor = FunctionService.DisablePage();
+			category5Link.ForeColor = Color.Gray;
 			category5Link.LinkArea = new LinkArea(0, 0);
 			category5Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category5Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1503,7 +1503,7 @@ namespace b
 			category10Picture.TabStop = false;
 			category3Link.AutoSize = true;
 			category3Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category3Link.ForeColor = FunctionService.DisablePage();
+			category3Link.ForeColor = Color.Gray;
 			category3Link.LinkArea = new LinkArea(0, 0);
 			category3Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category3Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1528,7 +1528,7 @@ namespace b
 			category7Picture.TabStop = false;
 			category4Link.AutoSize = true;
 			category4Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category4Link.ForeColor = FunctionService.DisablePage();
+			category4Link.ForeColor = Color.Gray;
 			category4Link.LinkArea = new LinkArea(0, 0);
 			category4Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category4Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1553,7 +1553,7 @@ namespace b
 			category6Picture.TabStop = false;
 			category6Link.AutoSize = true;
 			category6Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category6Link.ForeColor = FunctionService.DisablePage();
+			category6Link.ForeColor = Color.Gray;
 			category6Link.LinkArea = new LinkArea(0, 0);
 			category6Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category6Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1578,7 +1578,7 @@ namespace b
 			category9Picture.TabStop = false;
 			category2Link.AutoSize = true;
 			category2Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category2Link.ForeColor = FunctionService.DisablePage();
+			category2Link.ForeColor = Color.Gray;
 			category2Link.LinkArea = new LinkArea(0, 0);
 			category2Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category2Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1590,7 +1590,7 @@ namespace b
 			category2Link.LinkClicked += OnCategory2LinkClicked;
 			category7Link.AutoSize = true;
 			category7Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category7Link.ForeColor = FunctionService.DisablePage();
+			category7Link.ForeColor = Color.Gray;
 			category7Link.LinkArea = new LinkArea(0, 0);
 			category7Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category7Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1600,9 +1600,9 @@ namespace b
 			category7Link.TabIndex = 9;
 			category7Link.Text = ComponentSerializer.DisablePage(352);
 			category7Link.LinkClicked += OnCategory7LinkClicked;
-			extractButton.BackColor = DirectorySettings.DisablePage();
+			extractButton.BackColor = Color.RoyalBlue;
 			extractButton.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			extractButton.ForeColor = CommandResolver.DisablePage();
+			extractButton.ForeColor = Color.White;
 			extractButton.Location = new Point(12, 158);
 			extractButton.Name = ComponentSerializer.DisablePage(11748);
 			extractButton.Size = new Size(100, 32);
@@ -1612,7 +1612,7 @@ namespace b
 			extractButton.Click += OnExtractButtonClick;
 			category12Link.AutoSize = true;
 			category12Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category12Link.ForeColor = FunctionService.DisablePage();
+			category12Link.ForeColor = Color.Gray;
 			category12Link.LinkArea = new LinkArea(0, 0);
 			category12Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category12Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1624,7 +1624,7 @@ namespace b
 			category12Link.LinkClicked += OnCategory12LinkClicked;
 			category1Link.AutoSize = true;
 			category1Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category1Link.ForeColor = FunctionService.DisablePage();
+			category1Link.ForeColor = Color.Gray;
 			category1Link.LinkArea = new LinkArea(0, 0);
 			category1Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category1Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1660,13 +1660,13 @@ namespace b
 			category8Picture.SizeMode = PictureBoxSizeMode.StretchImage;
 			category8Picture.TabIndex = 0;
 			category8Picture.TabStop = false;
-			extractProgressBar.BackColor = DatabaseList.DisablePage();
+			extractProgressBar.BackColor = Color.LightGray;
 			extractProgressBar.Location = new Point(118, 178);
 			extractProgressBar.Name = ComponentSerializer.DisablePage(11940);
 			extractProgressBar.Size = new Size(391, 10);
 			extractProgressBar.Style = ProgressBarStyle.Continuous;
 			extractProgressBar.TabIndex = 2;
-			loadProgressBar.BackColor = DatabaseList.DisablePage();
+			loadProgressBar.BackColor = Color.LightGray;
 			loadProgressBar.Location = new Point(118, 135);
 			loadProgressBar.Name = ComponentSerializer.DisablePage(11965);
 			loadProgressBar.Size = new Size(391, 10);
@@ -1674,7 +1674,7 @@ namespace b
 			loadProgressBar.TabIndex = 2;
 			category8Link.AutoSize = true;
 			category8Link.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			category8Link.ForeColor = FunctionService.DisablePage();
+			category8Link.ForeColor = Color.Gray;
 			category8Link.LinkArea = new LinkArea(0, 0);
 			category8Link.LinkBehavior = LinkBehavior.HoverUnderline;
 			category8Link.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1686,7 +1686,7 @@ namespace b
 			category8Link.LinkClicked += OnCategory8LinkClicked;
 			titleLabel.AutoSize = true;
 			titleLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 11.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			titleLabel.ForeColor = PluginTable.DisablePage();
+			titleLabel.ForeColor = Color.Black;
 			titleLabel.Location = new Point(7, 21);
 			titleLabel.Name = ComponentSerializer.DisablePage(12009);
 			titleLabel.Size = new Size(221, 18);
@@ -1695,7 +1695,7 @@ namespace b
 			aboutLink.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
 			aboutLink.AutoSize = true;
 			aboutLink.Font = new Font(ComponentSerializer.DisablePage(10262), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			aboutLink.ForeColor = PluginTable.DisablePage();
+			aboutLink.ForeColor = Color.Black;
 			aboutLink.LinkArea = new LinkArea(0, 0);
 			aboutLink.LinkBehavior = LinkBehavior.HoverUnderline;
 			aboutLink.LinkColor = Color.FromArgb(0, 50, 250);
@@ -1708,7 +1708,7 @@ namespace b
 			bw.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			bw.AutoSize = true;
 			bw.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			bw.ForeColor = OutlineSite.DisablePage();
+			bw.ForeColor = Color.Black;
 			bw.Location = new Point(477, 277);
 			bw.Name = ComponentSerializer.DisablePage(12308);
 			bw.Size = new Size(51, 15);
@@ -1717,7 +1717,7 @@ namespace b
 			bw.TextAlign = ContentAlignment.BottomRight;
 			headerLabel.AutoSize = true;
 			headerLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			headerLabel.ForeColor = PluginTable.DisablePage();
+			headerLabel.ForeColor = Color.Black;
 			headerLabel.Location = new Point(8, 7);
 			headerLabel.Name = ComponentSerializer.DisablePage(12344);
 			headerLabel.Size = new Size(80, 15);
@@ -1726,7 +1726,7 @@ namespace b
 			expandTimer.Tick += OnExpandTimerTick;
 			AutoScaleDimensions = new SizeF(96f, 96f);
 			AutoScaleMode = AutoScaleMode.Dpi;
-			BackColor = PackageConverter.DisablePage();
+			BackColor = Color.White;
 			ClientSize = new Size(530, 298);
 			Controls.Add(dw);
 			Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -1780,82 +1780,82 @@ namespace b
 
 		private void ExtractAll()
 		{
-			ReferenceInfo.DisablePage(backup, ReferenceInfo.outputCount, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), (object)extractProgressBar);
+			ReferenceInfo.DisablePage(backup, ReferenceInfo.outputCount, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory1()
 		{
-			ReferenceInfo.IncreaseView(PageDesigner.DisablePage(backup, ComponentSerializer.DisablePage(423)), ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), (object)extractProgressBar);
+			ReferenceInfo.IncreaseView(backup[ComponentSerializer.DisablePage(423)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory2()
 		{
-			ReferenceInfo.ViewDatabase(PageDesigner.DisablePage(backup, ComponentSerializer.DisablePage(496)), ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), (object)extractProgressBar);
+			ReferenceInfo.ViewDatabase(backup[ComponentSerializer.DisablePage(496)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory3()
 		{
-			ReferenceInfo.ShowEditor(PageDesigner.DisablePage(backup, ComponentSerializer.DisablePage(460)), ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ShowEditor(backup[ComponentSerializer.DisablePage(460)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory4()
 		{
-			ReferenceInfo.FindClient(PageDesigner.DisablePage(backup, ComponentSerializer.DisablePage(207)), ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.FindClient(backup[ComponentSerializer.DisablePage(207)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory5()
 		{
-			ReferenceInfo.DisablePage(PageDesigner.DisablePage(backup, ComponentSerializer.DisablePage(232)), ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), (object)extractProgressBar);
+			ReferenceInfo.DisablePage(backup[ComponentSerializer.DisablePage(232)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory6()
 		{
-			ReferenceInfo.PublishImage(PageDesigner.DisablePage(backup, ComponentSerializer.DisablePage(267)), ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.PublishImage(backup[ComponentSerializer.DisablePage(267)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory7()
 		{
-			ReferenceInfo.UnregisterDeployment(PageDesigner.DisablePage(backup, ComponentSerializer.DisablePage(369)), ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), (object)extractProgressBar);
+			ReferenceInfo.UnregisterDeployment(backup[ComponentSerializer.DisablePage(369)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory8()
 		{
-			ReferenceInfo.UnregisterCommand(PageDesigner.DisablePage(backup, ComponentSerializer.DisablePage(527)), ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.UnregisterCommand(backup[ComponentSerializer.DisablePage(527)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory9()
 		{
-			ReferenceInfo.ExtractTreeNode(PageDesigner.DisablePage(backup, ComponentSerializer.DisablePage(485)), ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExtractTreeNode(backup[ComponentSerializer.DisablePage(485)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory10()
 		{
-			ReferenceInfo.DisableQueue(PageDesigner.DisablePage(backup, ComponentSerializer.DisablePage(172)), ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), (object)extractProgressBar);
+			ReferenceInfo.DisableQueue(backup[ComponentSerializer.DisablePage(172)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory11()
 		{
-			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.h, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), (object)extractProgressBar);
+			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.h, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory12()
 		{
-			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.i, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), (object)extractProgressBar);
+			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.i, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory13()
 		{
-			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.j, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), (object)extractProgressBar);
+			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.j, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory14()
 		{
-			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.k, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), (object)extractProgressBar);
+			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.k, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory15()
 		{
-			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.g, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), (object)extractProgressBar);
+			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.g, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 	}
 }
