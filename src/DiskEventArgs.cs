@@ -72,7 +72,7 @@ namespace b
 
 		private void closeButton_Click(object sender, EventArgs e)
 		{
-			OutlineSet.DisablePage(this);
+			this.Close();
 		}
 
 		/// <summary>
@@ -81,19 +81,19 @@ namespace b
 		/// </summary>
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
-			List<Keys> keys = ProjectEventArgsIconToken.DisablePage();
-			DeploymentSerializerIconToken.DisablePage(keys, Keys.Return);
-			DeploymentSerializerIconToken.DisablePage(keys, Keys.Escape);
-			if (ResourceListIconToken.DisablePage(keys, keyData))
+			List<Keys> keys = new List<Keys>();
+			keys.Add(Keys.Return);
+			keys.Add(Keys.Escape);
+			if (keys.Contains(keyData))
 			{
-				OutlineSet.DisablePage(this);
+				this.Close();
 			}
 			return true;
 		}
 
 		private void DiskEventArgs_Load(object sender, EventArgs e)
 		{
-			SymbolType.DisablePage(this.websiteLinkLabel, MenuItemSet.DisablePage(ClientType.DisablePage(this.websiteLinkLabel), ComponentSerializer.DisablePage(83963)));
+			this.websiteLinkLabel.LinkArea = MenuItemSet.DisablePage(this.websiteLinkLabel.Text, ComponentSerializer.DisablePage(83963));
 			int edition = TemplateCollection.bgb();
 			string editionName = TemplateCollection.DisableQueue(edition);
 			string productName = TemplateCollection.anq.colorAvailable;
@@ -101,54 +101,54 @@ namespace b
 			DateTime minValue = DateTime.MinValue;
 			// A zero expiry date (DateTime.MinValue) means no expiry is recorded; the licence rows
 			// are then hidden and the form shrinks.
-			bool noExpiry = ContextQueue.DisablePage(ref expiryDate) == ContextQueue.DisablePage(ref minValue);
-			PluginToken.DisablePage(this, RegistryStream.DisablePage(productName, ComponentSerializer.DisablePage(1318), ClientType.DisablePage(this)));
-			DeviceDictionary.DisablePage(this.iconPictureBox, DriveResolverIconToken.DisablePage(StreamOptionsIconToken.DisablePage(TemplateCollection.anq.aow, 64, 64)));
-			PluginToken.DisablePage(this.productNameLinkLabel, productName);
-			PluginToken.DisablePage(this.editionNameLinkLabel, editionName);
-			PluginToken.DisablePage(this.detailsLinkLabel, TemplateCollection.anq.outputCount);
-			PluginToken.DisablePage(this.editionLabel, RegistryStream.DisablePage(ComponentSerializer.DisablePage(83974), editionName, ComponentSerializer.DisablePage(84031)));
+			bool noExpiry = expiryDate.Day == minValue.Day;
+			this.Text = string.Concat(productName, ComponentSerializer.DisablePage(1318), this.Text);
+			this.iconPictureBox.Image = new System.Drawing.Icon(TemplateCollection.anq.aow, 64, 64).ToBitmap();
+			this.productNameLinkLabel.Text = productName;
+			this.editionNameLinkLabel.Text = editionName;
+			this.detailsLinkLabel.Text = TemplateCollection.anq.outputCount;
+			this.editionLabel.Text = string.Concat(ComponentSerializer.DisablePage(83974), editionName, ComponentSerializer.DisablePage(84031));
 			// The purchase link stays visible only for edition 2 when the count read from apc is
 			// above 1. Every other edition of 2 or more hides it.
-			if (ComponentSettingsIconToken.DisablePage(TemplateCollection.anq.apc) > 1 && edition == 2)
+			if (TemplateCollection.anq.apc.Count > 1 && edition == 2)
 			{
 				Label label = this.editionLabel;
-				PluginToken.DisablePage(label, SelectionSettings.DisablePage(ClientType.DisablePage(label), TemplateCollection.anq.containerMap));
-				Component.DisablePage(this.purchaseLinkLabel, true);
+				label.Text = string.Concat(label.Text, TemplateCollection.anq.containerMap);
+				this.purchaseLinkLabel.Visible = true;
 			}
 			else if (edition >= 2)
 			{
 				Label label2 = this.editionLabel;
-				PluginToken.DisablePage(label2, SelectionSettings.DisablePage(ClientType.DisablePage(label2), ComponentSerializer.DisablePage(84070)));
-				Component.DisablePage(this.purchaseLinkLabel, false);
+				label2.Text = string.Concat(label2.Text, ComponentSerializer.DisablePage(84070));
+				this.purchaseLinkLabel.Visible = false;
 				// Non-purchase editions drop 15 pixels of height and move down 8 so the dialog
 				// still looks centred.
-				AssistantDesigner.DisablePage(this, TextFileList.DisablePage(this) - 15);
-				StreamDesignerIconToken.DisableQueue(this, DiskDesigner.DisableQueue(this) + 8);
+				this.Height = this.Height - 15;
+				this.Top = this.Top + 8;
 			}
 			else
 			{
 				Label label3 = this.editionLabel;
-				PluginToken.DisablePage(label3, SelectionSettings.DisablePage(ClientType.DisablePage(label3), ComponentSerializer.DisablePage(84169)));
-				AssistantDesigner.DisablePage(this, TextFileList.DisablePage(this) - 15);
+				label3.Text = string.Concat(label3.Text, ComponentSerializer.DisablePage(84169));
+				this.Height = this.Height - 15;
 			}
 			// The purchase link is aligned to the edition name link, so it follows that label
 			// after its text changes.
-			ActionDictionary.DisablePage(this.purchaseLinkLabel, VectorSettings.DisablePage(this.editionNameLinkLabel));
+			this.purchaseLinkLabel.Left = this.editionNameLinkLabel.Right;
 			if (!noExpiry)
 			{
 				// The licence name is stored only when an expiry exists. Otherwise it stays null.
 				this.licenseName = TemplateCollection.bgl();
-				PluginToken.DisablePage(this.licenseNameLabel, this.licenseName);
-				string s = ConnectionEventArgs.DisablePage(ref expiryDate, ComponentSerializer.DisablePage(84296));
-				PluginToken.DisablePage(this.expiryLabel, SelectionSettings.DisablePage(ComponentSerializer.DisablePage(84319), s));
-				PluginToken.DisablePage(this.expiryNoteLabel, RegistryStream.DisablePage(ComponentSerializer.DisablePage(84348), s, ComponentSerializer.DisablePage(84441)));
+				this.licenseNameLabel.Text = this.licenseName;
+				string s = expiryDate.ToString(ComponentSerializer.DisablePage(84296));
+				this.expiryLabel.Text = string.Concat(ComponentSerializer.DisablePage(84319), s);
+				this.expiryNoteLabel.Text = string.Concat(ComponentSerializer.DisablePage(84348), s, ComponentSerializer.DisablePage(84441));
 				// The renew link is placed against the expiry label, which now holds the formatted
 				// date text.
-				ActionDictionary.DisablePage(this.renewLinkLabel, VectorSettings.DisablePage(this.expiryLabel));
+				this.renewLinkLabel.Left = this.expiryLabel.Right;
 			}
-			PluginToken.DisablePage(this.statusLabel, TemplateCollection.bgs());
-			ActionDictionary.DisablePage(this.statusLinkLabel, VectorSettings.DisablePage(this.statusLabel));
+			this.statusLabel.Text = TemplateCollection.bgs();
+			this.statusLinkLabel.Left = this.statusLabel.Right;
 			// The background check is queued only when an expiry exists, the dialog was opened
 			// with startupCheck, the bgr check passes and the edition is below 3. The edition is
 			// read again here, not taken from the cached value.
@@ -160,7 +160,7 @@ namespace b
 					{
 						if (TemplateCollection.bgb() < 3)
 						{
-							StoreFactoryIconToken.DisablePage(this.backgroundWorker);
+							this.backgroundWorker.RunWorkerAsync();
 						}
 					}
 				}
@@ -168,18 +168,18 @@ namespace b
 			else
 			{
 				PictureBox pictureBox = this.licensePictureBox;
-				Component.DisablePage(this.expiryNoteLabel, false);
-				Component.DisablePage(this.renewLinkLabel, false);
-				Component.DisablePage(this.expiryLabel, false);
-				Component.DisablePage(this.licenseNameLabel, false);
-				Component.DisablePage(pictureBox, false);
+				this.expiryNoteLabel.Visible = false;
+				this.renewLinkLabel.Visible = false;
+				this.expiryLabel.Visible = false;
+				this.licenseNameLabel.Visible = false;
+				pictureBox.Visible = false;
 				// The form shrinks by the vertical gap between the note link and the licence name
 				// label, so the rows below move up into the hidden licence area. It also moves
 				// down by half that gap so it stays centred. Example: 140 - 64 = 76, so height -76
 				// and top +38.
-				int num2 = DiskDesigner.DisablePage(this.noteLinkLabel) - DiskDesigner.DisablePage(this.licenseNameLabel);
-				AssistantDesigner.DisablePage(this, TextFileList.DisablePage(this) - num2);
-				StreamDesignerIconToken.DisableQueue(this, DiskDesigner.DisableQueue(this) + num2 / 2);
+				int num2 = this.noteLinkLabel.Top - this.licenseNameLabel.Top;
+				this.Height = this.Height - num2;
+				this.Top = this.Top + num2 / 2;
 			}
 			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(84573));
 		}
@@ -211,7 +211,7 @@ namespace b
 				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(75731), ComponentSerializer.DisablePage(84815), "", -1);
 				TemplateCollection.ViewDatabase();
 				TemplateCollection.UnregisterDeployment();
-				OutlineSet.DisablePage(this);
+				this.Close();
 			}
 		}
 
@@ -226,9 +226,9 @@ namespace b
 			// This runs on the worker thread. The dialog closes only when the nullable result has
 			// a value and that value is true, so null and false both leave it open.
 			bool? result = TemplateCollection.bfy();
-			if (DialogOptions.DisablePage(ref result) && ResourceDesigner.DisablePage(ref result))
+			if (result.HasValue && result.Value)
 			{
-				OutlineSet.DisablePage(this);
+				this.Close();
 			}
 		}
 
@@ -238,7 +238,7 @@ namespace b
 			{
 				if (components != null)
 				{
-					QueueType.DisablePage(components);
+					components.Dispose();
 				}
 			}
 			GroupInfo.DisablePage(this, disposing);
@@ -246,282 +246,282 @@ namespace b
 
 		private void InitializeComponent()
 		{
-			components = VectorStream.DisablePage();
-			ComponentResourceManager componentResourceManager = ClientInfo.DisablePage(ComponentEventArgs.DisablePage(typeof(DiskEventArgs).TypeHandle));
-			closeButton = ComponentLayout.DisablePage();
-			editionLabel = ActivityDesigner.DisablePage();
-			expiryNoteLabel = ActivityDesigner.DisablePage();
-			expiryLabel = ActivityDesigner.DisablePage();
-			licenseNameLabel = ActivityDesigner.DisablePage();
-			renewLinkLabel = CommandProvider.DisablePage();
-			detailsLinkLabel = CommandProvider.DisablePage();
-			editionNameLinkLabel = CommandProvider.DisablePage();
-			productNameLinkLabel = CommandProvider.DisablePage();
-			purchaseLinkLabel = CommandProvider.DisablePage();
-			websiteLinkLabel = CommandProvider.DisablePage();
-			infoPanel = ActionService.DisablePage();
-			notePictureBox = RegistryTree.DisablePage();
-			licensePictureBox = RegistryTree.DisablePage();
-			productPictureBox = RegistryTree.DisablePage();
-			this.statusLinkLabel = CommandProvider.DisablePage();
-			this.statusLabel = ActivityDesigner.DisablePage();
-			this.noteLinkLabel = CommandProvider.DisablePage();
-			this.resetLinkLabel = CommandProvider.DisablePage();
-			this.toolTip = PageStreamIconToken.DisablePage(components);
-			this.resetPictureBox = RegistryTree.DisablePage();
-			this.iconPictureBox = RegistryTree.DisablePage();
-			this.backgroundWorker = ProcessEditor.DisablePage();
-			ActivatorStream.DisableQueue(this.infoPanel);
-			PartitionEditor.DisablePage(this.notePictureBox);
-			PartitionEditor.DisablePage(this.licensePictureBox);
-			PartitionEditor.DisablePage(this.productPictureBox);
-			PartitionEditor.DisablePage(this.resetPictureBox);
-			PartitionEditor.DisablePage(this.iconPictureBox);
-			ActivatorStream.DisablePage(this);
-			ResourceStream.DisablePage(this.closeButton, AnchorStyles.Bottom | AnchorStyles.Right);
-			Memory.DisablePage(this.closeButton, FunctionService.DisablePage());
-			MenuDictionary.DisablePage(this.closeButton, DialogResult.Cancel);
-			DeviceService.DisablePage(this.closeButton, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0));
-			QueueManager.DisablePage(this.closeButton, CommandResolver.DisablePage());
-			DomainScope.DisablePage(this.closeButton, new Point(368, 257));
-			PackageStack.DisableQueue(this.closeButton, ComponentSerializer.DisablePage(84867));
-			ComponentInfo.DisablePage(this.closeButton, new Size(90, 30));
-			AssistantProvider.DisablePage(this.closeButton, 7);
-			PluginToken.DisablePage(this.closeButton, ComponentSerializer.DisablePage(84886));
-			TextFile.DisablePage(this.closeButton, false);
-			EmulatorContext.DisablePage(this.closeButton, new EventHandler(this.closeButton_Click));
-			VectorTree.DisablePage(this.editionLabel, true);
-			Memory.DisablePage(this.editionLabel, PageSettings.DisablePage());
-			DeviceService.DisablePage(this.editionLabel, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0));
-			DomainScope.DisablePage(this.editionLabel, new Point(56, 11));
-			PackageStack.DisableQueue(this.editionLabel, ComponentSerializer.DisablePage(84897));
-			ComponentInfo.DisablePage(this.editionLabel, new Size(360, 45));
-			AssistantProvider.DisablePage(this.editionLabel, 1);
-			PluginToken.DisablePage(this.editionLabel, ComponentSerializer.DisablePage(84914));
-			ResourceStream.DisablePage(this.expiryNoteLabel, AnchorStyles.Bottom | AnchorStyles.Left);
-			VectorTree.DisablePage(this.expiryNoteLabel, true);
-			Memory.DisablePage(this.expiryNoteLabel, CommandResolver.DisablePage());
-			DeviceService.DisablePage(this.expiryNoteLabel, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0));
-			DomainScope.DisablePage(this.expiryNoteLabel, new Point(56, 102));
-			PackageStack.DisableQueue(this.expiryNoteLabel, ComponentSerializer.DisablePage(85270));
-			ComponentInfo.DisablePage(this.expiryNoteLabel, new Size(380, 30));
-			AssistantProvider.DisablePage(this.expiryNoteLabel, 5);
-			PluginToken.DisablePage(this.expiryNoteLabel, ComponentSerializer.DisablePage(85293));
-			ResourceStream.DisablePage(this.expiryLabel, AnchorStyles.Bottom | AnchorStyles.Left);
-			VectorTree.DisablePage(this.expiryLabel, true);
-			DeviceService.DisablePage(this.expiryLabel, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0));
-			DomainScope.DisablePage(this.expiryLabel, new Point(56, 80));
-			PackageStack.DisableQueue(this.expiryLabel, ComponentSerializer.DisablePage(85549));
-			ComponentInfo.DisablePage(this.expiryLabel, new Size(103, 15));
-			AssistantProvider.DisablePage(this.expiryLabel, 3);
-			PluginToken.DisablePage(this.expiryLabel, ComponentSerializer.DisablePage(85568));
-			ResourceStream.DisablePage(this.licenseNameLabel, AnchorStyles.Bottom | AnchorStyles.Left);
-			VectorTree.DisablePage(this.licenseNameLabel, true);
-			Memory.DisablePage(this.licenseNameLabel, CommandResolver.DisablePage());
-			DeviceService.DisablePage(this.licenseNameLabel, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0));
-			DomainScope.DisablePage(this.licenseNameLabel, new Point(56, 64));
-			PackageStack.DisableQueue(this.licenseNameLabel, ComponentSerializer.DisablePage(85599));
-			ComponentInfo.DisablePage(this.licenseNameLabel, new Size(88, 15));
-			AssistantProvider.DisablePage(this.licenseNameLabel, 2);
-			PluginToken.DisablePage(this.licenseNameLabel, ComponentSerializer.DisablePage(85618));
-			ResourceStream.DisablePage(this.renewLinkLabel, AnchorStyles.Bottom | AnchorStyles.Left);
-			VectorTree.DisablePage(this.renewLinkLabel, true);
-			NetworkProvider.DisablePage(this.renewLinkLabel, LinkBehavior.HoverUnderline);
-			TemplateToken.DisablePage(this.renewLinkLabel, DockingPaneCollection.DisablePage(0, 50, 250));
-			DomainScope.DisablePage(this.renewLinkLabel, new Point(159, 80));
-			PackageStack.DisableQueue(this.renewLinkLabel, ComponentSerializer.DisablePage(85643));
-			ComponentInfo.DisablePage(this.renewLinkLabel, new Size(47, 15));
-			AssistantProvider.DisablePage(this.renewLinkLabel, 4);
-			AddinInfoIconToken.DisablePage(this.renewLinkLabel, true);
-			PluginToken.DisablePage(this.renewLinkLabel, ComponentSerializer.DisablePage(85662));
-			GroupTokenIconToken.DisablePage(this.toolTip, this.renewLinkLabel, ComponentSerializer.DisablePage(85673));
-			IconConverter.DisablePage(this.renewLinkLabel, new LinkLabelLinkClickedEventHandler(this.renewLinkLabel_LinkClicked));
-			VectorTree.DisablePage(this.detailsLinkLabel, true);
-			DeviceService.DisablePage(this.detailsLinkLabel, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0));
-			SymbolType.DisablePage(this.detailsLinkLabel, new LinkArea(0, 0));
-			NetworkProvider.DisablePage(this.detailsLinkLabel, LinkBehavior.HoverUnderline);
-			TemplateToken.DisablePage(this.detailsLinkLabel, DockingPaneCollection.DisablePage(0, 50, 250));
-			DomainScope.DisablePage(this.detailsLinkLabel, new Point(58, 40));
-			PackageStack.DisableQueue(this.detailsLinkLabel, ComponentSerializer.DisablePage(85760));
-			ComponentInfo.DisablePage(this.detailsLinkLabel, new Size(44, 15));
-			AssistantProvider.DisablePage(this.detailsLinkLabel, 3);
-			PluginToken.DisablePage(this.detailsLinkLabel, ComponentSerializer.DisablePage(85783));
-			VectorTree.DisablePage(this.editionNameLinkLabel, true);
-			DeviceService.DisablePage(this.editionNameLinkLabel, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0));
-			SymbolType.DisablePage(this.editionNameLinkLabel, new LinkArea(0, 0));
-			NetworkProvider.DisablePage(this.editionNameLinkLabel, LinkBehavior.HoverUnderline);
-			TemplateToken.DisablePage(this.editionNameLinkLabel, DockingPaneCollection.DisablePage(0, 50, 250));
-			DomainScope.DisablePage(this.editionNameLinkLabel, new Point(57, 24));
-			PackageStack.DisableQueue(this.editionNameLinkLabel, ComponentSerializer.DisablePage(85798));
-			ComponentInfo.DisablePage(this.editionNameLinkLabel, new Size(92, 15));
-			AssistantProvider.DisablePage(this.editionNameLinkLabel, 1);
-			PluginToken.DisablePage(this.editionNameLinkLabel, ComponentSerializer.DisablePage(75932));
-			VectorTree.DisablePage(this.productNameLinkLabel, true);
-			DeviceService.DisablePage(this.productNameLinkLabel, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0));
-			SymbolType.DisablePage(this.productNameLinkLabel, new LinkArea(0, 0));
-			NetworkProvider.DisablePage(this.productNameLinkLabel, LinkBehavior.HoverUnderline);
-			TemplateToken.DisablePage(this.productNameLinkLabel, DockingPaneCollection.DisablePage(0, 50, 250));
-			DomainScope.DisablePage(this.productNameLinkLabel, new Point(57, 8));
-			PackageStack.DisableQueue(this.productNameLinkLabel, ComponentSerializer.DisablePage(85821));
-			ComponentInfo.DisablePage(this.productNameLinkLabel, new Size(98, 15));
-			AssistantProvider.DisablePage(this.productNameLinkLabel, 0);
-			PluginToken.DisablePage(this.productNameLinkLabel, ComponentSerializer.DisablePage(85844));
-			VectorTree.DisablePage(this.purchaseLinkLabel, true);
-			DeviceService.DisablePage(this.purchaseLinkLabel, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0));
-			NetworkProvider.DisablePage(this.purchaseLinkLabel, LinkBehavior.HoverUnderline);
-			TemplateToken.DisablePage(this.purchaseLinkLabel, DockingPaneCollection.DisablePage(0, 50, 250));
-			DomainScope.DisablePage(this.purchaseLinkLabel, new Point(149, 24));
-			PackageStack.DisableQueue(this.purchaseLinkLabel, ComponentSerializer.DisablePage(85869));
-			ComponentInfo.DisablePage(this.purchaseLinkLabel, new Size(58, 15));
-			AssistantProvider.DisablePage(this.purchaseLinkLabel, 2);
-			AddinInfoIconToken.DisablePage(this.purchaseLinkLabel, true);
-			PluginToken.DisablePage(this.purchaseLinkLabel, ComponentSerializer.DisablePage(85892));
-			GroupTokenIconToken.DisablePage(this.toolTip, this.purchaseLinkLabel, ComponentSerializer.DisablePage(85907));
-			IconConverter.DisablePage(this.purchaseLinkLabel, new LinkLabelLinkClickedEventHandler(this.purchaseLinkLabel_LinkClicked));
-			ResourceStream.DisablePage(this.websiteLinkLabel, AnchorStyles.Bottom | AnchorStyles.Left);
-			VectorTree.DisablePage(this.websiteLinkLabel, true);
-			DeviceService.DisablePage(this.websiteLinkLabel, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0));
-			SymbolType.DisablePage(this.websiteLinkLabel, new LinkArea(0, 0));
-			NetworkProvider.DisablePage(this.websiteLinkLabel, LinkBehavior.HoverUnderline);
-			TemplateToken.DisablePage(this.websiteLinkLabel, DockingPaneCollection.DisablePage(0, 50, 250));
-			DomainScope.DisablePage(this.websiteLinkLabel, new Point(9, 257));
-			PackageStack.DisableQueue(this.websiteLinkLabel, ComponentSerializer.DisablePage(85970));
-			ComponentInfo.DisablePage(this.websiteLinkLabel, new Size(271, 30));
-			AssistantProvider.DisablePage(this.websiteLinkLabel, 6);
-			PluginToken.DisablePage(this.websiteLinkLabel, ComponentSerializer.DisablePage(85989));
-			IconConverter.DisablePage(this.websiteLinkLabel, new LinkLabelLinkClickedEventHandler(this.websiteLinkLabel_LinkClicked));
-			ResourceStream.DisablePage(this.infoPanel, AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
-			Memory.DisablePage(this.infoPanel, CommandResolver.DisablePage());
-			PcitureStackIconToken.DisablePage(this.infoPanel, BorderStyle.FixedSingle);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.infoPanel), this.statusLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.infoPanel), this.noteLinkLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.infoPanel), this.licenseNameLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.infoPanel), this.notePictureBox);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.infoPanel), this.licensePictureBox);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.infoPanel), this.productPictureBox);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.infoPanel), this.statusLinkLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.infoPanel), this.expiryNoteLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.infoPanel), this.renewLinkLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.infoPanel), this.editionLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.infoPanel), this.expiryLabel);
-			DomainScope.DisablePage(this.infoPanel, new Point(-2, 62));
-			PackageStack.DisableQueue(this.infoPanel, ComponentSerializer.DisablePage(86163));
-			ComponentInfo.DisablePage(this.infoPanel, new Size(472, 185));
-			AssistantProvider.DisablePage(this.infoPanel, 0);
-			ResourceStream.DisablePage(this.notePictureBox, AnchorStyles.Bottom | AnchorStyles.Left);
-			Memory.DisablePage(this.notePictureBox, CommandResolver.DisablePage());
-			DeviceDictionary.DisablePage(this.notePictureBox, (Image)ReferenceEditor.DisablePage(componentResourceManager, ComponentSerializer.DisablePage(86176)));
-			DomainScope.DisablePage(this.notePictureBox, new Point(29, 143));
-			PackageStack.DisableQueue(this.notePictureBox, ComponentSerializer.DisablePage(11055));
-			ComponentInfo.DisablePage(this.notePictureBox, new Size(28, 28));
-			NetworkManager.DisablePage(this.notePictureBox, PictureBoxSizeMode.StretchImage);
-			ActionTable.DisablePage(this.notePictureBox, 45);
-			SymbolToken.DisablePage(this.notePictureBox, false);
-			ResourceStream.DisablePage(this.licensePictureBox, AnchorStyles.Bottom | AnchorStyles.Left);
-			Memory.DisablePage(this.licensePictureBox, CommandResolver.DisablePage());
-			DeviceDictionary.DisablePage(this.licensePictureBox, DiskSiteIconToken.DisablePage());
-			DomainScope.DisablePage(this.licensePictureBox, new Point(29, 67));
-			PackageStack.DisableQueue(this.licensePictureBox, ComponentSerializer.DisablePage(86211));
-			ComponentInfo.DisablePage(this.licensePictureBox, new Size(28, 28));
-			NetworkManager.DisablePage(this.licensePictureBox, PictureBoxSizeMode.StretchImage);
-			ActionTable.DisablePage(this.licensePictureBox, 45);
-			SymbolToken.DisablePage(this.licensePictureBox, false);
-			Memory.DisablePage(this.productPictureBox, CommandResolver.DisablePage());
-			DeviceDictionary.DisablePage(this.productPictureBox, ComponentManagerIconToken.DisablePage());
-			DomainScope.DisablePage(this.productPictureBox, new Point(28, 13));
-			PackageStack.DisableQueue(this.productPictureBox, ComponentSerializer.DisablePage(86226));
-			ComponentInfo.DisablePage(this.productPictureBox, new Size(28, 28));
-			NetworkManager.DisablePage(this.productPictureBox, PictureBoxSizeMode.StretchImage);
-			ActionTable.DisablePage(this.productPictureBox, 45);
-			SymbolToken.DisablePage(this.productPictureBox, false);
-			ResourceStream.DisablePage(this.statusLinkLabel, AnchorStyles.Bottom | AnchorStyles.Left);
-			VectorTree.DisablePage(this.statusLinkLabel, true);
-			NetworkProvider.DisablePage(this.statusLinkLabel, LinkBehavior.HoverUnderline);
-			TemplateToken.DisablePage(this.statusLinkLabel, DockingPaneCollection.DisablePage(0, 50, 250));
-			DomainScope.DisablePage(this.statusLinkLabel, new Point(208, 156));
-			PackageStack.DisableQueue(this.statusLinkLabel, ComponentSerializer.DisablePage(86239));
-			ComponentInfo.DisablePage(this.statusLinkLabel, new Size(37, 15));
-			AssistantProvider.DisablePage(this.statusLinkLabel, 8);
-			AddinInfoIconToken.DisablePage(this.statusLinkLabel, true);
-			PluginToken.DisablePage(this.statusLinkLabel, ComponentSerializer.DisablePage(86256));
-			GroupTokenIconToken.DisablePage(this.toolTip, this.statusLinkLabel, ComponentSerializer.DisablePage(86265));
-			IconConverter.DisablePage(this.statusLinkLabel, new LinkLabelLinkClickedEventHandler(this.statusLinkLabel_LinkClicked));
-			ResourceStream.DisablePage(this.statusLabel, AnchorStyles.Bottom | AnchorStyles.Left);
-			VectorTree.DisablePage(this.statusLabel, true);
-			Memory.DisablePage(this.statusLabel, CommandResolver.DisablePage());
-			DeviceService.DisablePage(this.statusLabel, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0));
-			DomainScope.DisablePage(this.statusLabel, new Point(56, 156));
-			PackageStack.DisableQueue(this.statusLabel, ComponentSerializer.DisablePage(86320));
-			ComponentInfo.DisablePage(this.statusLabel, new Size(152, 15));
-			AssistantProvider.DisablePage(this.statusLabel, 7);
-			PluginToken.DisablePage(this.statusLabel, ComponentSerializer.DisablePage(86337));
-			ResourceStream.DisablePage(this.noteLinkLabel, AnchorStyles.Bottom | AnchorStyles.Left);
-			VectorTree.DisablePage(this.noteLinkLabel, true);
-			SymbolType.DisablePage(this.noteLinkLabel, new LinkArea(60, 3));
-			DomainScope.DisablePage(this.noteLinkLabel, new Point(58, 140));
-			PackageStack.DisableQueue(this.noteLinkLabel, ComponentSerializer.DisablePage(86378));
-			ComponentInfo.DisablePage(this.noteLinkLabel, new Size(137, 20));
-			AssistantProvider.DisablePage(this.noteLinkLabel, 6);
-			PluginToken.DisablePage(this.noteLinkLabel, ComponentSerializer.DisablePage(86393));
-			StreamHelperIconToken.DisablePage(this.noteLinkLabel, true);
-			ResourceStream.DisablePage(this.resetLinkLabel, AnchorStyles.Top | AnchorStyles.Right);
-			VectorTree.DisablePage(this.resetLinkLabel, true);
-			NetworkProvider.DisablePage(this.resetLinkLabel, LinkBehavior.HoverUnderline);
-			TemplateToken.DisablePage(this.resetLinkLabel, DockingPaneCollection.DisablePage(0, 50, 250));
-			DomainScope.DisablePage(this.resetLinkLabel, new Point(391, 8));
-			PackageStack.DisableQueue(this.resetLinkLabel, ComponentSerializer.DisablePage(86434));
-			ComponentInfo.DisablePage(this.resetLinkLabel, new Size(67, 15));
-			AssistantProvider.DisablePage(this.resetLinkLabel, 7);
-			AddinInfoIconToken.DisablePage(this.resetLinkLabel, true);
-			PluginToken.DisablePage(this.resetLinkLabel, ComponentSerializer.DisablePage(84675));
-			GroupTokenIconToken.DisablePage(this.toolTip, this.resetLinkLabel, ComponentSerializer.DisablePage(86463));
-			IconConverter.DisablePage(this.resetLinkLabel, new LinkLabelLinkClickedEventHandler(this.resetLinkLabel_LinkClicked));
-			ResourceStream.DisablePage(this.resetPictureBox, AnchorStyles.Top | AnchorStyles.Right);
-			DeviceDictionary.DisablePage(this.resetPictureBox, ActivityInfoIconToken.DisablePage());
-			DomainScope.DisablePage(this.resetPictureBox, new Point(377, 9));
-			PackageStack.DisableQueue(this.resetPictureBox, ComponentSerializer.DisablePage(86508));
-			ComponentInfo.DisablePage(this.resetPictureBox, new Size(13, 13));
-			NetworkManager.DisablePage(this.resetPictureBox, PictureBoxSizeMode.StretchImage);
-			ActionTable.DisablePage(this.resetPictureBox, 49);
-			SymbolToken.DisablePage(this.resetPictureBox, false);
-			DomainScope.DisablePage(this.iconPictureBox, new Point(8, 8));
-			PackageStack.DisableQueue(this.iconPictureBox, ComponentSerializer.DisablePage(86531));
-			ComponentInfo.DisablePage(this.iconPictureBox, new Size(48, 48));
-			NetworkManager.DisablePage(this.iconPictureBox, PictureBoxSizeMode.StretchImage);
-			ActionTable.DisablePage(this.iconPictureBox, 53);
-			SymbolToken.DisablePage(this.iconPictureBox, false);
-			StreamTreeIconToken.DisablePage(this.backgroundWorker, new DoWorkEventHandler(this.backgroundWorker_DoWork));
-			ActivitySettings.DisablePage(this, new SizeF(96f, 96f));
-			NetworkInfo.DisablePage(this, AutoScaleMode.Dpi);
-			Memory.DisablePage(this, PackageConverter.DisablePage());
-			BuilderDesigner.DisablePage(this, new Size(468, 297));
-			TextFileSettings.DisablePage(ActivatorSet.DisablePage(this), this.resetPictureBox);
-			TextFileSettings.DisablePage(ActivatorSet.DisablePage(this), this.infoPanel);
-			TextFileSettings.DisablePage(ActivatorSet.DisablePage(this), this.resetLinkLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisablePage(this), this.websiteLinkLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisablePage(this), this.detailsLinkLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisablePage(this), this.editionNameLinkLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisablePage(this), this.productNameLinkLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisablePage(this), this.iconPictureBox);
-			TextFileSettings.DisablePage(ActivatorSet.DisablePage(this), this.purchaseLinkLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisablePage(this), this.closeButton);
-			DeviceService.DisablePage(this, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0));
-			ReferenceScope.DisablePage(this, FormBorderStyle.FixedSingle);
-			SelectionManager.DisablePage(this, false);
-			EditorHelper.DisablePage(this, false);
-			PackageStack.DisablePage(this, ComponentSerializer.DisablePage(86544));
-			ConfigLayout.DisablePage(this, FormStartPosition.CenterParent);
-			PluginToken.DisablePage(this, ComponentSerializer.DisablePage(75660));
-			Stub.DisablePage(this, new EventHandler(this.DiskEventArgs_Load));
-			Method.DisableQueue(this.infoPanel, false);
-			QueueScope.DisablePage(this.infoPanel);
-			ActionFactory.DisablePage(this.notePictureBox);
-			ActionFactory.DisablePage(this.licensePictureBox);
-			ActionFactory.DisablePage(this.productPictureBox);
-			ActionFactory.DisablePage(this.resetPictureBox);
-			ActionFactory.DisablePage(this.iconPictureBox);
-			Method.DisablePage(this, false);
-			QueueScope.DisableQueue(this);
+			components = new Container();
+			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(DiskEventArgs));
+			closeButton = new Button();
+			editionLabel = new Label();
+			expiryNoteLabel = new Label();
+			expiryLabel = new Label();
+			licenseNameLabel = new Label();
+			renewLinkLabel = new LinkLabel();
+			detailsLinkLabel = new LinkLabel();
+			editionNameLinkLabel = new LinkLabel();
+			productNameLinkLabel = new LinkLabel();
+			purchaseLinkLabel = new LinkLabel();
+			websiteLinkLabel = new LinkLabel();
+			infoPanel = new Panel();
+			notePictureBox = new PictureBox();
+			licensePictureBox = new PictureBox();
+			productPictureBox = new PictureBox();
+			this.statusLinkLabel = new LinkLabel();
+			this.statusLabel = new Label();
+			this.noteLinkLabel = new LinkLabel();
+			this.resetLinkLabel = new LinkLabel();
+			this.toolTip = new ToolTip(components);
+			this.resetPictureBox = new PictureBox();
+			this.iconPictureBox = new PictureBox();
+			this.backgroundWorker = new BackgroundWorker();
+			this.infoPanel.SuspendLayout();
+			((ISupportInitialize)this.notePictureBox).BeginInit();
+			((ISupportInitialize)this.licensePictureBox).BeginInit();
+			((ISupportInitialize)this.productPictureBox).BeginInit();
+			((ISupportInitialize)this.resetPictureBox).BeginInit();
+			((ISupportInitialize)this.iconPictureBox).BeginInit();
+			this.SuspendLayout();
+			this.closeButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+			this.closeButton.BackColor = Color.Gray;
+			this.closeButton.DialogResult = DialogResult.Cancel;
+			this.closeButton.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.closeButton.ForeColor = Color.White;
+			this.closeButton.Location = new Point(368, 257);
+			this.closeButton.Name = ComponentSerializer.DisablePage(84867);
+			this.closeButton.Size = new Size(90, 30);
+			this.closeButton.TabIndex = 7;
+			this.closeButton.Text = ComponentSerializer.DisablePage(84886);
+			this.closeButton.UseVisualStyleBackColor = false;
+			this.closeButton.Click += new EventHandler(this.closeButton_Click);
+			this.editionLabel.AutoSize = true;
+			this.editionLabel.BackColor = Color.Transparent;
+			this.editionLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.editionLabel.Location = new Point(56, 11);
+			this.editionLabel.Name = ComponentSerializer.DisablePage(84897);
+			this.editionLabel.Size = new Size(360, 45);
+			this.editionLabel.TabIndex = 1;
+			this.editionLabel.Text = ComponentSerializer.DisablePage(84914);
+			this.expiryNoteLabel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			this.expiryNoteLabel.AutoSize = true;
+			this.expiryNoteLabel.BackColor = Color.White;
+			this.expiryNoteLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.expiryNoteLabel.Location = new Point(56, 102);
+			this.expiryNoteLabel.Name = ComponentSerializer.DisablePage(85270);
+			this.expiryNoteLabel.Size = new Size(380, 30);
+			this.expiryNoteLabel.TabIndex = 5;
+			this.expiryNoteLabel.Text = ComponentSerializer.DisablePage(85293);
+			this.expiryLabel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			this.expiryLabel.AutoSize = true;
+			this.expiryLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.expiryLabel.Location = new Point(56, 80);
+			this.expiryLabel.Name = ComponentSerializer.DisablePage(85549);
+			this.expiryLabel.Size = new Size(103, 15);
+			this.expiryLabel.TabIndex = 3;
+			this.expiryLabel.Text = ComponentSerializer.DisablePage(85568);
+			this.licenseNameLabel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			this.licenseNameLabel.AutoSize = true;
+			this.licenseNameLabel.BackColor = Color.White;
+			this.licenseNameLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.licenseNameLabel.Location = new Point(56, 64);
+			this.licenseNameLabel.Name = ComponentSerializer.DisablePage(85599);
+			this.licenseNameLabel.Size = new Size(88, 15);
+			this.licenseNameLabel.TabIndex = 2;
+			this.licenseNameLabel.Text = ComponentSerializer.DisablePage(85618);
+			this.renewLinkLabel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			this.renewLinkLabel.AutoSize = true;
+			this.renewLinkLabel.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.renewLinkLabel.LinkColor = Color.FromArgb(0, 50, 250);
+			this.renewLinkLabel.Location = new Point(159, 80);
+			this.renewLinkLabel.Name = ComponentSerializer.DisablePage(85643);
+			this.renewLinkLabel.Size = new Size(47, 15);
+			this.renewLinkLabel.TabIndex = 4;
+			this.renewLinkLabel.TabStop = true;
+			this.renewLinkLabel.Text = ComponentSerializer.DisablePage(85662);
+			this.toolTip.SetToolTip(this.renewLinkLabel, ComponentSerializer.DisablePage(85673));
+			this.renewLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.renewLinkLabel_LinkClicked);
+			this.detailsLinkLabel.AutoSize = true;
+			this.detailsLinkLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.detailsLinkLabel.LinkArea = new LinkArea(0, 0);
+			this.detailsLinkLabel.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.detailsLinkLabel.LinkColor = Color.FromArgb(0, 50, 250);
+			this.detailsLinkLabel.Location = new Point(58, 40);
+			this.detailsLinkLabel.Name = ComponentSerializer.DisablePage(85760);
+			this.detailsLinkLabel.Size = new Size(44, 15);
+			this.detailsLinkLabel.TabIndex = 3;
+			this.detailsLinkLabel.Text = ComponentSerializer.DisablePage(85783);
+			this.editionNameLinkLabel.AutoSize = true;
+			this.editionNameLinkLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.editionNameLinkLabel.LinkArea = new LinkArea(0, 0);
+			this.editionNameLinkLabel.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.editionNameLinkLabel.LinkColor = Color.FromArgb(0, 50, 250);
+			this.editionNameLinkLabel.Location = new Point(57, 24);
+			this.editionNameLinkLabel.Name = ComponentSerializer.DisablePage(85798);
+			this.editionNameLinkLabel.Size = new Size(92, 15);
+			this.editionNameLinkLabel.TabIndex = 1;
+			this.editionNameLinkLabel.Text = ComponentSerializer.DisablePage(75932);
+			this.productNameLinkLabel.AutoSize = true;
+			this.productNameLinkLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.productNameLinkLabel.LinkArea = new LinkArea(0, 0);
+			this.productNameLinkLabel.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.productNameLinkLabel.LinkColor = Color.FromArgb(0, 50, 250);
+			this.productNameLinkLabel.Location = new Point(57, 8);
+			this.productNameLinkLabel.Name = ComponentSerializer.DisablePage(85821);
+			this.productNameLinkLabel.Size = new Size(98, 15);
+			this.productNameLinkLabel.TabIndex = 0;
+			this.productNameLinkLabel.Text = ComponentSerializer.DisablePage(85844);
+			this.purchaseLinkLabel.AutoSize = true;
+			this.purchaseLinkLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.purchaseLinkLabel.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.purchaseLinkLabel.LinkColor = Color.FromArgb(0, 50, 250);
+			this.purchaseLinkLabel.Location = new Point(149, 24);
+			this.purchaseLinkLabel.Name = ComponentSerializer.DisablePage(85869);
+			this.purchaseLinkLabel.Size = new Size(58, 15);
+			this.purchaseLinkLabel.TabIndex = 2;
+			this.purchaseLinkLabel.TabStop = true;
+			this.purchaseLinkLabel.Text = ComponentSerializer.DisablePage(85892);
+			this.toolTip.SetToolTip(this.purchaseLinkLabel, ComponentSerializer.DisablePage(85907));
+			this.purchaseLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.purchaseLinkLabel_LinkClicked);
+			this.websiteLinkLabel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			this.websiteLinkLabel.AutoSize = true;
+			this.websiteLinkLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.websiteLinkLabel.LinkArea = new LinkArea(0, 0);
+			this.websiteLinkLabel.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.websiteLinkLabel.LinkColor = Color.FromArgb(0, 50, 250);
+			this.websiteLinkLabel.Location = new Point(9, 257);
+			this.websiteLinkLabel.Name = ComponentSerializer.DisablePage(85970);
+			this.websiteLinkLabel.Size = new Size(271, 30);
+			this.websiteLinkLabel.TabIndex = 6;
+			this.websiteLinkLabel.Text = ComponentSerializer.DisablePage(85989);
+			this.websiteLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.websiteLinkLabel_LinkClicked);
+			this.infoPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			this.infoPanel.BackColor = Color.White;
+			this.infoPanel.BorderStyle = BorderStyle.FixedSingle;
+			this.infoPanel.Controls.Add(this.statusLabel);
+			this.infoPanel.Controls.Add(this.noteLinkLabel);
+			this.infoPanel.Controls.Add(this.licenseNameLabel);
+			this.infoPanel.Controls.Add(this.notePictureBox);
+			this.infoPanel.Controls.Add(this.licensePictureBox);
+			this.infoPanel.Controls.Add(this.productPictureBox);
+			this.infoPanel.Controls.Add(this.statusLinkLabel);
+			this.infoPanel.Controls.Add(this.expiryNoteLabel);
+			this.infoPanel.Controls.Add(this.renewLinkLabel);
+			this.infoPanel.Controls.Add(this.editionLabel);
+			this.infoPanel.Controls.Add(this.expiryLabel);
+			this.infoPanel.Location = new Point(-2, 62);
+			this.infoPanel.Name = ComponentSerializer.DisablePage(86163);
+			this.infoPanel.Size = new Size(472, 185);
+			this.infoPanel.TabIndex = 0;
+			this.notePictureBox.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			this.notePictureBox.BackColor = Color.White;
+			this.notePictureBox.Image = (Image)componentResourceManager.GetObject(ComponentSerializer.DisablePage(86176));
+			this.notePictureBox.Location = new Point(29, 143);
+			this.notePictureBox.Name = ComponentSerializer.DisablePage(11055);
+			this.notePictureBox.Size = new Size(28, 28);
+			this.notePictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.notePictureBox.TabIndex = 45;
+			this.notePictureBox.TabStop = false;
+			this.licensePictureBox.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			this.licensePictureBox.BackColor = Color.White;
+			this.licensePictureBox.Image = DiskSiteIconToken.DisablePage();
+			this.licensePictureBox.Location = new Point(29, 67);
+			this.licensePictureBox.Name = ComponentSerializer.DisablePage(86211);
+			this.licensePictureBox.Size = new Size(28, 28);
+			this.licensePictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.licensePictureBox.TabIndex = 45;
+			this.licensePictureBox.TabStop = false;
+			this.productPictureBox.BackColor = Color.White;
+			this.productPictureBox.Image = ComponentManagerIconToken.DisablePage();
+			this.productPictureBox.Location = new Point(28, 13);
+			this.productPictureBox.Name = ComponentSerializer.DisablePage(86226);
+			this.productPictureBox.Size = new Size(28, 28);
+			this.productPictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.productPictureBox.TabIndex = 45;
+			this.productPictureBox.TabStop = false;
+			this.statusLinkLabel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			this.statusLinkLabel.AutoSize = true;
+			this.statusLinkLabel.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.statusLinkLabel.LinkColor = Color.FromArgb(0, 50, 250);
+			this.statusLinkLabel.Location = new Point(208, 156);
+			this.statusLinkLabel.Name = ComponentSerializer.DisablePage(86239);
+			this.statusLinkLabel.Size = new Size(37, 15);
+			this.statusLinkLabel.TabIndex = 8;
+			this.statusLinkLabel.TabStop = true;
+			this.statusLinkLabel.Text = ComponentSerializer.DisablePage(86256);
+			this.toolTip.SetToolTip(this.statusLinkLabel, ComponentSerializer.DisablePage(86265));
+			this.statusLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.statusLinkLabel_LinkClicked);
+			this.statusLabel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			this.statusLabel.AutoSize = true;
+			this.statusLabel.BackColor = Color.White;
+			this.statusLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.statusLabel.Location = new Point(56, 156);
+			this.statusLabel.Name = ComponentSerializer.DisablePage(86320);
+			this.statusLabel.Size = new Size(152, 15);
+			this.statusLabel.TabIndex = 7;
+			this.statusLabel.Text = ComponentSerializer.DisablePage(86337);
+			this.noteLinkLabel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			this.noteLinkLabel.AutoSize = true;
+			this.noteLinkLabel.LinkArea = new LinkArea(60, 3);
+			this.noteLinkLabel.Location = new Point(58, 140);
+			this.noteLinkLabel.Name = ComponentSerializer.DisablePage(86378);
+			this.noteLinkLabel.Size = new Size(137, 20);
+			this.noteLinkLabel.TabIndex = 6;
+			this.noteLinkLabel.Text = ComponentSerializer.DisablePage(86393);
+			((Label)this.noteLinkLabel).UseCompatibleTextRendering = true;
+			this.resetLinkLabel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.resetLinkLabel.AutoSize = true;
+			this.resetLinkLabel.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.resetLinkLabel.LinkColor = Color.FromArgb(0, 50, 250);
+			this.resetLinkLabel.Location = new Point(391, 8);
+			this.resetLinkLabel.Name = ComponentSerializer.DisablePage(86434);
+			this.resetLinkLabel.Size = new Size(67, 15);
+			this.resetLinkLabel.TabIndex = 7;
+			this.resetLinkLabel.TabStop = true;
+			this.resetLinkLabel.Text = ComponentSerializer.DisablePage(84675);
+			this.toolTip.SetToolTip(this.resetLinkLabel, ComponentSerializer.DisablePage(86463));
+			this.resetLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.resetLinkLabel_LinkClicked);
+			this.resetPictureBox.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.resetPictureBox.Image = ActivityInfoIconToken.DisablePage();
+			this.resetPictureBox.Location = new Point(377, 9);
+			this.resetPictureBox.Name = ComponentSerializer.DisablePage(86508);
+			this.resetPictureBox.Size = new Size(13, 13);
+			this.resetPictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.resetPictureBox.TabIndex = 49;
+			this.resetPictureBox.TabStop = false;
+			this.iconPictureBox.Location = new Point(8, 8);
+			this.iconPictureBox.Name = ComponentSerializer.DisablePage(86531);
+			this.iconPictureBox.Size = new Size(48, 48);
+			this.iconPictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.iconPictureBox.TabIndex = 53;
+			this.iconPictureBox.TabStop = false;
+			this.backgroundWorker.DoWork += new DoWorkEventHandler(this.backgroundWorker_DoWork);
+			this.AutoScaleDimensions = new SizeF(96f, 96f);
+			this.AutoScaleMode = AutoScaleMode.Dpi;
+			this.BackColor = Color.White;
+			this.ClientSize = new Size(468, 297);
+			this.Controls.Add(this.resetPictureBox);
+			this.Controls.Add(this.infoPanel);
+			this.Controls.Add(this.resetLinkLabel);
+			this.Controls.Add(this.websiteLinkLabel);
+			this.Controls.Add(this.detailsLinkLabel);
+			this.Controls.Add(this.editionNameLinkLabel);
+			this.Controls.Add(this.productNameLinkLabel);
+			this.Controls.Add(this.iconPictureBox);
+			this.Controls.Add(this.purchaseLinkLabel);
+			this.Controls.Add(this.closeButton);
+			this.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.FormBorderStyle = FormBorderStyle.FixedSingle;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = ComponentSerializer.DisablePage(86544);
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = ComponentSerializer.DisablePage(75660);
+			this.Load += new EventHandler(this.DiskEventArgs_Load);
+			this.infoPanel.ResumeLayout(false);
+			this.infoPanel.PerformLayout();
+			((ISupportInitialize)this.notePictureBox).EndInit();
+			((ISupportInitialize)this.licensePictureBox).EndInit();
+			((ISupportInitialize)this.productPictureBox).EndInit();
+			((ISupportInitialize)this.resetPictureBox).EndInit();
+			((ISupportInitialize)this.iconPictureBox).EndInit();
+			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 	}
 }
