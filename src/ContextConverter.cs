@@ -50,12 +50,12 @@ namespace b
         {
             // Step is one eighth of the value read. Example: 400 gives a step of 50, so the paired
             // value drops by 50 and this one rises by 100, twice the step.
-            int step = PluginResolverIconToken.DisableQueue(this) / 8;
-            ActionDictionary.DisableQueue(this, TreeNodeIconToken.DisableQueue(this) - step);
-            PathSettingsIconToken.DisablePage(this, PluginResolverIconToken.DisableQueue(this) + step * 2);
-            int secondStep = TextFileList.DisablePage(this) / 8;
-            StreamDesignerIconToken.DisableQueue(this, DiskDesigner.DisableQueue(this) - secondStep);
-            AssistantDesigner.DisablePage(this, TextFileList.DisablePage(this) + secondStep * 2);
+            int step = this.Width / 8;
+            this.Left = this.Left - step;
+            this.Width = this.Width + step * 2;
+            int secondStep = this.Height / 8;
+            this.Top = this.Top - secondStep;
+            this.Height = this.Height + secondStep * 2;
         }
 
         private void ShrinkForm()
@@ -63,17 +63,17 @@ namespace b
             // Mirror of EnlargeForm with a tenth instead of an eighth. Example: 400 gives a step
             // of 40, so the paired value rises by 40 and this one drops by 80. One call does not
             // exactly undo one EnlargeForm.
-            int step = PluginResolverIconToken.DisableQueue(this) / 10;
-            ActionDictionary.DisableQueue(this, TreeNodeIconToken.DisableQueue(this) + step);
-            PathSettingsIconToken.DisablePage(this, PluginResolverIconToken.DisableQueue(this) - step * 2);
-            int secondStep = TextFileList.DisablePage(this) / 10;
-            StreamDesignerIconToken.DisableQueue(this, DiskDesigner.DisableQueue(this) + secondStep);
-            AssistantDesigner.DisablePage(this, TextFileList.DisablePage(this) - secondStep * 2);
+            int step = this.Width / 10;
+            this.Left = this.Left + step;
+            this.Width = this.Width - step * 2;
+            int secondStep = this.Height / 10;
+            this.Top = this.Top + secondStep;
+            this.Height = this.Height - secondStep * 2;
         }
 
         private void OnFormLoad(object a, System.EventArgs e)
         {
-            this.Text = Device.DisablePage();
+            this.Text = Application.ProductName;
             this.titleLabel.Text = this.settings.colorAvailable;
             switch (this.settings.avj)
             {
@@ -96,13 +96,13 @@ namespace b
                 case PaneScope.containerMap:
                     {
                         this.iconPictureBox.Image = OutlineCollectionIconToken.DisablePage();
-                        this.acceptButton.BackColor = FunctionService.DisablePage();
+                        this.acceptButton.BackColor = Color.Gray;
                         break;
                     }
                 case PaneScope.lastHandler:
                     {
                         this.iconPictureBox.Image = ActivityInfoIconToken.DisablePage();
-                        this.acceptButton.BackColor = OutlineAttributeIconToken.DisablePage();
+                        this.acceptButton.BackColor = Color.Firebrick;
                         break;
                     }
                 case PaneScope.optionsCount:
@@ -114,7 +114,7 @@ namespace b
                     {
                         if (TemplateCollection.anq != null && TemplateCollection.anq.aow != null)
                         {
-                            this.iconPictureBox.Image = DriveResolverIconToken.DisablePage(StreamOptionsIconToken.DisablePage(TemplateCollection.anq.aow, 64, 64));
+                            this.iconPictureBox.Image = new System.Drawing.Icon(TemplateCollection.anq.aow, 64, 64).ToBitmap();
                         }
                         else
                         {
@@ -123,10 +123,10 @@ namespace b
                         break;
                     }
             }
-            string message = DomainHelper.DisablePage(DomainHelper.DisablePage(this.settings.outputCount, ComponentSerializer.DisablePage(6687), string.Empty), ComponentSerializer.DisablePage(3053), ComponentSerializer.DisablePage(9418));
+            string message = this.settings.outputCount.Replace(ComponentSerializer.DisablePage(6687), string.Empty).Replace(ComponentSerializer.DisablePage(3053), ComponentSerializer.DisablePage(9418));
             this.messageTextBox.Text = message;
             // Runs after the text is assigned, so the length passed matches the displayed message.
-            MemoryListIconToken.DisablePage(this.messageTextBox, this.messageTextBox.Text.Length, 0);
+            this.messageTextBox.Select(this.messageTextBox.Text.Length, 0);
             // These checks are cumulative. Over 250 characters enlarges once, and over 550
             // enlarges a second time. Under 70 shrinks. From 70 to 250 the size stays as designed.
             if (this.messageTextBox.Text.Length > this.minHeight)
@@ -144,7 +144,7 @@ namespace b
                     this.ShrinkForm();
                 }
             }
-            if (PartitionInvokerIconToken.DisablePage(this) == null)
+            if (this.Owner == null)
             {
                 MenuItemSet.DisablePage(this);
             }
@@ -163,10 +163,10 @@ namespace b
             {
                 case DomainInvoker.colorAvailable:
                     {
-                        AssemblyIconToken.DisablePage(this.cancelButton);
+                        this.cancelButton.Hide();
                         // With a single button, the accept button is positioned from the cancel
                         // button's value.
-                        ActionDictionary.DisablePage(this.acceptButton, TreeNodeIconToken.DisablePage(this.cancelButton));
+                        this.acceptButton.Left = this.cancelButton.Left;
                         this.acceptButton.Text = ((this.settings.parentColor == null) ? ComponentSerializer.DisablePage(76322) : this.settings.parentColor);
                         this.acceptButton.DialogResult = System.Windows.Forms.DialogResult.OK;
                         break;
@@ -207,9 +207,9 @@ namespace b
             {
                 System.Windows.Forms.Button countdownButton = this.cancelButton;
                 countdownButton.Enabled = false;
-                countdownButton.BackColor = DatabaseList.DisablePage();
-                countdownButton.ForeColor = OutlineSite.DisablePage();
-                countdownButton.Text = TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(86583), (object)this.settings.avl);
+                countdownButton.BackColor = Color.LightGray;
+                countdownButton.ForeColor = Color.Black;
+                countdownButton.Text = string.Format(ComponentSerializer.DisablePage(86583), (object)this.settings.avl);
                 this.countdownTimer.Interval = 1000;
                 this.countdownTimer.Start();
             }
@@ -233,15 +233,15 @@ namespace b
             // re-enables.
             this.settings.avl--;
             System.Windows.Forms.Button countdownButton = this.cancelButton;
-            countdownButton.Text = TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(86583), (object)this.settings.avl);
+            countdownButton.Text = string.Format(ComponentSerializer.DisablePage(86583), (object)this.settings.avl);
             if (this.settings.avl == 0)
             {
                 // Restores the label captured at load and the normal colors, undoing what the
                 // countdown set.
                 countdownButton.Text = this.cancelText;
                 countdownButton.Enabled = true;
-                countdownButton.BackColor = FunctionService.DisablePage();
-                countdownButton.ForeColor = CommandResolver.DisablePage();
+                countdownButton.BackColor = Color.Gray;
+                countdownButton.ForeColor = Color.White;
             }
         }
 
@@ -294,10 +294,10 @@ namespace b
             ((System.ComponentModel.ISupportInitialize)(this.iconPictureBox)).BeginInit();
             base.SuspendLayout();
             this.acceptButton.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
-            this.acceptButton.BackColor = DirectorySettings.DisablePage();
+            this.acceptButton.BackColor = Color.RoyalBlue;
             this.acceptButton.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.acceptButton.Font = new System.Drawing.Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.acceptButton.ForeColor = CommandResolver.DisablePage();
+            this.acceptButton.ForeColor = Color.White;
             this.acceptButton.Location = new System.Drawing.Point(278, 142);
             this.acceptButton.Name = ComponentSerializer.DisablePage(86598);
             this.acceptButton.Size = new System.Drawing.Size(90, 30);
@@ -345,7 +345,7 @@ namespace b
             this.titleLabel.TabIndex = 1;
             this.titleLabel.Text = ComponentSerializer.DisablePage(86692);
             this.messageTextBox.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
-            this.messageTextBox.BackColor = CommandServiceIconToken.DisablePage();
+            this.messageTextBox.BackColor = SystemColors.Window;
             this.messageTextBox.BorderStyle = BorderStyle.None;
             this.messageTextBox.Font = new System.Drawing.Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.messageTextBox.Location = new System.Drawing.Point(38, 15);
@@ -357,10 +357,10 @@ namespace b
             this.messageTextBox.TabStop = false;
             this.messageTextBox.Text = ComponentSerializer.DisablePage(86713);
             this.cancelButton.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
-            this.cancelButton.BackColor = FunctionService.DisablePage();
+            this.cancelButton.BackColor = Color.Gray;
             this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cancelButton.Font = new System.Drawing.Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.cancelButton.ForeColor = CommandResolver.DisablePage();
+            this.cancelButton.ForeColor = Color.White;
             this.cancelButton.Location = new System.Drawing.Point(374, 142);
             this.cancelButton.Name = ComponentSerializer.DisablePage(86742);
             this.cancelButton.Size = new System.Drawing.Size(90, 30);
@@ -371,7 +371,7 @@ namespace b
             this.AcceptButton = this.acceptButton;
             this.AutoScaleDimensions = new System.Drawing.SizeF(96f, 96f);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            this.BackColor = CommandServiceIconToken.DisablePage();
+            this.BackColor = SystemColors.Window;
             this.CancelButton = this.cancelButton;
             this.ClientSize = new System.Drawing.Size(484, 192);
             this.Controls.Add(this.contentPanel);

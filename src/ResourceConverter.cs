@@ -43,18 +43,18 @@ namespace b
 
 		private void cancelButton_Click(object sender, System.EventArgs e)
 		{
-			OutlineSet.DisablePage(this);
+			this.Close();
 		}
 
 		private void okButton_Click(object sender, System.EventArgs e)
 		{
-			string x = LineCollection.DisablePage(ClientType.DisablePage(this.inputTextBox));
+			string x = this.inputTextBox.Text.Trim();
 			// The input must pass both checks. If either fails, a message is shown and the method
 			// returns with the dialog still open and colorAvailable unchanged.
-			if (!SelectionSerializer.DisablePage(x, ComponentSerializer.DisablePage(51406)) || !SelectionSerializer.DisablePage(x, ComponentSerializer.DisablePage(15083)))
+			if (!x.Contains(ComponentSerializer.DisablePage(51406)) || !x.Contains(ComponentSerializer.DisablePage(15083)))
 			{
 				System.Windows.Forms.DialogResult dialogResult = TemplateCollection.DisablePage(ComponentSerializer.DisablePage(88868), ComponentSerializer.DisablePage(88911), DomainInvoker.colorAvailable, PaneScope.containerMap, 0, false, false);
-				bool flag = DriveCollection.DisablePage(this.inputTextBox);
+				bool flag = this.inputTextBox.Focus();
 				return;
 			}
 			// The value is stored and the dialog closed only if this further check also passes.
@@ -62,7 +62,7 @@ namespace b
 			if (TemplateCollection.DisablePage(x))
 			{
 				this.colorAvailable = x;
-				OutlineSet.DisablePage(this);
+				this.Close();
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace b
 			{
 				if (this.components != null)
 				{
-					QueueType.DisablePage(this.components);
+					this.components.Dispose();
 				}
 			}
 			GroupInfo.DisablePage(this, disposing);
@@ -87,115 +87,115 @@ namespace b
 
 		private void InitializeComponent()
 		{
-			this.outerPanel = ActionService.DisablePage();
-			this.contentPanel = ActionService.DisablePage();
-			this.iconPictureBox = RegistryTree.DisablePage();
-			this.promptLabel = ActivityDesigner.DisablePage();
-			this.descriptionLabel = ActivityDesigner.DisablePage();
-			this.titleLabel = ActivityDesigner.DisablePage();
-			this.cancelButton = ComponentLayout.DisablePage();
-			this.okButton = ComponentLayout.DisablePage();
-			this.inputTextBox = MenuItemToken.DisablePage();
-			ActivatorStream.DisableQueue(this.outerPanel);
-			ActivatorStream.DisableQueue(this.contentPanel);
-			PartitionEditor.DisablePage(this.iconPictureBox);
-			ActivatorStream.DisablePage(this);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.outerPanel), this.contentPanel);
-			ConditionInfo.DisablePage(this.outerPanel, System.Windows.Forms.DockStyle.Fill);
-			DomainScope.DisablePage(this.outerPanel, new System.Drawing.Point(10, 10));
-			PackageStack.DisableQueue(this.outerPanel, ComponentSerializer.DisablePage(86163));
-			ComponentInfo.DisablePage(this.outerPanel, new System.Drawing.Size(424, 181));
-			AssistantProvider.DisablePage(this.outerPanel, 0);
-			ResourceStream.DisablePage(this.contentPanel, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
-			Memory.DisablePage(this.contentPanel, PageSettings.DisablePage());
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.contentPanel), this.iconPictureBox);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.contentPanel), this.promptLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.contentPanel), this.descriptionLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.contentPanel), this.titleLabel);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.contentPanel), this.cancelButton);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.contentPanel), this.okButton);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.contentPanel), this.inputTextBox);
-			DomainScope.DisablePage(this.contentPanel, new System.Drawing.Point(0, 0));
-			PackageStack.DisableQueue(this.contentPanel, ComponentSerializer.DisablePage(12535));
-			ComponentInfo.DisablePage(this.contentPanel, new System.Drawing.Size(424, 181));
-			AssistantProvider.DisablePage(this.contentPanel, 0);
-			Memory.DisablePage(this.iconPictureBox, PageSettings.DisablePage());
-			DeviceDictionary.DisablePage(this.iconPictureBox, ImageInfoIconToken.DisablePage());
-			DomainScope.DisablePage(this.iconPictureBox, new System.Drawing.Point(0, 0));
-			PackageStack.DisableQueue(this.iconPictureBox, ComponentSerializer.DisablePage(12800));
-			ComponentInfo.DisablePage(this.iconPictureBox, new System.Drawing.Size(32, 32));
-			NetworkManager.DisablePage(this.iconPictureBox, System.Windows.Forms.PictureBoxSizeMode.StretchImage);
-			ActionTable.DisablePage(this.iconPictureBox, 3);
-			SymbolToken.DisablePage(this.iconPictureBox, false);
-			VectorTree.DisablePage(this.promptLabel, true);
-			Memory.DisablePage(this.promptLabel, PageSettings.DisablePage());
-			DeviceService.DisablePage(this.promptLabel, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0));
-			DomainScope.DisablePage(this.promptLabel, new System.Drawing.Point(34, 64));
-			PackageStack.DisableQueue(this.promptLabel, ComponentSerializer.DisablePage(12548));
-			ComponentInfo.DisablePage(this.promptLabel, new System.Drawing.Size(133, 15));
-			AssistantProvider.DisablePage(this.promptLabel, 2);
-			PluginToken.DisablePage(this.promptLabel, ComponentSerializer.DisablePage(89142));
-			Memory.DisablePage(this.descriptionLabel, PageSettings.DisablePage());
-			DeviceService.DisablePage(this.descriptionLabel, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0));
-			DomainScope.DisablePage(this.descriptionLabel, new System.Drawing.Point(34, 17));
-			PackageStack.DisableQueue(this.descriptionLabel, ComponentSerializer.DisablePage(12344));
-			ComponentInfo.DisablePage(this.descriptionLabel, new System.Drawing.Size(387, 42));
-			AssistantProvider.DisablePage(this.descriptionLabel, 1);
-			PluginToken.DisablePage(this.descriptionLabel, ComponentSerializer.DisablePage(89183));
-			VectorTree.DisablePage(this.titleLabel, true);
-			Memory.DisablePage(this.titleLabel, PageSettings.DisablePage());
-			DeviceService.DisablePage(this.titleLabel, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0));
-			DomainScope.DisablePage(this.titleLabel, new System.Drawing.Point(34, 0));
-			PackageStack.DisableQueue(this.titleLabel, ComponentSerializer.DisablePage(12009));
-			ComponentInfo.DisablePage(this.titleLabel, new System.Drawing.Size(106, 15));
-			AssistantProvider.DisablePage(this.titleLabel, 0);
-			PluginToken.DisablePage(this.titleLabel, ComponentSerializer.DisablePage(89373));
-			ResourceStream.DisablePage(this.cancelButton, System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
-			Memory.DisablePage(this.cancelButton, FunctionService.DisablePage());
-			MenuDictionary.DisablePage(this.cancelButton, System.Windows.Forms.DialogResult.Cancel);
-			DeviceService.DisablePage(this.cancelButton, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0));
-			QueueManager.DisablePage(this.cancelButton, CommandResolver.DisablePage());
-			DomainScope.DisablePage(this.cancelButton, new System.Drawing.Point(334, 151));
-			PackageStack.DisableQueue(this.cancelButton, ComponentSerializer.DisablePage(12760));
-			ComponentInfo.DisablePage(this.cancelButton, new System.Drawing.Size(90, 30));
-			AssistantProvider.DisablePage(this.cancelButton, 5);
-			PluginToken.DisablePage(this.cancelButton, ComponentSerializer.DisablePage(12785));
-			TextFile.DisablePage(this.cancelButton, false);
-			EmulatorContext.DisablePage(this.cancelButton, new System.EventHandler(this.cancelButton_Click));
-			Memory.DisablePage(this.okButton, MethodSettings.DisablePage());
-			DeviceService.DisablePage(this.okButton, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0));
-			QueueManager.DisablePage(this.okButton, CommandResolver.DisablePage());
-			DomainScope.DisablePage(this.okButton, new System.Drawing.Point(36, 111));
-			PackageStack.DisableQueue(this.okButton, ComponentSerializer.DisablePage(12513));
-			ComponentInfo.DisablePage(this.okButton, new System.Drawing.Size(137, 30));
-			AssistantProvider.DisablePage(this.okButton, 4);
-			PluginToken.DisablePage(this.okButton, ComponentSerializer.DisablePage(89402));
-			TextFile.DisablePage(this.okButton, false);
-			EmulatorContext.DisablePage(this.okButton, new System.EventHandler(this.okButton_Click));
-			DeviceService.DisablePage(this.inputTextBox, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0));
-			DomainScope.DisablePage(this.inputTextBox, new System.Drawing.Point(37, 82));
-			PackageStack.DisableQueue(this.inputTextBox, ComponentSerializer.DisablePage(88452));
-			ComponentInfo.DisablePage(this.inputTextBox, new System.Drawing.Size(350, 23));
-			AssistantProvider.DisablePage(this.inputTextBox, 3);
-			PluginInvoker.DisablePage(this, this.okButton);
-			ActivitySettings.DisablePage(this, new System.Drawing.SizeF(96f, 96f));
-			NetworkInfo.DisablePage(this, System.Windows.Forms.AutoScaleMode.Dpi);
-			Memory.DisablePage(this, PackageConverter.DisablePage());
-			ToolbarInfoIconToken.DisablePage(this, this.cancelButton);
-			BuilderDesigner.DisablePage(this, new System.Drawing.Size(444, 201));
-			TextFileSettings.DisablePage(ActivatorSet.DisablePage(this), this.outerPanel);
-			DeviceService.DisablePage(this, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0));
-			ReferenceScope.DisablePage(this, System.Windows.Forms.FormBorderStyle.FixedDialog);
-			PackageStack.DisablePage(this, ComponentSerializer.DisablePage(89433));
-			ImageFactory.DisablePage(this, new System.Windows.Forms.Padding(10));
-			ConfigLayout.DisablePage(this, System.Windows.Forms.FormStartPosition.CenterParent);
-			PluginToken.DisablePage(this, ComponentSerializer.DisablePage(89373));
-			Stub.DisablePage(this, new System.EventHandler(this.ResourceConverter_Load));
-			Method.DisableQueue(this.outerPanel, false);
-			Method.DisableQueue(this.contentPanel, false);
-			QueueScope.DisablePage(this.contentPanel);
-			ActionFactory.DisablePage(this.iconPictureBox);
-			Method.DisablePage(this, false);
+			this.outerPanel = new Panel();
+			this.contentPanel = new Panel();
+			this.iconPictureBox = new PictureBox();
+			this.promptLabel = new Label();
+			this.descriptionLabel = new Label();
+			this.titleLabel = new Label();
+			this.cancelButton = new Button();
+			this.okButton = new Button();
+			this.inputTextBox = new TextBox();
+			this.outerPanel.SuspendLayout();
+			this.contentPanel.SuspendLayout();
+			((ISupportInitialize)this.iconPictureBox).BeginInit();
+			this.SuspendLayout();
+			this.outerPanel.Controls.Add(this.contentPanel);
+			this.outerPanel.Dock = DockStyle.Fill;
+			this.outerPanel.Location = new Point(10, 10);
+			this.outerPanel.Name = ComponentSerializer.DisablePage(86163);
+			this.outerPanel.Size = new Size(424, 181);
+			this.outerPanel.TabIndex = 0;
+			this.contentPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			this.contentPanel.BackColor = Color.Transparent;
+			this.contentPanel.Controls.Add(this.iconPictureBox);
+			this.contentPanel.Controls.Add(this.promptLabel);
+			this.contentPanel.Controls.Add(this.descriptionLabel);
+			this.contentPanel.Controls.Add(this.titleLabel);
+			this.contentPanel.Controls.Add(this.cancelButton);
+			this.contentPanel.Controls.Add(this.okButton);
+			this.contentPanel.Controls.Add(this.inputTextBox);
+			this.contentPanel.Location = new Point(0, 0);
+			this.contentPanel.Name = ComponentSerializer.DisablePage(12535);
+			this.contentPanel.Size = new Size(424, 181);
+			this.contentPanel.TabIndex = 0;
+			this.iconPictureBox.BackColor = Color.Transparent;
+			this.iconPictureBox.Image = ImageInfoIconToken.DisablePage();
+			this.iconPictureBox.Location = new Point(0, 0);
+			this.iconPictureBox.Name = ComponentSerializer.DisablePage(12800);
+			this.iconPictureBox.Size = new Size(32, 32);
+			this.iconPictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.iconPictureBox.TabIndex = 3;
+			this.iconPictureBox.TabStop = false;
+			this.promptLabel.AutoSize = true;
+			this.promptLabel.BackColor = Color.Transparent;
+			this.promptLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.promptLabel.Location = new Point(34, 64);
+			this.promptLabel.Name = ComponentSerializer.DisablePage(12548);
+			this.promptLabel.Size = new Size(133, 15);
+			this.promptLabel.TabIndex = 2;
+			this.promptLabel.Text = ComponentSerializer.DisablePage(89142);
+			this.descriptionLabel.BackColor = Color.Transparent;
+			this.descriptionLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.descriptionLabel.Location = new Point(34, 17);
+			this.descriptionLabel.Name = ComponentSerializer.DisablePage(12344);
+			this.descriptionLabel.Size = new Size(387, 42);
+			this.descriptionLabel.TabIndex = 1;
+			this.descriptionLabel.Text = ComponentSerializer.DisablePage(89183);
+			this.titleLabel.AutoSize = true;
+			this.titleLabel.BackColor = Color.Transparent;
+			this.titleLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.titleLabel.Location = new Point(34, 0);
+			this.titleLabel.Name = ComponentSerializer.DisablePage(12009);
+			this.titleLabel.Size = new Size(106, 15);
+			this.titleLabel.TabIndex = 0;
+			this.titleLabel.Text = ComponentSerializer.DisablePage(89373);
+			this.cancelButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+			this.cancelButton.BackColor = Color.Gray;
+			this.cancelButton.DialogResult = DialogResult.Cancel;
+			this.cancelButton.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.cancelButton.ForeColor = Color.White;
+			this.cancelButton.Location = new Point(334, 151);
+			this.cancelButton.Name = ComponentSerializer.DisablePage(12760);
+			this.cancelButton.Size = new Size(90, 30);
+			this.cancelButton.TabIndex = 5;
+			this.cancelButton.Text = ComponentSerializer.DisablePage(12785);
+			this.cancelButton.UseVisualStyleBackColor = false;
+			this.cancelButton.Click += new EventHandler(this.cancelButton_Click);
+			this.okButton.BackColor = Color.SteelBlue;
+			this.okButton.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.okButton.ForeColor = Color.White;
+			this.okButton.Location = new Point(36, 111);
+			this.okButton.Name = ComponentSerializer.DisablePage(12513);
+			this.okButton.Size = new Size(137, 30);
+			this.okButton.TabIndex = 4;
+			this.okButton.Text = ComponentSerializer.DisablePage(89402);
+			this.okButton.UseVisualStyleBackColor = false;
+			this.okButton.Click += new EventHandler(this.okButton_Click);
+			this.inputTextBox.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.inputTextBox.Location = new Point(37, 82);
+			this.inputTextBox.Name = ComponentSerializer.DisablePage(88452);
+			this.inputTextBox.Size = new Size(350, 23);
+			this.inputTextBox.TabIndex = 3;
+			this.AcceptButton = this.okButton;
+			this.AutoScaleDimensions = new SizeF(96f, 96f);
+			this.AutoScaleMode = AutoScaleMode.Dpi;
+			this.BackColor = Color.White;
+			this.CancelButton = this.cancelButton;
+			this.ClientSize = new Size(444, 201);
+			this.Controls.Add(this.outerPanel);
+			this.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.FormBorderStyle = FormBorderStyle.FixedDialog;
+			this.Name = ComponentSerializer.DisablePage(89433);
+			this.Padding = new Padding(10);
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = ComponentSerializer.DisablePage(89373);
+			this.Load += new EventHandler(this.ResourceConverter_Load);
+			this.outerPanel.ResumeLayout(false);
+			this.contentPanel.ResumeLayout(false);
+			this.contentPanel.PerformLayout();
+			((ISupportInitialize)this.iconPictureBox).EndInit();
+			this.ResumeLayout(false);
 		}
 	}
 }
