@@ -2,6 +2,7 @@ namespace b {
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;
+	using System.Diagnostics;
 	using System.Drawing;
 	using System.Windows.Forms;
 
@@ -22,9 +23,9 @@ namespace b {
 		public ImageInvoker(Panel phaseOne, List<KeyValuePair<PictureBox, LinkLabel>> phaseTwo) {
 			InitializeComponent();
 
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(phaseOne), apm);
-			ActionDictionary.DisablePage(apm, PluginResolverIconToken.DisablePage(phaseOne) - PluginResolverIconToken.DisablePage(apm));
-			StreamDesignerIconToken.DisablePage(apm, 0);
+			phaseOne.Controls.Add(apm);
+			apm.Left = phaseOne.Width - apm.Width;
+			apm.Top = 0;
 
 			if (phaseTwo != null) {
 				AddPages(phaseTwo);
@@ -33,33 +34,33 @@ namespace b {
 
 		// In case other phases are required to be displayed.
 		private void AddPages(List<KeyValuePair<PictureBox, LinkLabel>> linkLabels) {
-			if (ActivityStackIconToken.DisablePage(linkLabels) == 0) {
+			if (linkLabels.Count == 0) {
 				return;
 			}
 
-			int arrowDiff = TreeNodeIconToken.DisablePage(parentColor) - (TreeNodeIconToken.DisablePage(apl) + PluginResolverIconToken.DisablePage(apl));
-			int bookmarkDiff = TreeNodeIconToken.DisablePage(apk) - (TreeNodeIconToken.DisablePage(parentColor) + PluginResolverIconToken.DisablePage(parentColor));
-			int firstArrowLeft = TreeNodeIconToken.DisablePage(outputCount);
+			int arrowDiff = parentColor.Left - (apl.Left + apl.Width);
+			int bookmarkDiff = apk.Left - (parentColor.Left + parentColor.Width);
+			int firstArrowLeft = outputCount.Left;
 
 			// The loop walks backwards so the list order reads left to right in the strip.
-			for (int index = ActivityStackIconToken.DisablePage(linkLabels) - 1; index >= 0; index--) {
-				KeyValuePair<PictureBox, LinkLabel> bookmarkEntry = AspectTableIconToken.DisablePage(linkLabels, index);
-				LinkLabel bookmark = DirectoryScopeIconToken.DisablePage(ref bookmarkEntry);
+			for (int index = linkLabels.Count - 1; index >= 0; index--) {
+				KeyValuePair<PictureBox, LinkLabel> bookmarkEntry = linkLabels[index];
+				LinkLabel bookmark = bookmarkEntry.Value;
 
-				TextFileSettings.DisablePage(ActivatorSet.DisableQueue(apm), bookmark);
-				ActionDictionary.DisablePage(bookmark, firstArrowLeft - arrowDiff - PluginResolverIconToken.DisablePage(bookmark));
+				apm.Controls.Add(bookmark);
+				bookmark.Left = firstArrowLeft - arrowDiff - bookmark.Width;
 				// Each new link and arrow takes the vertical position of the existing link or
 				// arrow.
-				StreamDesignerIconToken.DisablePage(bookmark, DiskDesigner.DisablePage(apl));
+				bookmark.Top = apl.Top;
 
-				KeyValuePair<PictureBox, LinkLabel> arrowEntry = AspectTableIconToken.DisablePage(linkLabels, index);
-				PictureBox arrow = FunctionHelperIconToken.DisablePage(ref arrowEntry);
+				KeyValuePair<PictureBox, LinkLabel> arrowEntry = linkLabels[index];
+				PictureBox arrow = arrowEntry.Key;
 
-				TextFileSettings.DisablePage(ActivatorSet.DisableQueue(apm), arrow);
-				ActionDictionary.DisablePage(arrow, TreeNodeIconToken.DisablePage(bookmark) - bookmarkDiff - PluginResolverIconToken.DisablePage(arrow));
-				StreamDesignerIconToken.DisablePage(arrow, DiskDesigner.DisablePage(outputCount));
+				apm.Controls.Add(arrow);
+				arrow.Left = bookmark.Left - bookmarkDiff - arrow.Width;
+				arrow.Top = outputCount.Top;
 				// The next, earlier entry goes to the left of the arrow just placed.
-				firstArrowLeft = TreeNodeIconToken.DisablePage(arrow);
+				firstArrowLeft = arrow.Left;
 			}
 		}
 
@@ -70,13 +71,13 @@ namespace b {
 				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(83625), ComponentSerializer.DisablePage(75731), string.Empty);
 
 				using (DiskEventArgs diskEventArgs = new DiskEventArgs(true)) {
-					PathSite.DisablePage(diskEventArgs);
+					diskEventArgs.ShowDialog();
 				}
 			} else {
 				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(83625), ComponentSerializer.DisablePage(83636), string.Empty);
 
 				using (LineOptions lineOptions = new LineOptions(true)) {
-					PathSite.DisablePage(lineOptions);
+					lineOptions.ShowDialog();
 				}
 			}
 		}
@@ -86,19 +87,19 @@ namespace b {
 
 			// If building the address fails, a fixed fallback address is opened instead.
 			try {
-				string uri = FileCollection.DisablePage(ComponentSerializer.DisablePage(83670), TemplateCollection.versionInitialized, TemplateCollection.anq.colorAvailable, TemplateCollection.anq.outputCount);
-				uri = DomainHelper.DisablePage(uri, ComponentSerializer.DisablePage(1318), ComponentSerializer.DisablePage(83757));
+				string uri = string.Format(ComponentSerializer.DisablePage(83670), TemplateCollection.versionInitialized, TemplateCollection.anq.colorAvailable, TemplateCollection.anq.outputCount);
+				uri = uri.Replace(ComponentSerializer.DisablePage(1318), ComponentSerializer.DisablePage(83757));
 
-				ClientFactory.DisablePage(uri);
+				Process.Start(uri);
 			} catch {
-				ClientFactory.DisablePage(TemplateCollection.ant);
+				Process.Start(TemplateCollection.ant);
 			}
 		}
 
 		private void UnregisterDeployment(object objectSender, LinkLabelLinkClickedEventArgs linkClickEventArgs) {
 			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(83625), ComponentSerializer.DisablePage(83764), string.Empty);
 
-			ClientFactory.DisablePage(TemplateCollection.lastHandler);
+			Process.Start(TemplateCollection.lastHandler);
 		}
 
 		protected override void Dispose(bool disposing) {
@@ -112,118 +113,118 @@ namespace b {
 		}
 
 		private void InitializeComponent() {
-			this.apj = CommandProvider.DisablePage();
-			this.apk = CommandProvider.DisablePage();
-			this.apl = CommandProvider.DisablePage();
+			this.apj = new LinkLabel();
+			this.apk = new LinkLabel();
+			this.apl = new LinkLabel();
 
-			this.apm = ActionService.DisablePage();
+			this.apm = new Panel();
 
-			this.pageArrow = RegistryTree.DisablePage();
-			this.outputCount = RegistryTree.DisablePage();
-			this.parentColor = RegistryTree.DisablePage();
+			this.pageArrow = new PictureBox();
+			this.outputCount = new PictureBox();
+			this.parentColor = new PictureBox();
 
-			ActivatorStream.DisableQueue(this.apm);
-			PartitionEditor.DisablePage(this.pageArrow);
-			PartitionEditor.DisablePage(this.outputCount);
-			PartitionEditor.DisablePage(this.parentColor);
-			ActivatorStream.DisablePage(this);
+			this.apm.SuspendLayout();
+			((ISupportInitialize)this.pageArrow).BeginInit();
+			((ISupportInitialize)this.outputCount).BeginInit();
+			((ISupportInitialize)this.parentColor).BeginInit();
+			this.SuspendLayout();
 
-			ResourceStream.DisablePage(this.apj, AnchorStyles.Top | AnchorStyles.Right);
-			VectorTree.DisablePage(this.apj, true);
-			DeviceService.DisablePage(this.apj, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0));
-			NetworkProvider.DisablePage(this.apj, LinkBehavior.HoverUnderline);
-			TemplateToken.DisablePage(this.apj, DockingPaneCollection.DisablePage(0, 50, 250));
-			DomainScope.DisablePage(this.apj, new Point(268, 8));
-			PackageStack.DisableQueue(this.apj, ComponentSerializer.DisablePage(83773));
-			ComponentInfo.DisablePage(this.apj, new Size(34, 15));
-			AssistantProvider.DisablePage(this.apj, 13);
-			AddinInfoIconToken.DisablePage(this.apj, true);
-			PluginToken.DisablePage(this.apj, ComponentSerializer.DisablePage(83790));
-			IconConverter.DisablePage(this.apj, new LinkLabelLinkClickedEventHandler(UnregisterDeployment));
+			this.apj.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.apj.AutoSize = true;
+			this.apj.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.apj.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.apj.LinkColor = Color.FromArgb(0, 50, 250);
+			this.apj.Location = new Point(268, 8);
+			this.apj.Name = ComponentSerializer.DisablePage(83773);
+			this.apj.Size = new Size(34, 15);
+			this.apj.TabIndex = 13;
+			this.apj.TabStop = true;
+			this.apj.Text = ComponentSerializer.DisablePage(83790);
+			this.apj.LinkClicked += new LinkLabelLinkClickedEventHandler(UnregisterDeployment);
 
-			ResourceStream.DisablePage(this.apk, AnchorStyles.Top | AnchorStyles.Right);
-			VectorTree.DisablePage(this.apk, true);
-			DeviceService.DisablePage(this.apk, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0));
-			NetworkProvider.DisablePage(this.apk, LinkBehavior.HoverUnderline);
-			TemplateToken.DisablePage(this.apk, DockingPaneCollection.DisablePage(0, 50, 250));
-			DomainScope.DisablePage(this.apk, new Point(183, 8));
-			PackageStack.DisableQueue(this.apk, ComponentSerializer.DisablePage(83799));
-			ComponentInfo.DisablePage(this.apk, new Size(62, 15));
-			AssistantProvider.DisablePage(this.apk, 11);
-			AddinInfoIconToken.DisablePage(this.apk, true);
-			PluginToken.DisablePage(this.apk, ComponentSerializer.DisablePage(83824));
-			IconConverter.DisablePage(this.apk, new LinkLabelLinkClickedEventHandler(OnBrowserLinkClicked));
+			this.apk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.apk.AutoSize = true;
+			this.apk.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.apk.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.apk.LinkColor = Color.FromArgb(0, 50, 250);
+			this.apk.Location = new Point(183, 8);
+			this.apk.Name = ComponentSerializer.DisablePage(83799);
+			this.apk.Size = new Size(62, 15);
+			this.apk.TabIndex = 11;
+			this.apk.TabStop = true;
+			this.apk.Text = ComponentSerializer.DisablePage(83824);
+			this.apk.LinkClicked += new LinkLabelLinkClickedEventHandler(OnBrowserLinkClicked);
 
-			ResourceStream.DisablePage(this.apl, AnchorStyles.Top | AnchorStyles.Right);
-			VectorTree.DisablePage(this.apl, true);
-			DeviceService.DisablePage(this.apl, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0));
-			NetworkProvider.DisablePage(this.apl, LinkBehavior.HoverUnderline);
-			TemplateToken.DisablePage(this.apl, DockingPaneCollection.DisablePage(0, 50, 250));
-			DomainScope.DisablePage(this.apl, new Point(107, 8));
-			PackageStack.DisableQueue(this.apl, ComponentSerializer.DisablePage(83841));
-			ComponentInfo.DisablePage(this.apl, new Size(52, 15));
-			AssistantProvider.DisablePage(this.apl, 10);
-			AddinInfoIconToken.DisablePage(this.apl, true);
-			PluginToken.DisablePage(this.apl, ComponentSerializer.DisablePage(75841));
-			IconConverter.DisablePage(this.apl, new LinkLabelLinkClickedEventHandler(OnDialogLinkClicked));
+			this.apl.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.apl.AutoSize = true;
+			this.apl.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.apl.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.apl.LinkColor = Color.FromArgb(0, 50, 250);
+			this.apl.Location = new Point(107, 8);
+			this.apl.Name = ComponentSerializer.DisablePage(83841);
+			this.apl.Size = new Size(52, 15);
+			this.apl.TabIndex = 10;
+			this.apl.TabStop = true;
+			this.apl.Text = ComponentSerializer.DisablePage(75841);
+			this.apl.LinkClicked += new LinkLabelLinkClickedEventHandler(OnDialogLinkClicked);
 
-			ResourceStream.DisablePage(this.apm, AnchorStyles.Top | AnchorStyles.Right);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.apm), this.apj);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.apm), this.pageArrow);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.apm), this.apl);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.apm), this.outputCount);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.apm), this.apk);
-			TextFileSettings.DisablePage(ActivatorSet.DisableQueue(this.apm), this.parentColor);
-			DomainScope.DisablePage(this.apm, new Point(219, 0));
-			PackageStack.DisableQueue(this.apm, ComponentSerializer.DisablePage(83866));
-			ComponentInfo.DisablePage(this.apm, new Size(311, 28));
-			AssistantProvider.DisablePage(this.apm, 16);
+			this.apm.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.apm.Controls.Add(this.apj);
+			this.apm.Controls.Add(this.pageArrow);
+			this.apm.Controls.Add(this.apl);
+			this.apm.Controls.Add(this.outputCount);
+			this.apm.Controls.Add(this.apk);
+			this.apm.Controls.Add(this.parentColor);
+			this.apm.Location = new Point(219, 0);
+			this.apm.Name = ComponentSerializer.DisablePage(83866);
+			this.apm.Size = new Size(311, 28);
+			this.apm.TabIndex = 16;
 
-			ResourceStream.DisablePage(this.pageArrow, AnchorStyles.Top | AnchorStyles.Right);
-			DeviceDictionary.DisablePage(this.pageArrow, EmulatorCollectionIconToken.DisablePage());
-			DomainScope.DisablePage(this.pageArrow, new Point(253, 7));
-			PackageStack.DisableQueue(this.pageArrow, ComponentSerializer.DisablePage(83887));
-			ComponentInfo.DisablePage(this.pageArrow, new Size(16, 16));
-			NetworkManager.DisablePage(this.pageArrow, PictureBoxSizeMode.StretchImage);
-			ActionTable.DisablePage(this.pageArrow, 12);
-			SymbolToken.DisablePage(this.pageArrow, false);
+			this.pageArrow.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.pageArrow.Image = EmulatorCollectionIconToken.DisablePage();
+			this.pageArrow.Location = new Point(253, 7);
+			this.pageArrow.Name = ComponentSerializer.DisablePage(83887);
+			this.pageArrow.Size = new Size(16, 16);
+			this.pageArrow.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.pageArrow.TabIndex = 12;
+			this.pageArrow.TabStop = false;
 
-			ResourceStream.DisablePage(this.outputCount, AnchorStyles.Top | AnchorStyles.Right);
-			DeviceDictionary.DisablePage(this.outputCount, DockingPaneProviderIconToken.DisablePage());
-			DomainScope.DisablePage(this.outputCount, new Point(92, 7));
-			PackageStack.DisableQueue(this.outputCount, ComponentSerializer.DisablePage(83902));
-			ComponentInfo.DisablePage(this.outputCount, new Size(16, 16));
-			NetworkManager.DisablePage(this.outputCount, PictureBoxSizeMode.StretchImage);
-			ActionTable.DisablePage(this.outputCount, 14);
-			SymbolToken.DisablePage(this.outputCount, false);
+			this.outputCount.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.outputCount.Image = DockingPaneProviderIconToken.DisablePage();
+			this.outputCount.Location = new Point(92, 7);
+			this.outputCount.Name = ComponentSerializer.DisablePage(83902);
+			this.outputCount.Size = new Size(16, 16);
+			this.outputCount.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.outputCount.TabIndex = 14;
+			this.outputCount.TabStop = false;
 
-			ResourceStream.DisablePage(this.parentColor, AnchorStyles.Top | AnchorStyles.Right);
-			DeviceDictionary.DisablePage(this.parentColor, MemorySetIconToken.DisablePage());
-			DomainScope.DisablePage(this.parentColor, new Point(168, 7));
-			PackageStack.DisableQueue(this.parentColor, ComponentSerializer.DisablePage(83925));
-			ComponentInfo.DisablePage(this.parentColor, new Size(16, 16));
-			NetworkManager.DisablePage(this.parentColor, PictureBoxSizeMode.StretchImage);
-			ActionTable.DisablePage(this.parentColor, 15);
-			SymbolToken.DisablePage(this.parentColor, false);
+			this.parentColor.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.parentColor.Image = MemorySetIconToken.DisablePage();
+			this.parentColor.Location = new Point(168, 7);
+			this.parentColor.Name = ComponentSerializer.DisablePage(83925);
+			this.parentColor.Size = new Size(16, 16);
+			this.parentColor.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.parentColor.TabIndex = 15;
+			this.parentColor.TabStop = false;
 
-			ActivitySettings.DisablePage(this, new SizeF(96F, 96F));
-			NetworkInfo.DisablePage(this, AutoScaleMode.Dpi);
-			Memory.DisablePage(this, PackageConverter.DisablePage());
-			BuilderDesigner.DisablePage(this, new Size(530, 298));
+			this.AutoScaleDimensions = new SizeF(96F, 96F);
+			this.AutoScaleMode = AutoScaleMode.Dpi;
+			this.BackColor = Color.White;
+			this.ClientSize = new Size(530, 298);
 
-			TextFileSettings.DisablePage(ActivatorSet.DisablePage(this), this.apm);
+			this.Controls.Add(this.apm);
 
-			DeviceService.DisablePage(this, PcitureSettings.DisablePage(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0));
-			ReferenceScope.DisablePage(this, FormBorderStyle.FixedSingle);
-			PackageStack.DisablePage(this, ComponentSerializer.DisablePage(83948));
-			PluginToken.DisablePage(this, ComponentSerializer.DisablePage(83948));
+			this.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.FormBorderStyle = FormBorderStyle.FixedSingle;
+			this.Name = ComponentSerializer.DisablePage(83948);
+			this.Text = ComponentSerializer.DisablePage(83948);
 
-			Method.DisableQueue(this.apm, false);
-			QueueScope.DisablePage(this.apm);
-			ActionFactory.DisablePage(this.pageArrow);
-			ActionFactory.DisablePage(this.outputCount);
-			ActionFactory.DisablePage(this.parentColor);
-			Method.DisablePage(this, false);
+			this.apm.ResumeLayout(false);
+			this.apm.PerformLayout();
+			((ISupportInitialize)this.pageArrow).EndInit();
+			((ISupportInitialize)this.outputCount).EndInit();
+			((ISupportInitialize)this.parentColor).EndInit();
+			this.ResumeLayout(false);
 		}
 	}
 }

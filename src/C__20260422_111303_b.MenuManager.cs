@@ -24,16 +24,16 @@ namespace b {
 		/// emailAddress is null or the check against an empty string succeeds.
 		/// </summary>
 		public void DisablePage(string pvtPin) {
-			if (emailAddress == null || QueueHelper.DisablePage(emailAddress, string.Empty)) {
+			if (emailAddress == null || emailAddress == string.Empty) {
 				return;
 			}
 
 			ServerToken changeServerTokenReport = new ServerToken();
-			changeServerTokenReport.createdAt = FileSite.DisablePage();
+			changeServerTokenReport.createdAt = DateTime.Now;
 			changeServerTokenReport.message = pvtPin;
 
 			// Reports are only queued here; nothing is sent until the parameterless overload runs.
-			FileConverterIconToken.DisablePage(pendingReports, new KeyValuePair<BookmarkAttribute, object>(BookmarkAttribute.Message, changeServerTokenReport));
+			pendingReports.Add(new KeyValuePair<BookmarkAttribute, object>(BookmarkAttribute.Message, changeServerTokenReport));
 		}
 
 		/// <summary>
@@ -41,18 +41,18 @@ namespace b {
 		/// defaults that the sender leaves out of the request.
 		/// </summary>
 		public void DisablePage(string tokenId, string newPhase, string configStatus = "", int updatePercentComplete = -1) {
-			if (emailAddress == null || QueueHelper.DisablePage(emailAddress, string.Empty)) {
+			if (emailAddress == null || emailAddress == string.Empty) {
 				return;
 			}
 
 			VectorDesigner updateProfileReport = new VectorDesigner();
-			updateProfileReport.createdAt = FileSite.DisablePage();
+			updateProfileReport.createdAt = DateTime.Now;
 			updateProfileReport.tokenId = tokenId;
 			updateProfileReport.phase = newPhase;
 			updateProfileReport.status = configStatus;
 			updateProfileReport.percentComplete = updatePercentComplete;
 
-			FileConverterIconToken.DisablePage(pendingReports, new KeyValuePair<BookmarkAttribute, object>(BookmarkAttribute.Progress, updateProfileReport));
+			pendingReports.Add(new KeyValuePair<BookmarkAttribute, object>(BookmarkAttribute.Progress, updateProfileReport));
 		}
 
 		/// <summary>
@@ -60,7 +60,7 @@ namespace b {
 		/// and the account fields.
 		/// </summary>
 		public void DisablePage() {
-			if (emailAddress == null || QueueHelper.DisablePage(emailAddress, string.Empty)) {
+			if (emailAddress == null || emailAddress == string.Empty) {
 				return;
 			}
 
@@ -71,66 +71,66 @@ namespace b {
 			try {
 				// The count is read on every pass, so reports queued while sending are also picked
 				// up.
-				while (cumulativeReportIndex < ConditionCollectionIconToken.DisablePage(pendingReports)) {
-					WebClient webClient = ReferenceTypeIconToken.DisablePage();
+				while (cumulativeReportIndex < pendingReports.Count) {
+					WebClient webClient = new WebClient();
 
-					PcitureQueueIconToken.DisablePage(ConnectionManagerIconToken.DisablePage(webClient), ComponentSerializer.DisablePage(75617), ComponentSerializer.DisablePage(83358));
+					webClient.Headers.Add(ComponentSerializer.DisablePage(75617), ComponentSerializer.DisablePage(83358));
 
-					NameValueCollection nameValueCollection = FormTypeIconToken.DisablePage();
-					PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83433), ComponentSerializer.DisablePage(83440));
-					PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(8880), ComponentSerializer.DisablePage(83440));
-					PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83443), emailAddress);
-					PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83450), appVersion);
-					PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83457), envVersion);
-					PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83462), tokenId);
+					NameValueCollection nameValueCollection = new NameValueCollection();
+					nameValueCollection.Add(ComponentSerializer.DisablePage(83433), ComponentSerializer.DisablePage(83440));
+					nameValueCollection.Add(ComponentSerializer.DisablePage(8880), ComponentSerializer.DisablePage(83440));
+					nameValueCollection.Add(ComponentSerializer.DisablePage(83443), emailAddress);
+					nameValueCollection.Add(ComponentSerializer.DisablePage(83450), appVersion);
+					nameValueCollection.Add(ComponentSerializer.DisablePage(83457), envVersion);
+					nameValueCollection.Add(ComponentSerializer.DisablePage(83462), tokenId);
 
 					// A single report gets no position marker. With two or more, only the first
 					// and the last are marked, and the middle ones get nothing.
-					if (ConditionCollectionIconToken.DisablePage(pendingReports) > 1) {
+					if (pendingReports.Count > 1) {
 						if (cumulativeReportIndex == 0) {
-							PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83467), ComponentSerializer.DisablePage(83472));
-						} else if (cumulativeReportIndex == ConditionCollectionIconToken.DisablePage(pendingReports) - 1) {
-							PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83467), ComponentSerializer.DisablePage(83483));
+							nameValueCollection.Add(ComponentSerializer.DisablePage(83467), ComponentSerializer.DisablePage(83472));
+						} else if (cumulativeReportIndex == pendingReports.Count - 1) {
+							nameValueCollection.Add(ComponentSerializer.DisablePage(83467), ComponentSerializer.DisablePage(83483));
 						}
 					}
 
-					KeyValuePair<BookmarkAttribute, object> reportEntry = ImageListIconToken.DisablePage(pendingReports, cumulativeReportIndex);
+					KeyValuePair<BookmarkAttribute, object> reportEntry = pendingReports[cumulativeReportIndex];
 					// The kind stored with each entry decides which cast follows. Entries of any
 					// other kind are sent with only the common fields.
-					if (ToolbarTypeIconToken.DisablePage(ref reportEntry) == BookmarkAttribute.Message) {
-						KeyValuePair<BookmarkAttribute, object> messageEntry = ImageListIconToken.DisablePage(pendingReports, cumulativeReportIndex);
-						ServerToken updateServerTokenReport = (ServerToken)XmlFileDesignerIconToken.DisablePage(ref messageEntry);
+					if (reportEntry.Key == BookmarkAttribute.Message) {
+						KeyValuePair<BookmarkAttribute, object> messageEntry = pendingReports[cumulativeReportIndex];
+						ServerToken updateServerTokenReport = (ServerToken)messageEntry.Value;
 
-						PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(8932), ComponentSerializer.DisablePage(83490));
+						nameValueCollection.Add(ComponentSerializer.DisablePage(8932), ComponentSerializer.DisablePage(83490));
 						// The time sent is the time elapsed since the report was queued, not when
 						// it was created in absolute terms.
-						PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83505), GetElapsedValue(updateServerTokenReport.createdAt));
-						PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83510), updateServerTokenReport.message);
+						nameValueCollection.Add(ComponentSerializer.DisablePage(83505), GetElapsedValue(updateServerTokenReport.createdAt));
+						nameValueCollection.Add(ComponentSerializer.DisablePage(83510), updateServerTokenReport.message);
 					} else {
-						KeyValuePair<BookmarkAttribute, object> kindEntry = ImageListIconToken.DisablePage(pendingReports, cumulativeReportIndex);
-						if (ToolbarTypeIconToken.DisablePage(ref kindEntry) == BookmarkAttribute.Progress) {
-							KeyValuePair<BookmarkAttribute, object> progressEntry = ImageListIconToken.DisablePage(pendingReports, cumulativeReportIndex);
-							VectorDesigner updateProfileReport = (VectorDesigner)XmlFileDesignerIconToken.DisablePage(ref progressEntry);
+						KeyValuePair<BookmarkAttribute, object> kindEntry = pendingReports[cumulativeReportIndex];
+						if (kindEntry.Key == BookmarkAttribute.Progress) {
+							KeyValuePair<BookmarkAttribute, object> progressEntry = pendingReports[cumulativeReportIndex];
+							VectorDesigner updateProfileReport = (VectorDesigner)progressEntry.Value;
 
-							PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(8932), ComponentSerializer.DisablePage(83515));
-							PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83505), GetElapsedValue(updateProfileReport.createdAt));
-							PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83526), updateProfileReport.tokenId);
-							PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83531), updateProfileReport.phase);
+							nameValueCollection.Add(ComponentSerializer.DisablePage(8932), ComponentSerializer.DisablePage(83515));
+							nameValueCollection.Add(ComponentSerializer.DisablePage(83505), GetElapsedValue(updateProfileReport.createdAt));
+							nameValueCollection.Add(ComponentSerializer.DisablePage(83526), updateProfileReport.tokenId);
+							nameValueCollection.Add(ComponentSerializer.DisablePage(83531), updateProfileReport.phase);
 
 							// The status field is added only when this check against an empty
 							// string passes, so a default "" is not sent.
-							if (EditorResolver.DisablePage(updateProfileReport.status, string.Empty)) {
-								PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83536), updateProfileReport.status);
+							if (updateProfileReport.status != string.Empty) {
+								nameValueCollection.Add(ComponentSerializer.DisablePage(83536), updateProfileReport.status);
 							}
 
 							// -1 means "no percentage", so 0 is still sent.
 							if (updateProfileReport.percentComplete >= 0) {
-								PcitureQueueIconToken.DisablePage(nameValueCollection, ComponentSerializer.DisablePage(83541), updateProfileReport.percentComplete.ToString());
+								nameValueCollection.Add(ComponentSerializer.DisablePage(83541), updateProfileReport.percentComplete.ToString());
 							}
 						}
 					}
 
-					MemoryEventArgsIconToken.DisablePage(webClient, ComponentSerializer.DisablePage(83546), ComponentSerializer.DisablePage(75651), nameValueCollection);
+					webClient.UploadValues(ComponentSerializer.DisablePage(83546), ComponentSerializer.DisablePage(75651), nameValueCollection);
 					webClient.Dispose();
 
 					cumulativeReportIndex++;
@@ -146,8 +146,8 @@ namespace b {
 		/// Converts the gap between now and the given time into the string that is posted.
 		/// </summary>
 		private string GetElapsedValue(DateTime emailClearTime) {
-			TimeSpan timeDiff = PathLayout.DisablePage(FileSite.DisablePage(), emailClearTime);
-			return DirectoryServiceIconToken.DisablePage(ref timeDiff).ToString();
+			TimeSpan timeDiff = DateTime.Now - emailClearTime;
+			return timeDiff.TotalSeconds.ToString();
 		}
 
 		private enum BookmarkAttribute {

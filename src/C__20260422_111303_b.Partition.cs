@@ -1,6 +1,8 @@
 namespace b {
+	using System;
 	using System.IO;
 	using System.Security.Cryptography;
+	using System.Text;
 
 	/// <summary>
 	/// Holds one 32-byte key and one 32-byte IV, used for both directions. The length is stored
@@ -19,8 +21,8 @@ namespace b {
 		/// </summary>
 		public bool DisablePage(byte[] primaryclientkey, byte[] primaryclientiv) {
 			try {
-				XmlFileCollection.DisablePage(primaryclientkey, key, key.Length);
-				XmlFileCollection.DisablePage(primaryclientiv, initializationVector, initializationVector.Length);
+				Array.Copy(primaryclientkey, key, key.Length);
+				Array.Copy(primaryclientiv, initializationVector, initializationVector.Length);
 				return true;
 			} catch {
 				return false;
@@ -28,14 +30,14 @@ namespace b {
 		}
 
 		public byte[] DisablePage(string value) {
-			byte[] uniEncoding = VectorInvoker.DisablePage(CommandStack.DisablePage(), value);
+			byte[] uniEncoding = Encoding.Unicode.GetBytes(value);
 			return DisablePage(uniEncoding);
 		}
 
 		public string DisableQueue(byte[] value) {
 			try {
 				byte[] uniStringArray = bgt(value);
-				return uniStringArray == null ? null : ToolboxSerializer.DisablePage(CommandStack.DisablePage(), uniStringArray);
+				return uniStringArray == null ? null : Encoding.Unicode.GetString(uniStringArray);
 			} catch {
 				return null;
 			}
@@ -50,20 +52,20 @@ namespace b {
 			int fullParts = (originalLength + 31) / 32;
 			int newLength = fullParts * 32;
 			byte[] paddedEncException = new byte[newLength];
-			XmlFileCollection.DisablePage(encException, paddedEncException, originalLength);
+			Array.Copy(encException, paddedEncException, originalLength);
 
-			RijndaelManaged rijndaelManaged = PageInvokerIconToken.DisablePage();
-			ImageLoader.DisablePage(rijndaelManaged, 256);
-			DriveType.DisablePage(rijndaelManaged, key);
-			ActivityInvoker.DisablePage(rijndaelManaged, initializationVector);
-			BookmarkManager.DisablePage(rijndaelManaged, PaddingMode.None);
+			RijndaelManaged rijndaelManaged = new RijndaelManaged();
+			rijndaelManaged.BlockSize = 256;
+			rijndaelManaged.Key = key;
+			rijndaelManaged.IV = initializationVector;
+			rijndaelManaged.Padding = PaddingMode.None;
 
-			ICryptoTransform codeSignerTransform = ReferenceQueueIconToken.DisablePage(rijndaelManaged);
-			System.IO.MemoryStream outputStream = ReferenceOptions.DisablePage(paddedEncException, 0, newLength);
-			CryptoStream codeSigner = MethodStream.DisablePage(outputStream, codeSignerTransform, CryptoStreamMode.Read);
+			ICryptoTransform codeSignerTransform = rijndaelManaged.CreateEncryptor();
+			System.IO.MemoryStream outputStream = new System.IO.MemoryStream(paddedEncException, 0, newLength);
+			CryptoStream codeSigner = new CryptoStream(outputStream, codeSignerTransform, CryptoStreamMode.Read);
 
 			byte[] encResult = new byte[newLength + 4];
-			DockingPaneAttribute.DisablePage(codeSigner, encResult, 0, newLength);
+			codeSigner.Read(encResult, 0, newLength);
 			codeSigner.Close();
 			codeSignerTransform.Dispose();
 			rijndaelManaged.Clear();
@@ -106,17 +108,17 @@ namespace b {
 				originalLength <<= 8;
 				originalLength |= decSignature[tmpIndex];
 
-				RijndaelManaged rijndaelManaged = PageInvokerIconToken.DisablePage();
-				ImageLoader.DisablePage(rijndaelManaged, 256);
-				DriveType.DisablePage(rijndaelManaged, key);
-				ActivityInvoker.DisablePage(rijndaelManaged, initializationVector);
-				BookmarkManager.DisablePage(rijndaelManaged, PaddingMode.None);
+				RijndaelManaged rijndaelManaged = new RijndaelManaged();
+				rijndaelManaged.BlockSize = 256;
+				rijndaelManaged.Key = key;
+				rijndaelManaged.IV = initializationVector;
+				rijndaelManaged.Padding = PaddingMode.None;
 
-				ICryptoTransform rijndaelDecryptor = VectorList.DisablePage(rijndaelManaged);
-				System.IO.MemoryStream inputStream = ReferenceOptions.DisablePage(decSignature, 0, fullLength);
-				CryptoStream codeVerifier = MethodStream.DisablePage(inputStream, rijndaelDecryptor, CryptoStreamMode.Read);
+				ICryptoTransform rijndaelDecryptor = rijndaelManaged.CreateDecryptor();
+				System.IO.MemoryStream inputStream = new System.IO.MemoryStream(decSignature, 0, fullLength);
+				CryptoStream codeVerifier = new CryptoStream(inputStream, rijndaelDecryptor, CryptoStreamMode.Read);
 				byte[] paddedDecSignature = new byte[fullLength];
-				DockingPaneAttribute.DisablePage(codeVerifier, paddedDecSignature, 0, fullLength);
+				codeVerifier.Read(paddedDecSignature, 0, fullLength);
 				codeVerifier.Close();
 				rijndaelDecryptor.Dispose();
 				rijndaelManaged.Clear();
@@ -124,7 +126,7 @@ namespace b {
 				// Only the original length is kept, which drops the zero padding added when
 				// encrypting.
 				byte[] decResult = new byte[originalLength];
-				XmlFileCollection.DisablePage(paddedDecSignature, decResult, originalLength);
+				Array.Copy(paddedDecSignature, decResult, originalLength);
 				return decResult;
 			} catch {
 				return null;
