@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace b
 {
@@ -17,22 +18,22 @@ namespace b
 		}
 		private void Dispose(bool disposing)
 		{
-			if (ResourceSiteIconToken.DisablePage(this.handle, IntPtr.Zero))
+			if (this.handle != IntPtr.Zero)
 			{
 				if (this.kind == ActivityLayout.colorAvailable)
 				{
-					SelectionConverterIconToken.DisablePage(this.handle);
+					Marshal.FreeHGlobal(this.handle);
 				}
 				else if (this.kind == ActivityLayout.outputCount)
 				{
-					LineStackIconToken.DisablePage(this.handle);
+					Marshal.FreeCoTaskMem(this.handle);
 				}
 				this.handle = IntPtr.Zero;
 			}
 			if (disposing)
 			{
 				// Runs only when called from Dispose(), not during finalization.
-				DirectoryInfo.DisablePage(this);
+				GC.SuppressFinalize(this);
 			}
 		}
 		public void Dispose()

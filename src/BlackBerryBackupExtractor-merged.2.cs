@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -20,13 +21,13 @@ namespace b
         {
             ProgressValueReader reader = new ProgressValueReader();
             reader.progressBar = progressBar;
-            if (!PaneSite.DisablePage(reader.progressBar))
+            if (!reader.progressBar.InvokeRequired)
             {
-                return Bitmap.DisablePage(reader.progressBar);
+                return reader.progressBar.Value;
             }
             // Starts at -1, so the caller gets -1 if the invoked delegate never runs Read.
             reader.value = -1;
-            object result = ContextLoader.DisablePage(reader.progressBar, new System.Windows.Forms.MethodInvoker(reader.Read));
+            object result = reader.progressBar.Invoke(new System.Windows.Forms.MethodInvoker(reader.Read));
             return reader.value;
         }
 
@@ -39,13 +40,13 @@ namespace b
             ProgressValueWriter writer = new ProgressValueWriter();
             writer.value = value;
             writer.progressBar = progressBar;
-            if (PaneSite.DisablePage(writer.progressBar))
+            if (writer.progressBar.InvokeRequired)
             {
-                object result = ContextLoader.DisablePage(writer.progressBar, new System.Windows.Forms.MethodInvoker(writer.Write));
+                object result = writer.progressBar.Invoke(new System.Windows.Forms.MethodInvoker(writer.Write));
             }
             else
             {
-                LineInvoker.DisablePage(writer.progressBar, writer.value);
+                writer.progressBar.Value = writer.value;
             }
         }
 
@@ -58,13 +59,13 @@ namespace b
             ControlTextWriter writer = new ControlTextWriter();
             writer.text = text;
             writer.control = control;
-            if (PaneSite.DisablePage(writer.control))
+            if (writer.control.InvokeRequired)
             {
-                object result = ContextLoader.DisablePage(writer.control, new System.Windows.Forms.MethodInvoker(writer.Write));
+                object result = writer.control.Invoke(new System.Windows.Forms.MethodInvoker(writer.Write));
             }
             else
             {
-                PluginToken.DisablePage(writer.control, writer.text);
+                writer.control.Text = writer.text;
             }
         }
 
@@ -83,7 +84,7 @@ namespace b
 
             internal void Read()
             {
-                value = Bitmap.DisablePage(progressBar);
+                value = progressBar.Value;
             }
 
         } // ProgressValueReader
@@ -99,7 +100,7 @@ namespace b
 
             internal void Write()
             {
-                LineInvoker.DisablePage(progressBar, value);
+                progressBar.Value = value;
             }
 
         } // ProgressValueWriter
@@ -115,7 +116,7 @@ namespace b
 
             internal void Write()
             {
-                PluginToken.DisablePage(control, text);
+                control.Text = text;
             }
 
         } // ControlTextWriter
@@ -292,13 +293,13 @@ namespace b
         /// </summary>
         public static string DisablePage(string value, AssemblyContext kind)
         {
-            System.DateTime date = RegistryLoader.DisablePage(value);
+            System.DateTime date = DateTime.Parse(value);
             switch (kind)
             {
                 case AssemblyContext.parentColor:
-                    return TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(9475), ServerAttribute.DisablePage(AssistantLayout.DisablePage(PartitionEventArgs.DisablePage(ref date, ComponentSerializer.DisablePage(9496), MethodQueue.DisablePage()), 0, 2)));
+                    return string.Format(ComponentSerializer.DisablePage(9475), date.ToString(ComponentSerializer.DisablePage(9496), CultureInfo.InvariantCulture).Substring(0, 2).ToUpperInvariant());
                 case AssemblyContext.sessionMap:
-                    return TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(9503), ContextQueue.DisablePage(ref date));
+                    return string.Format(ComponentSerializer.DisablePage(9503), date.Day);
             }
             return string.Empty;
         }

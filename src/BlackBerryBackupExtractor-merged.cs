@@ -16,11 +16,11 @@ namespace b
         /// </summary>
         static ActivityContext()
         {
-            PartitionIconToken.DisablePage(ConditionConverter.DisablePage(), new ResolveEventHandler(ActivityContext.OnResourceResolve));
-            ActivatorTypeIconToken.DisablePage(ConditionConverter.DisablePage(), new ResolveEventHandler(ActivityContext.OnAssemblyResolve));
-            Assembly executingAssembly = AspectInfo.DisablePage();
+            AppDomain.CurrentDomain.ResourceResolve += new ResolveEventHandler(ActivityContext.OnResourceResolve);
+            AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(ActivityContext.OnAssemblyResolve);
+            Assembly executingAssembly = Assembly.GetExecutingAssembly();
             string dllName = ActivityContext.GetResourceName(executingAssembly);
-            ActivityContext.resourceAssembly = AssistantInvokerIconToken.DisablePage(dllName);
+            ActivityContext.resourceAssembly = Assembly.Load(dllName);
         }
 
         public ActivityContext()
@@ -42,13 +42,13 @@ namespace b
         /// </summary>
         private static Assembly OnAssemblyResolve(object sender, ResolveEventArgs args)
         {
-            Assembly executingAssembly = AspectInfo.DisablePage();
+            Assembly executingAssembly = Assembly.GetExecutingAssembly();
             string dllName = ActivityContext.GetResourceName(executingAssembly);
-            if (BuilderInvoker.DisablePage(DiskEventArgsIconToken.DisablePage(args), dllName))
+            if (args.Name.StartsWith(dllName))
             {
-                Stream manifestResourceStream = GroupQueue.DisablePage(executingAssembly, dllName);
+                Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(dllName);
                 byte[] rawAssembly = SolutionSettings.DisablePage(97L, manifestResourceStream);
-                return ImageInvokerIconToken.DisablePage(rawAssembly);
+                return Assembly.Load(rawAssembly);
             }
             return null;
         }
@@ -59,11 +59,11 @@ namespace b
         /// </summary>
         private static string GetResourceName(Assembly assembly)
         {
-            string str = NetworkScope.DisablePage(assembly);
-            int length = AssistantToken.DisablePage(str, ',');
+            string str = assembly.FullName;
+            int length = str.IndexOf(',');
             if (length >= 0)
-                str = AssistantLayout.DisablePage(str, 0, length);
-            return ProcessTree.DisablePage(str, (object)'&');
+                str = str.Substring(0, length);
+            return string.Concat(str, (object)'&');
         }
 
         /// <summary>
@@ -74,9 +74,9 @@ namespace b
         {
             if (ActivityContext.resourceAssembly != null)
             {
-                foreach (string resourceName in ContextConverterIconToken.DisablePage(ActivityContext.resourceAssembly))
+                foreach (string resourceName in ActivityContext.resourceAssembly.GetManifestResourceNames())
                 {
-                    if (QueueHelper.DisablePage(resourceName, DiskEventArgsIconToken.DisablePage(args)))
+                    if (resourceName == args.Name)
                         return ActivityContext.resourceAssembly;
                 }
                 return null;
@@ -98,7 +98,7 @@ namespace b
         {
             // The value is split at each double quote and rejoined with entry 6674, then wrapped
             // in entry 6671 on both sides.
-            return RegistryStream.DisablePage(ComponentSerializer.DisablePage(6671), TreeNodeEventArgs.DisablePage(ComponentSerializer.DisablePage(6674), ComponentQueue.DisablePage(value, new char[1] { '"' })), ComponentSerializer.DisablePage(6671));
+            return string.Concat(ComponentSerializer.DisablePage(6671), string.Join(ComponentSerializer.DisablePage(6674), value.Split(new char[1] { '"' })), ComponentSerializer.DisablePage(6671));
         }
 
         /// <summary>
@@ -107,9 +107,9 @@ namespace b
         /// </summary>
         private static string EscapeField(string value)
         {
-            if (QueueHelper.DisablePage(value, string.Empty))
+            if (value == string.Empty)
                 return string.Empty;
-            if (AssistantToken.DisablePage(value, ',') >= 0 || AssistantToken.DisablePage(value, '"') >= 0 || AssistantToken.DisablePage(value, '\n') >= 0 || AssistantToken.DisablePage(value, '\r') >= 0)
+            if (value.IndexOf(',') >= 0 || value.IndexOf('"') >= 0 || value.IndexOf('\n') >= 0 || value.IndexOf('\r') >= 0)
                 return DeploymentTable.Quote(value);
             return value;
         }
@@ -129,7 +129,7 @@ namespace b
         /// </summary>
         public static string DisablePage(string[] fields)
         {
-            return SelectionSettings.DisablePage(TreeNodeEventArgs.DisablePage(ComponentSerializer.DisablePage(6679), DeploymentTable.EscapeFields(fields)), ComponentSerializer.DisablePage(3053));
+            return string.Concat(string.Join(ComponentSerializer.DisablePage(6679), DeploymentTable.EscapeFields(fields)), ComponentSerializer.DisablePage(3053));
         }
 
         /// <summary>
@@ -138,14 +138,14 @@ namespace b
         /// </summary>
         public static string DisablePage(string[] header, string[] rows)
         {
-            StringBuilder analysisResult = ConditionHelper.DisablePage();
+            StringBuilder analysisResult = new StringBuilder();
             if (header.Length > 0)
-                ControlToken.DisablePage(analysisResult, DeploymentTable.DisablePage(header));
+                analysisResult.Append(DeploymentTable.DisablePage(header));
             foreach (string str in rows)
-                ControlToken.DisablePage(analysisResult, str);
+                analysisResult.Append(str);
             // Every entry 3053 in the finished text is replaced by the LineLayout.DisablePage()
             // result, so rows built elsewhere get the same line ending.
-            return DomainHelper.DisablePage(ComponentAttribute.DisablePage(analysisResult), ComponentSerializer.DisablePage(3053), LineLayout.DisablePage());
+            return analysisResult.ToString().Replace(ComponentSerializer.DisablePage(3053), Environment.NewLine);
         }
 
         /// <summary>
@@ -155,12 +155,12 @@ namespace b
         private static string FoldLines(string text)
         {
             // Entry 6687 is removed, and the text is split on '\n' and rejoined with entry 6682.
-            text = TreeNodeEventArgs.DisablePage(ComponentSerializer.DisablePage(6682), ComponentQueue.DisablePage(DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(6687), string.Empty), new char[1] { '\n' }));
+            text = string.Join(ComponentSerializer.DisablePage(6682), text.Replace(ComponentSerializer.DisablePage(6687), string.Empty).Split(new char[1] { '\n' }));
             // Two more replacements run in order: 6679 becomes 6690, then 6695 becomes 6698.
-            text = DomainHelper.DisablePage(DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(6679), ComponentSerializer.DisablePage(6690)), ComponentSerializer.DisablePage(6695), ComponentSerializer.DisablePage(6698));
-            StringBuilder analysisResult = ConditionHelper.DisablePage();
+            text = text.Replace(ComponentSerializer.DisablePage(6679), ComponentSerializer.DisablePage(6690)).Replace(ComponentSerializer.DisablePage(6695), ComponentSerializer.DisablePage(6698));
+            StringBuilder analysisResult = new StringBuilder();
             int start = 0;
-            while (start < DirectoryType.DisablePage(text))
+            while (start < text.Length)
             {
                 int count;
                 // The first piece holds at most 59 characters and each later piece at most 70. A
@@ -168,19 +168,19 @@ namespace b
                 // of 59, 70 and 21.
                 if (start == 0)
                 {
-                    count = MenuItemTree.DisablePage(DirectoryType.DisablePage(text) - start, 59);
+                    count = Math.Min(text.Length - start, 59);
                 }
                 else
                 {
-                    count = MenuItemTree.DisablePage(DirectoryType.DisablePage(text) - start, 70);
-                    ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(1318));
+                    count = Math.Min(text.Length - start, 70);
+                    analysisResult.Append(ComponentSerializer.DisablePage(1318));
                 }
-                ControlToken.DisablePage(analysisResult, AssistantLayout.DisablePage(text, start, count));
+                analysisResult.Append(text.Substring(start, count));
                 // count is at least 1 while characters remain, so the loop always ends. Empty text
                 // yields an empty result.
                 start += count;
             }
-            return ComponentAttribute.DisablePage(analysisResult);
+            return analysisResult.ToString();
         }
 
         /// <summary>
@@ -189,10 +189,10 @@ namespace b
         /// </summary>
         private static string FormatDate(string value)
         {
-            if (DirectoryType.DisablePage(value) == 0)
+            if (value.Length == 0)
                 return string.Empty;
-            DateTime date = RegistryLoader.DisablePage(value);
-            return WindowQueue.DisablePage(ComponentSerializer.DisablePage(6703), new object[] { StubHelper.DisablePage(ref date), FunctionContext.DisablePage(ref date), ContextQueue.DisablePage(ref date), StreamManager.DisablePage(ref date), WindowDesigner.DisablePage(ref date), NetworkList.DisablePage(ref date) });
+            DateTime date = DateTime.Parse(value);
+            return string.Format(ComponentSerializer.DisablePage(6703), new object[] { date.Year, date.Month, date.Day, date.Hour, date.Minute, date.Second });
         }
 
         /// <summary>
@@ -201,32 +201,32 @@ namespace b
         /// </summary>
         public static string DisablePage(string startDate, string endDate, string summary, string location, AssemblyContext recurrence, int interval, string untilDate, string description)
         {
-            StringBuilder analysisResult = ConditionHelper.DisablePage();
-            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(6780));
-            ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6807), DeploymentTable.FormatDate(startDate)));
-            ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6836), DeploymentTable.FormatDate(endDate)));
+            StringBuilder analysisResult = new StringBuilder();
+            analysisResult.Append(ComponentSerializer.DisablePage(6780));
+            analysisResult.Append(string.Format(ComponentSerializer.DisablePage(6807), DeploymentTable.FormatDate(startDate)));
+            analysisResult.Append(string.Format(ComponentSerializer.DisablePage(6836), DeploymentTable.FormatDate(endDate)));
             // The recurrence block is written only when recurrence is not the default value.
             if (recurrence != default(AssemblyContext))
             {
-                ControlToken.DisablePage(ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(6861)), ToolbarToken.DisablePage(recurrence));
+                analysisResult.Append(ComponentSerializer.DisablePage(6861)).Append(ToolbarToken.DisablePage(recurrence));
                 // The part built from startDate is skipped for AssemblyContext.outputCount.
                 if (recurrence != AssemblyContext.outputCount)
-                    ControlToken.DisablePage(analysisResult, ToolbarToken.DisablePage(startDate, recurrence));
+                    analysisResult.Append(ToolbarToken.DisablePage(startDate, recurrence));
                 // Only intervals above 1 are written, so 0 and 1 produce no interval part.
                 if (interval > 1)
-                    ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6884), (object)interval));
-                if (EditorResolver.DisablePage(untilDate, string.Empty))
-                    ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6911), DeploymentTable.FormatDate(untilDate)));
+                    analysisResult.Append(string.Format(ComponentSerializer.DisablePage(6884), (object)interval));
+                if (untilDate != string.Empty)
+                    analysisResult.Append(string.Format(ComponentSerializer.DisablePage(6911), DeploymentTable.FormatDate(untilDate)));
                 // The '\n' closes the recurrence line; it is appended only inside this block.
-                GroupAttribute.DisablePage(analysisResult, '\n');
+                analysisResult.Append('\n');
             }
             // Summary, location and description go through FoldLines, so long text is split into
             // pieces.
-            ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6932), DeploymentTable.FoldLines(summary)));
-            ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6961), DeploymentTable.FoldLines(location)));
-            ControlToken.DisablePage(analysisResult, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(6992), DeploymentTable.FoldLines(description)));
-            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(7029));
-            return ComponentAttribute.DisablePage(analysisResult);
+            analysisResult.Append(string.Format(ComponentSerializer.DisablePage(6932), DeploymentTable.FoldLines(summary)));
+            analysisResult.Append(string.Format(ComponentSerializer.DisablePage(6961), DeploymentTable.FoldLines(location)));
+            analysisResult.Append(string.Format(ComponentSerializer.DisablePage(6992), DeploymentTable.FoldLines(description)));
+            analysisResult.Append(ComponentSerializer.DisablePage(7029));
+            return analysisResult.ToString();
         }
 
         /// <summary>
@@ -235,10 +235,10 @@ namespace b
         /// </summary>
         public static string DisableQueue(string text, string state, string date, string dueDate)
         {
-            string format = FileCollection.DisablePage(ComponentSerializer.DisablePage(7052), DeploymentTable.FormatDate(date), state, DeploymentTable.FoldLines(text));
-            if (DirectoryType.DisablePage(dueDate) > 0)
-                format = SelectionSettings.DisablePage(format, TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(7151), DeploymentTable.FormatDate(dueDate)));
-            format = SelectionSettings.DisablePage(format, ComponentSerializer.DisablePage(7228));
+            string format = string.Format(ComponentSerializer.DisablePage(7052), DeploymentTable.FormatDate(date), state, DeploymentTable.FoldLines(text));
+            if (dueDate.Length > 0)
+                format = string.Concat(format, string.Format(ComponentSerializer.DisablePage(7151), DeploymentTable.FormatDate(dueDate)));
+            format = string.Concat(format, ComponentSerializer.DisablePage(7228));
             return format;
         }
 
@@ -247,16 +247,16 @@ namespace b
         /// </summary>
         public static string DisablePage(List<string> lines)
         {
-            StringBuilder analysisResult = ConditionHelper.DisablePage();
-            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(7249));
-            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(7306));
-            List<string>.Enumerator enumerator = ConditionLayout.DisablePage(lines);
+            StringBuilder analysisResult = new StringBuilder();
+            analysisResult.Append(ComponentSerializer.DisablePage(7249));
+            analysisResult.Append(ComponentSerializer.DisablePage(7306));
+            List<string>.Enumerator enumerator = lines.GetEnumerator();
             try
             {
-                while (AspectQueue.DisablePage(ref enumerator))
+                while (enumerator.MoveNext())
                 {
-                    string str = AspectLayout.DisablePage(ref enumerator);
-                    ControlToken.DisablePage(analysisResult, str);
+                    string str = enumerator.Current;
+                    analysisResult.Append(str);
                 }
             }
             finally
@@ -264,8 +264,8 @@ namespace b
                 // The explicit enumerator is released even when appending a line throws.
                 enumerator.Dispose();
             }
-            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(7423));
-            return ComponentAttribute.DisablePage(analysisResult);
+            analysisResult.Append(ComponentSerializer.DisablePage(7423));
+            return analysisResult.ToString();
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace b
         /// </summary>
         public static string UnregisterDeployment(string name, string value)
         {
-            return ConnectionFactory.DisablePage(ComponentSerializer.DisablePage(7452), DomainHelper.DisablePage(name, ComponentSerializer.DisablePage(4073), string.Empty), ActionManager.DisablePage(value));
+            return string.Format(ComponentSerializer.DisablePage(7452), name.Replace(ComponentSerializer.DisablePage(4073), string.Empty), value.Trim());
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace b
         /// </summary>
         public static string ViewDatabase(string name, string value)
         {
-            return ConnectionFactory.DisablePage(ComponentSerializer.DisablePage(7557), name, DomainHelper.DisablePage(StreamStack.DisableQueue(value), ComponentSerializer.DisablePage(3053), ComponentSerializer.DisablePage(6695)));
+            return string.Format(ComponentSerializer.DisablePage(7557), name, value.Trim().Replace(ComponentSerializer.DisablePage(3053), ComponentSerializer.DisablePage(6695)));
         }
 
         /// <summary>
@@ -292,52 +292,52 @@ namespace b
         /// </summary>
         public static string DisablePage(string prefix, string firstName, string lastName, string value4, string value5, string value6, string value7, string value8, string value9, string value10, string value11, string value12, string value13, string value14, string value15, string value16, string value17, string value18, string value19, string value20, string value21, string value22, string value23, string value24, byte[] photo = null)
         {
-            StringBuilder analysisResult = ConditionHelper.DisablePage();
-            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(7580));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(7629), FileCollection.DisablePage(ComponentSerializer.DisablePage(7632), lastName, firstName, prefix)));
+            StringBuilder analysisResult = new StringBuilder();
+            analysisResult.Append(ComponentSerializer.DisablePage(7580));
+            analysisResult.Append(DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(7629), string.Format(ComponentSerializer.DisablePage(7632), lastName, firstName, prefix)));
             StringBuilder stringBuilder1 = analysisResult;
             string filter1 = ComponentSerializer.DisablePage(7669);
             string format1 = ComponentSerializer.DisablePage(7674);
             string str1;
             // The prefix and its 1318 separator are added only when a prefix exists, so the field
             // never starts with a bare separator.
-            if (DirectoryType.DisablePage(prefix) > 0)
-                str1 = SelectionSettings.DisablePage(prefix, ComponentSerializer.DisablePage(1318));
+            if (prefix.Length > 0)
+                str1 = string.Concat(prefix, ComponentSerializer.DisablePage(1318));
             else
                 str1 = string.Empty;
-            ControlToken.DisablePage(stringBuilder1, DeploymentTable.UnregisterDeployment(filter1, FileCollection.DisablePage(format1, str1, firstName, lastName)));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(7707), value4));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(7724), value5));
+            stringBuilder1.Append(DeploymentTable.UnregisterDeployment(filter1, string.Format(format1, str1, firstName, lastName)));
+            analysisResult.Append(DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(7707), value4));
+            analysisResult.Append(DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(7724), value5));
             string str2 = value7;
             // value8 is joined to value7 with entry 1318 only when value8 is non-empty.
-            if (DirectoryType.DisablePage(value8) > 0)
-                str2 = RegistryStream.DisablePage(str2, ComponentSerializer.DisablePage(1318), value8);
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7731), str2));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7744), value6));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7757), value9));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7757), value10));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7798), value11));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7798), value12));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7839), value13));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7839), value14));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7880), value15));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7923), value16));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7960), value17));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7997), value18));
+            if (value8.Length > 0)
+                str2 = string.Concat(str2, ComponentSerializer.DisablePage(1318), value8);
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7731), str2));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7744), value6));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7757), value9));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7757), value10));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7798), value11));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7798), value12));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7839), value13));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7839), value14));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7880), value15));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7923), value16));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7960), value17));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7997), value18));
             // value19 goes through UnregisterDeployment, unlike the fields around it.
-            ControlToken.DisablePage(analysisResult, DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(8028), value19));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8037), value20));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8070), value21));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8103), value22));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8114), value23));
-            ControlToken.DisablePage(analysisResult, DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8139), value24));
+            analysisResult.Append(DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(8028), value19));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8037), value20));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8070), value21));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8103), value22));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8114), value23));
+            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8139), value24));
             // The photo is added only when it is non-null and non-empty. InsertLineBreaks wraps
             // the Base64 text at 76 characters. For example, a 3000-byte photo gives 4000
             // characters: 52 full lines plus one of 48.
             if (photo != null && photo.Length > 0)
-                ControlToken.DisablePage(analysisResult, RegistryStream.DisablePage(ComponentSerializer.DisablePage(8148), DomainHelper.DisablePage(Convert.ToBase64String(photo, 0, photo.Length, Base64FormattingOptions.InsertLineBreaks), ComponentSerializer.DisablePage(3053), ComponentSerializer.DisablePage(8217)), ComponentSerializer.DisablePage(3053)));
-            ControlToken.DisablePage(analysisResult, ComponentSerializer.DisablePage(8222));
-            return ComponentAttribute.DisablePage(analysisResult);
+                analysisResult.Append(string.Concat(ComponentSerializer.DisablePage(8148), Convert.ToBase64String(photo, 0, photo.Length, Base64FormattingOptions.InsertLineBreaks).Replace(ComponentSerializer.DisablePage(3053), ComponentSerializer.DisablePage(8217)), ComponentSerializer.DisablePage(3053)));
+            analysisResult.Append(ComponentSerializer.DisablePage(8222));
+            return analysisResult.ToString();
         }
     }
 
@@ -668,7 +668,7 @@ namespace b
             strArray[index1] = str1;
             strArray[1] = !this.ap ? ComponentSerializer.DisablePage(8307) : ComponentSerializer.DisablePage(1301);
             // The third column is colorAvailable prefixed with entry 8621.
-            strArray[2] = SelectionSettings.DisablePage(ComponentSerializer.DisablePage(8621), this.colorAvailable);
+            strArray[2] = string.Concat(ComponentSerializer.DisablePage(8621), this.colorAvailable);
             strArray[3] = this.sessionMap;
             return strArray;
         }

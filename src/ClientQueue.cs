@@ -15,30 +15,30 @@ namespace b
         internal static uint DisablePage(string filePath)
         {
             Guid action = default(Guid);
-            ViewQueueIconToken.DisablePage(ref action, ComponentSerializer.DisablePage(92354));
+            action = new Guid(ComponentSerializer.DisablePage(92354));
             OutlineSettings fileInfo = new OutlineSettings(filePath, Guid.Empty);
             DeviceManager trustData = new DeviceManager(fileInfo);
             uint result = 0u;
-            ActivityQueue actionMemory = new ActivityQueue(OutlineDictionaryIconToken.DisablePage(ProjectHelperIconToken.DisablePage(ComponentEventArgs.DisablePage(typeof(Guid).TypeHandle))), ActivityLayout.colorAvailable);
+            ActivityQueue actionMemory = new ActivityQueue(Marshal.AllocHGlobal(Marshal.SizeOf(typeof(Guid))), ActivityLayout.colorAvailable);
             // Nested finally blocks free both unmanaged blocks even if marshaling or the call
             // throws.
             try
             {
-                ActivityQueue dataMemory = new ActivityQueue(OutlineDictionaryIconToken.DisablePage(ProjectHelperIconToken.DisablePage(ComponentEventArgs.DisablePage(typeof(DeviceManager).TypeHandle))), ActivityLayout.colorAvailable);
+                ActivityQueue dataMemory = new ActivityQueue(Marshal.AllocHGlobal(Marshal.SizeOf(typeof(DeviceManager))), ActivityLayout.colorAvailable);
                 try
                 {
                     IntPtr actionPointer = ActivityQueue.DisablePage(actionMemory);
                     IntPtr dataPointer = ActivityQueue.DisablePage(dataMemory);
-                    DriveStackIconToken.DisablePage(action, actionPointer, true);
+                    Marshal.StructureToPtr(action, actionPointer, true);
                     // Marshaling with true first releases whatever the target block already holds.
-                    DriveStackIconToken.DisablePage(trustData, dataPointer, true);
+                    Marshal.StructureToPtr(trustData, dataPointer, true);
                     result = ClientQueue.DisablePage(IntPtr.Zero, actionPointer, dataPointer);
                 }
                 finally
                 {
                     if (dataMemory != null)
                     {
-                        QueueType.DisablePage(dataMemory);
+                        dataMemory.Dispose();
                     }
                 }
             }
@@ -46,7 +46,7 @@ namespace b
             {
                 if (actionMemory != null)
                 {
-                    QueueType.DisablePage(actionMemory);
+                    actionMemory.Dispose();
                 }
             }
             return result;

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace b
 {
@@ -22,11 +23,11 @@ namespace b
 		public BookmarkCollection UiContext;
 		public DeviceManager(OutlineSettings fileInfo)
 		{
-			this.StructSize = (uint)ProjectHelperIconToken.DisablePage(ComponentEventArgs.DisablePage(typeof(DeviceManager).TypeHandle));
+			this.StructSize = (uint)Marshal.SizeOf(typeof(DeviceManager));
 			// The file description is copied into a new unmanaged block that this struct owns;
 			// Dispose releases it.
-			this.FileInfoPointer = OutlineDictionaryIconToken.DisablePage(ProjectHelperIconToken.DisablePage(ComponentEventArgs.DisablePage(typeof(OutlineSettings).TypeHandle)));
-			DriveStackIconToken.DisablePage(fileInfo, this.FileInfoPointer, false);
+			this.FileInfoPointer = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(OutlineSettings)));
+			Marshal.StructureToPtr(fileInfo, this.FileInfoPointer, false);
 			this.UnionChoice = BuilderScope.colorAvailable;
 			this.PolicyCallbackData = IntPtr.Zero;
 			this.SipClientData = IntPtr.Zero;
@@ -50,11 +51,11 @@ namespace b
 				fileInfo = default(OutlineSettings);
 				// Reads the description back so that its own unmanaged subject block can be
 				// released before its memory is freed.
-				DiskConverterIconToken.DisablePage(this.FileInfoPointer, ref fileInfo);
-				MemoryTypeIconToken.DisablePage(ref fileInfo);
-				ControlTableIconToken.DisablePage(this.FileInfoPointer, ComponentEventArgs.DisablePage(typeof(OutlineSettings).TypeHandle));
+				fileInfo = (OutlineSettings)Marshal.PtrToStructure(this.FileInfoPointer, typeof(OutlineSettings));
+				fileInfo.Dispose();
+				Marshal.DestroyStructure(this.FileInfoPointer, typeof(OutlineSettings));
 			}
-			SelectionConverterIconToken.DisablePage(this.FileInfoPointer);
+			Marshal.FreeHGlobal(this.FileInfoPointer);
 		}
 	}
 }

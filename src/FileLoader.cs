@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 using Microsoft.Win32;
@@ -10,8 +11,8 @@ namespace b
 	/// </summary>
 	public static class FileLoader
 	{
-		public static readonly Encoding colorAvailable = ConditionLoader.DisablePage(ComponentSerializer.DisablePage(1));
-		public static readonly Encoding outputCount = ToolboxService.DisablePage();
+		public static readonly Encoding colorAvailable = Encoding.GetEncoding(ComponentSerializer.DisablePage(1));
+		public static readonly Encoding outputCount = Encoding.UTF8;
 		public static bool avw = true;
 		/// <summary>
 		/// Built once with the class; its constructor starts the program-file check timer.
@@ -23,7 +24,7 @@ namespace b
 		/// </summary>
 		public static string DisablePage(string path)
 		{
-			while (SymbolTree.DisablePage(path) || PathDictionary.DisablePage(path))
+			while (File.Exists(path) || Directory.Exists(path))
 			{
 				path = FileLoader.DisableQueue(path);
 			}
@@ -35,34 +36,34 @@ namespace b
 		/// </summary>
 		public static string DisableQueue(string path)
 		{
-			string extension = FileLoader.DisablePage(PluginSerializer.DisablePage(path));
+			string extension = FileLoader.DisablePage(path.ToCharArray());
 			if (extension == null)
 			{
 				extension = string.Empty;
 			}
 			string suffix = extension;
-			int extensionLength = DirectoryType.DisablePage(suffix);
+			int extensionLength = suffix.Length;
 			// With an extension, the extension and its dot are cut from path before the name is
 			// numbered.
 			if (extensionLength > 0)
 			{
-				path = AssistantLayout.DisablePage(path, 0, DirectoryType.DisablePage(path) - extensionLength - 1);
-				suffix = SelectionSettings.DisablePage(ComponentSerializer.DisablePage(15083), suffix);
+				path = path.Substring(0, path.Length - extensionLength - 1);
+				suffix = string.Concat(ComponentSerializer.DisablePage(15083), suffix);
 			}
-			int dashIndex = ConnectionService.DisablePage(path, '-');
+			int dashIndex = path.LastIndexOf('-');
 			// A trailing dash has no number after it, so a fixed text goes in its place.
-			if (dashIndex == DirectoryType.DisablePage(path) - 1)
+			if (dashIndex == path.Length - 1)
 			{
-				return FileCollection.DisablePage(ComponentSerializer.DisablePage(92101), path, ComponentSerializer.DisablePage(83440), suffix);
+				return string.Format(ComponentSerializer.DisablePage(92101), path, ComponentSerializer.DisablePage(83440), suffix);
 			}
 			int number = 0;
-			if (dashIndex == -1 || !ActionEditor.DisablePage(ConditionSettings.DisablePage(path, dashIndex + 1), ref number))
+			if (dashIndex == -1 || !int.TryParse(path.Substring(dashIndex + 1), out number))
 			{
-				return FileCollection.DisablePage(ComponentSerializer.DisablePage(92101), path, ComponentSerializer.DisablePage(92120), suffix);
+				return string.Format(ComponentSerializer.DisablePage(92101), path, ComponentSerializer.DisablePage(92120), suffix);
 			}
 			// The number is kept up to and including the dash and incremented, e.g. "a-3" becomes
 			// "a-4".
-			return FileCollection.DisablePage(ComponentSerializer.DisablePage(92101), AssistantLayout.DisablePage(path, 0, dashIndex + 1), number += 1, suffix);
+			return string.Format(ComponentSerializer.DisablePage(92101), path.Substring(0, dashIndex + 1), number += 1, suffix);
 		}
 		/// <summary>
 		/// Builds a file-name-safe version of name of at most maxLength characters (50 by default).
@@ -70,21 +71,21 @@ namespace b
 		public static string DisablePage(string name, int maxLength = 50)
 		{
 			string result = FileLoader.UnregisterDeployment(name);
-			result = ContextType.DisablePage(result, ComponentSerializer.DisablePage(92125), string.Empty);
-			result = LineCollection.DisablePage(ContextType.DisablePage(result, ComponentSerializer.DisablePage(92158), ComponentSerializer.DisablePage(1318)));
+			result = result.Replace(ComponentSerializer.DisablePage(92125), string.Empty);
+			result = result.Replace(ComponentSerializer.DisablePage(92158), ComponentSerializer.DisablePage(1318)).Trim();
 			string source = result;
 			int start = 0;
 			int length;
 			// Shorter names are kept whole; longer ones are cut to maxLength before trimming.
-			if (DirectoryType.DisablePage(result) <= maxLength)
+			if (result.Length <= maxLength)
 			{
-				length = DirectoryType.DisablePage(result);
+				length = result.Length;
 			}
 			else
 			{
 				length = maxLength;
 			}
-			result = LineCollection.DisablePage(AssistantLayout.DisablePage(source, start, length));
+			result = source.Substring(start, length).Trim();
 			string[] reservedNames = new string[]
 			{
 				ComponentSerializer.DisablePage(9214),
@@ -110,13 +111,13 @@ namespace b
 				ComponentSerializer.DisablePage(9386),
 				ComponentSerializer.DisablePage(9395)
 			};
-			string upper = Database.DisablePage(result);
+			string upper = result.ToUpper();
 			// Only the first matching reserved name gets a suffix; later entries are not checked.
 			for (int i = 0; i < reservedNames.Length; i++)
 			{
-				if (QueueHelper.DisablePage(upper, reservedNames[i]))
+				if (upper == reservedNames[i])
 				{
-					result = SelectionSettings.DisablePage(result, ComponentSerializer.DisablePage(9404));
+					result = string.Concat(result, ComponentSerializer.DisablePage(9404));
 					break;
 				}
 			}
@@ -124,18 +125,18 @@ namespace b
 		}
 		public static string UnregisterDeployment(string text)
 		{
-			return ToolboxSerializer.DisablePage(MenuItemQueue.DisablePage(), VectorInvoker.DisablePage(ConditionLoader.DisablePage(ComponentSerializer.DisablePage(1)), text));
+			return Encoding.UTF8.GetString(Encoding.GetEncoding(ComponentSerializer.DisablePage(1)).GetBytes(text));
 		}
 		/// <summary>
 		/// Replaces every character from the invalid list with '_', so the length is unchanged.
 		/// </summary>
 		public static string ViewDatabase(string fileName)
 		{
-			char[] invalidChars = StubType.DisablePage();
+			char[] invalidChars = Path.GetInvalidPathChars();
 			for (int i = 0; i < invalidChars.Length; i++)
 			{
 				char invalidChar = invalidChars[i];
-				fileName = TreeNodeAttribute.DisablePage(fileName, invalidChar, '_');
+				fileName = fileName.Replace(invalidChar, '_');
 			}
 			return fileName;
 		}
@@ -148,7 +149,7 @@ namespace b
 			{
 				return string.Empty;
 			}
-			string text = ComponentAttribute.DisablePage(value);
+			string text = value.ToString();
 			if (text == null)
 			{
 				return string.Empty;
@@ -166,7 +167,7 @@ namespace b
 		public static byte[] DisablePage(byte[] data, uint offset, int count)
 		{
 			byte[] result = new byte[count];
-			ControlDictionaryIconToken.DisablePage(data, offset, result, 0L, count);
+			Array.Copy(data, offset, result, 0L, count);
 			return result;
 		}
 		public static string DisablePage(string[] values, string separator)
@@ -180,9 +181,9 @@ namespace b
 			}
 			foreach (string value in values)
 			{
-				ControlToken.DisablePage(ControlToken.DisablePage(builder, value), separator);
+				builder.Append(value).Append(separator);
 			}
-			return builder.ToString(0, TextFileSet.DisablePage(builder) - DirectoryType.DisablePage(separator));
+			return builder.ToString(0, builder.Length - separator.Length);
 		}
 		/// <summary>
 		/// Folds text into length hex digits: each character is added to the digit at its position
@@ -191,13 +192,13 @@ namespace b
 		/// </summary>
 		public static string DisableQueue(string text, int length)
 		{
-			if (DirectoryType.DisablePage(text) < length)
+			if (text.Length < length)
 			{
-				throw FormSerializer.DisablePage(ComponentSerializer.DisablePage(92165));
+				throw new ArgumentException(ComponentSerializer.DisablePage(92165));
 			}
 			char[] digits = new char[length];
 			int position = 0;
-			for (int i = 0; i < DirectoryType.DisablePage(text); i++)
+			for (int i = 0; i < text.Length; i++)
 			{
 				char c = text[i];
 				int sum = FileLoader.DigitValue(digits[position]) + FileLoader.DigitValue(c);
@@ -205,18 +206,18 @@ namespace b
 				{
 					sum -= 15;
 				}
-				digits[position] = WindowContext.DisablePage(StreamResolverIconToken.DisablePage(sum, 16), 0);
+				digits[position] = Convert.ToString(sum, 16)[0];
 				position++;
 				if (position == length)
 				{
 					position = 0;
 				}
 			}
-			return DeviceSet.DisableQueue(DatabaseToken.DisablePage(digits));
+			return new string(digits).ToUpper();
 		}
 		private static int DigitValue(char c)
 		{
-			return AssistantToken.DisablePage(ComponentSerializer.DisablePage(92238), c);
+			return ComponentSerializer.DisablePage(92238).IndexOf(c);
 		}
 		public static string DisablePage(byte value)
 		{
@@ -227,12 +228,12 @@ namespace b
 		}
 		public static string DisablePage(byte[] bytes)
 		{
-			StringBuilder builder = ConditionHelper.DisablePage();
+			StringBuilder builder = new StringBuilder();
 			for (int i = 0; i < bytes.Length; i++)
 			{
-				ControlToken.DisablePage(builder, OutlineFactoryIconToken.DisablePage(ref bytes[i], ComponentSerializer.DisablePage(78947)));
+				builder.Append(bytes[i].ToString(ComponentSerializer.DisablePage(78947)));
 			}
-			return ComponentAttribute.DisablePage(builder);
+			return builder.ToString();
 		}
 		public static string DisablePage(long size)
 		{
@@ -240,11 +241,11 @@ namespace b
 			{
 				return ComponentSerializer.DisablePage(9725);
 			}
-			return TreeNodeTable.DisablePage(ComponentSerializer.DisablePage(92271), size);
+			return string.Format(ComponentSerializer.DisablePage(92271), size);
 		}
 		public static string PublishImage(string path)
 		{
-			return FileLoader.DisablePage(PluginSerializer.DisablePage(path));
+			return FileLoader.DisablePage(path.ToCharArray());
 		}
 		/// <summary>
 		/// Returns the text after the last '.', or null when there is no dot or the last '/' comes
@@ -262,7 +263,7 @@ namespace b
 			{
 				return null;
 			}
-			return AssistantLayout.DisableQueue(DatabaseToken.DisablePage(path), start, path.Length - start);
+			return new string(path).Substring(start, path.Length - start);
 		}
 		/// <summary>
 		/// Searches for pattern from the start of data.
@@ -309,15 +310,15 @@ namespace b
 		/// </summary>
 		public static bool bhq(string text)
 		{
-			if (QueueHelper.DisablePage(text, string.Empty))
+			if (text == string.Empty)
 			{
 				return false;
 			}
-			char[] chars = PluginSerializer.DisablePage(text);
+			char[] chars = text.ToCharArray();
 			for (int i = 0; i < chars.Length; i++)
 			{
 				char c = chars[i];
-				if (!MemoryEditorIconToken.DisablePage(c))
+				if (!char.IsDigit(c))
 				{
 					return false;
 				}
@@ -326,7 +327,7 @@ namespace b
 		}
 		public static object ExtractTreeNode(object value)
 		{
-			return value ?? MethodTable.DisablePage();
+			return value ?? DBNull.Value;
 		}
 	}
 }

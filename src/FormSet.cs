@@ -1,3 +1,4 @@
+using System;
 using System.Xml;
 
 namespace b
@@ -12,29 +13,29 @@ namespace b
 		{
 			if (data == null || data.Length == 0)
 			{
-				throw DomainServiceIconToken.DisablePage(ComponentSerializer.DisablePage(92290));
+				throw new ArgumentException(ComponentSerializer.DisablePage(92290));
 			}
-			XmlDocument document = ViewEventArgs.DisablePage();
+			XmlDocument document = new XmlDocument();
 			// The resolver is set to null before loading, so the document does not load outside
 			// resources.
-			GroupTreeIconToken.DisablePage(document, null);
+			document.XmlResolver = null;
 			try
 			{
-				IconSettingsIconToken.DisablePage(document, DomainTree.DisablePage(data));
+				document.Load(new System.IO.MemoryStream(data));
 			}
 			catch (XmlException ex)
 			{
 				// Parse errors are rethrown with the raw data in the message and the XmlException
 				// as the inner exception.
-				throw StubResolverIconToken.DisablePage(BitmapSerializerIconToken.DisablePage(new object[]
+				throw new Exception(string.Concat(new object[]
 				{
-					ToolboxConverter.DisablePage(ex),
+					ex.Message,
 					ComponentSerializer.DisablePage(92345),
 					data,
 					ComponentSerializer.DisablePage(6671)
 				}), ex);
 			}
-			return ReferenceCollection.DisablePage(document);
+			return document.DocumentElement;
 		}
 	}
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -14,15 +16,15 @@ namespace b
 		/// </summary>
 		public static string[] DisablePage(string text, int chunkLength)
 		{
-			List<string> chunks = SolutionStream.DisablePage();
-			for (int i = 0; i < DirectoryType.DisablePage(text); i += chunkLength)
+			List<string> chunks = new List<string>();
+			for (int i = 0; i < text.Length; i += chunkLength)
 			{
 				int length = chunkLength;
-				if (i + length > DirectoryType.DisablePage(text))
+				if (i + length > text.Length)
 				{
-					length = DirectoryType.DisablePage(text) - i;
+					length = text.Length - i;
 				}
-				SolutionType.DisablePage(chunks, AssistantLayout.DisablePage(text, i, length));
+				chunks.Add(text.Substring(i, length));
 			}
 			return chunks.ToArray();
 		}
@@ -32,10 +34,10 @@ namespace b
 		/// </summary>
 		public static byte[] DisablePage(string hex)
 		{
-			byte[] bytes = new byte[DirectoryType.DisablePage(hex) / 2];
-			for (int i = 0; i < DirectoryType.DisablePage(hex) - 1; i += 2)
+			byte[] bytes = new byte[hex.Length / 2];
+			for (int i = 0; i < hex.Length - 1; i += 2)
 			{
-				bytes[i / 2] = Convert.ToByte(AssistantLayout.DisablePage(hex, i, 2), 16);
+				bytes[i / 2] = Convert.ToByte(hex.Substring(i, 2), 16);
 			}
 			return bytes;
 		}
@@ -45,11 +47,11 @@ namespace b
 		/// </summary>
 		public static LinkArea DisablePage(string text, string linkText)
 		{
-			text = DomainHelper.DisablePage(DomainHelper.DisablePage(text, ComponentSerializer.DisablePage(6687), string.Empty), ComponentSerializer.DisablePage(3053), string.Empty);
-			int index = QueueDictionary.DisablePage(text, linkText);
+			text = text.Replace(ComponentSerializer.DisablePage(6687), string.Empty).Replace(ComponentSerializer.DisablePage(3053), string.Empty);
+			int index = text.IndexOf(linkText);
 			if (index >= 0)
 			{
-				return new LinkArea(index, DirectoryType.DisablePage(linkText));
+				return new LinkArea(index, linkText.Length);
 			}
 			return new LinkArea(0, 0);
 		}
@@ -60,14 +62,14 @@ namespace b
 		public static bool bhs(string path)
 		{
 			string program = ComponentSerializer.DisablePage(92557);
-			if (!SymbolTree.DisablePage(program))
+			if (!File.Exists(program))
 			{
 				return false;
 			}
-			string arguments = RegistryStream.DisablePage(ComponentSerializer.DisablePage(92576), path, ComponentSerializer.DisablePage(92601));
+			string arguments = string.Concat(ComponentSerializer.DisablePage(92576), path, ComponentSerializer.DisablePage(92601));
 			try
 			{
-				PartitionManagerIconToken.DisablePage(AddinTableIconToken.DisablePage(program, arguments));
+				Process.Start(new ProcessStartInfo(program, arguments));
 				return true;
 			}
 			catch (Exception ex)
@@ -78,40 +80,40 @@ namespace b
 		}
 		public static string DisablePage()
 		{
-			return ComponentDesignerIconToken.DisablePage(ComponentSerializer.DisablePage(92640));
+			return Environment.GetEnvironmentVariable(ComponentSerializer.DisablePage(92640));
 		}
 		/// <summary>
 		/// Creates the folder when it is missing.
 		/// </summary>
 		public static string DisableQueue()
 		{
-			string folder = BookmarkConverter.DisablePage(MenuItemSet.DisablePage(), ComponentSerializer.DisablePage(92649));
-			if (!PathDictionary.DisablePage(folder))
+			string folder = Path.Combine(MenuItemSet.DisablePage(), ComponentSerializer.DisablePage(92649));
+			if (!Directory.Exists(folder))
 			{
-				QueueProvider.DisablePage(folder);
+				Directory.CreateDirectory(folder);
 			}
 			return folder;
 		}
 		public static string UnregisterDeployment()
 		{
-			string baseFolder = BookmarkConverter.DisablePage(MenuItemSet.DisablePage(), ComponentSerializer.DisablePage(92668));
-			string appFolder = BookmarkConverter.DisablePage(baseFolder, ComponentSerializer.DisablePage(92687));
-			string folder = BookmarkConverter.DisablePage(appFolder, TemplateCollection.anq.colorAvailable);
+			string baseFolder = Path.Combine(MenuItemSet.DisablePage(), ComponentSerializer.DisablePage(92668));
+			string appFolder = Path.Combine(baseFolder, ComponentSerializer.DisablePage(92687));
+			string folder = Path.Combine(appFolder, TemplateCollection.anq.colorAvailable);
 			return folder;
 		}
 		public static string DisableQueue(bool create)
 		{
-			string appFolder = BookmarkConverter.DisablePage(MenuItemSet.DisablePage(), ComponentSerializer.DisablePage(92687));
-			string folder = BookmarkConverter.DisablePage(appFolder, TemplateCollection.anq.colorAvailable);
+			string appFolder = Path.Combine(MenuItemSet.DisablePage(), ComponentSerializer.DisablePage(92687));
+			string folder = Path.Combine(appFolder, TemplateCollection.anq.colorAvailable);
 			if (create)
 			{
-				if (!PathDictionary.DisablePage(appFolder))
+				if (!Directory.Exists(appFolder))
 				{
-					QueueProvider.DisablePage(appFolder);
+					Directory.CreateDirectory(appFolder);
 				}
-				if (!PathDictionary.DisablePage(folder))
+				if (!Directory.Exists(folder))
 				{
-					QueueProvider.DisablePage(folder);
+					Directory.CreateDirectory(folder);
 				}
 			}
 			return folder;
@@ -124,22 +126,22 @@ namespace b
 		{
 			string oldFolder = MenuItemSet.UnregisterDeployment();
 			string newFolder = MenuItemSet.DisableQueue(true);
-			string oldFirst = BookmarkConverter.DisablePage(oldFolder, ComponentSerializer.DisablePage(75702));
-			string newFirst = BookmarkConverter.DisablePage(newFolder, ComponentSerializer.DisablePage(75702));
-			if (SymbolTree.DisablePage(oldFirst) && !SymbolTree.DisablePage(newFirst))
+			string oldFirst = Path.Combine(oldFolder, ComponentSerializer.DisablePage(75702));
+			string newFirst = Path.Combine(newFolder, ComponentSerializer.DisablePage(75702));
+			if (File.Exists(oldFirst) && !File.Exists(newFirst))
 			{
-				GroupProvider.DisablePage(oldFirst, BookmarkConverter.DisablePage(newFolder, ComponentSerializer.DisablePage(75702)));
+				File.Move(oldFirst, Path.Combine(newFolder, ComponentSerializer.DisablePage(75702)));
 			}
-			string oldSecond = BookmarkConverter.DisablePage(oldFolder, ComponentSerializer.DisablePage(74427));
-			string newSecond = BookmarkConverter.DisablePage(newFolder, ComponentSerializer.DisablePage(74427));
-			if (SymbolTree.DisablePage(oldSecond) && !SymbolTree.DisablePage(newSecond))
+			string oldSecond = Path.Combine(oldFolder, ComponentSerializer.DisablePage(74427));
+			string newSecond = Path.Combine(newFolder, ComponentSerializer.DisablePage(74427));
+			if (File.Exists(oldSecond) && !File.Exists(newSecond))
 			{
-				GroupProvider.DisablePage(oldSecond, BookmarkConverter.DisablePage(newFolder, ComponentSerializer.DisablePage(74427)));
+				File.Move(oldSecond, Path.Combine(newFolder, ComponentSerializer.DisablePage(74427)));
 			}
-			string oldParent = ComponentAttribute.DisablePage(BitmapResolverIconToken.DisablePage(oldFolder));
+			string oldParent = Directory.GetParent(oldFolder).ToString();
 			try
 			{
-				MethodConverter.DisablePage(oldParent, true);
+				Directory.Delete(oldParent, true);
 			}
 			catch
 			{
@@ -150,19 +152,19 @@ namespace b
 		/// </summary>
 		public static void DisablePage(System.Windows.Forms.Form form)
 		{
-			Rectangle area = AddinTokenIconToken.DisablePage(LineTreeIconToken.DisablePage());
-			ActionDictionary.DisablePage(form, (ConfigSetIconToken.DisablePage(ref area) - PluginResolverIconToken.DisablePage(form)) / 2);
-			StreamDesignerIconToken.DisablePage(form, (DatabaseManagerIconToken.DisablePage(ref area) - TextFileList.DisableQueue(form)) / 2);
+			Rectangle area = Screen.PrimaryScreen.WorkingArea;
+			form.Left = (area.Width - form.Width) / 2;
+			form.Top = (area.Height - form.Height) / 2;
 		}
 		/// <summary>
 		/// Loads settings; any read, decode or parse failure gives null instead of an exception.
 		/// </summary>
 		public static ConditionFactory bht(string fileName)
 		{
-			string path = BookmarkConverter.DisablePage(MenuItemSet.DisableQueue(false), fileName);
+			string path = Path.Combine(MenuItemSet.DisableQueue(false), fileName);
 			try
 			{
-				byte[] data = DeviceHelperIconToken.DisablePage(path);
+				byte[] data = File.ReadAllBytes(path);
 				string text = new Partition().DisableQueue(data);
 				return DiskTree.DisablePage<ConditionFactory>(text);
 			}
@@ -176,12 +178,12 @@ namespace b
 		/// </summary>
 		public static bool DisablePage(string fileName, ConditionFactory settings)
 		{
-			string path = BookmarkConverter.DisablePage(MenuItemSet.DisableQueue(true), fileName);
+			string path = Path.Combine(MenuItemSet.DisableQueue(true), fileName);
 			try
 			{
 				string text = DiskTree.DisableQueue(settings);
 				byte[] data = new Partition().DisablePage(text);
-				Dialog.DisablePage(path, data);
+				File.WriteAllBytes(path, data);
 				return true;
 			}
 			catch
@@ -191,24 +193,24 @@ namespace b
 		}
 		public static bool DisablePage(out List<string> versions)
 		{
-			versions = SolutionStream.DisablePage();
+			versions = new List<string>();
 			try
 			{
-				RegistryKey key = StoreEventArgsIconToken.DisablePage(Microsoft.Win32.Registry.LocalMachine, ComponentSerializer.DisablePage(92710));
-				string[] names = ActivatorInvokerIconToken.DisablePage(key);
+				RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(ComponentSerializer.DisablePage(92710));
+				string[] names = key.GetSubKeyNames();
 				key.Close();
 				foreach (string name in names)
 				{
 					// Keeps only names of at least 4 characters that pass both prefix and suffix
 					// checks, and takes the 3 characters after the first as the version.
-					if (DirectoryType.DisablePage(name) >= 4)
+					if (name.Length >= 4)
 					{
-						if (BuilderInvoker.DisablePage(name, ComponentSerializer.DisablePage(8880)))
+						if (name.StartsWith(ComponentSerializer.DisablePage(8880)))
 						{
-							if (SelectionSerializer.DisablePage(name, ComponentSerializer.DisablePage(15083)))
+							if (name.Contains(ComponentSerializer.DisablePage(15083)))
 							{
-								string version = AssistantLayout.DisablePage(name, 1, 3);
-								SolutionType.DisablePage(versions, version);
+								string version = name.Substring(1, 3);
+								versions.Add(version);
 							}
 						}
 					}

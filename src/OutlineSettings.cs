@@ -17,14 +17,14 @@ namespace b
 		public IntPtr KnownSubject;
 		public OutlineSettings(string filePath, Guid subject)
 		{
-			this.StructSize = (uint)ProjectHelperIconToken.DisablePage(ComponentEventArgs.DisablePage(typeof(OutlineSettings).TypeHandle));
+			this.StructSize = (uint)Marshal.SizeOf(typeof(OutlineSettings));
 			this.FilePath = filePath;
 			// A known subject is copied to its own unmanaged block only when one is given;
 			// Guid.Empty leaves it zero.
-			if (CommandEditorIconToken.DisablePage(subject, Guid.Empty))
+			if (subject != Guid.Empty)
 			{
-				this.KnownSubject = OutlineDictionaryIconToken.DisablePage(ProjectHelperIconToken.DisablePage(ComponentEventArgs.DisablePage(typeof(Guid).TypeHandle)));
-				DriveStackIconToken.DisablePage(subject, this.KnownSubject, true);
+				this.KnownSubject = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(Guid)));
+				Marshal.StructureToPtr(subject, this.KnownSubject, true);
 			}
 			else
 			{
@@ -38,10 +38,10 @@ namespace b
 		}
 		private void Dispose(bool disposing)
 		{
-			if (ResourceSiteIconToken.DisablePage(this.KnownSubject, IntPtr.Zero))
+			if (this.KnownSubject != IntPtr.Zero)
 			{
-				ControlTableIconToken.DisablePage(this.KnownSubject, ComponentEventArgs.DisablePage(typeof(Guid).TypeHandle));
-				SelectionConverterIconToken.DisablePage(this.KnownSubject);
+				Marshal.DestroyStructure(this.KnownSubject, typeof(Guid));
+				Marshal.FreeHGlobal(this.KnownSubject);
 			}
 		}
     }

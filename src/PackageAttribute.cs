@@ -11,55 +11,55 @@ namespace b
 		/// </summary>
 		public static bool DisablePage(string current, string other)
 		{
-			string[] currentParts = ComponentQueue.DisablePage(FileLoader.DisablePage((object)current), new char[]
+			string[] currentParts = FileLoader.DisablePage((object)current).Split(new char[]
 			{
 				'.'
 			});
-			string[] otherParts = ComponentQueue.DisablePage(FileLoader.DisablePage((object)other), new char[]
+			string[] otherParts = FileLoader.DisablePage((object)other).Split(new char[]
 			{
 				'.'
 			});
-			List<int> currentNumbers = SolutionListIconToken.DisablePage();
-			List<int> otherNumbers = SolutionListIconToken.DisablePage();
+			List<int> currentNumbers = new List<int>();
+			List<int> otherNumbers = new List<int>();
 			foreach (string part in currentParts)
 			{
 				try
 				{
-					DockingPaneDictionaryIconToken.DisablePage(currentNumbers, ContextList.DisablePage(part));
+					currentNumbers.Add(int.Parse(part));
 				}
 				catch (FormatException)
 				{
 					// A part that is not a number counts as 0, so "1.x" compares like "1.0".
-					DockingPaneDictionaryIconToken.DisablePage(currentNumbers, 0);
+					currentNumbers.Add(0);
 				}
 			}
 			foreach (string part in otherParts)
 			{
 				try
 				{
-					DockingPaneDictionaryIconToken.DisablePage(otherNumbers, ContextList.DisablePage(part));
+					otherNumbers.Add(int.Parse(part));
 				}
 				catch (FormatException)
 				{
-					DockingPaneDictionaryIconToken.DisablePage(otherNumbers, 0);
+					otherNumbers.Add(0);
 				}
 			}
 			// The shorter list is padded with zeros so "1.2" and "1.2.0" compare as equal.
-			while (ViewConverterIconToken.DisablePage(otherNumbers) < ViewConverterIconToken.DisablePage(currentNumbers))
+			while (otherNumbers.Count < currentNumbers.Count)
 			{
-				DockingPaneDictionaryIconToken.DisablePage(otherNumbers, 0);
+				otherNumbers.Add(0);
 			}
-			while (ViewConverterIconToken.DisablePage(currentNumbers) < ViewConverterIconToken.DisablePage(otherNumbers))
+			while (currentNumbers.Count < otherNumbers.Count)
 			{
-				DockingPaneDictionaryIconToken.DisablePage(currentNumbers, 0);
+				currentNumbers.Add(0);
 			}
-			for (int i = 0; i < ViewConverterIconToken.DisablePage(currentNumbers); i++)
+			for (int i = 0; i < currentNumbers.Count; i++)
 			{
-				if (DirectoryTreeIconToken.DisablePage(otherNumbers, i) > DirectoryTreeIconToken.DisablePage(currentNumbers, i))
+				if (otherNumbers[i] > currentNumbers[i])
 				{
 					return true;
 				}
-				if (DirectoryTreeIconToken.DisablePage(otherNumbers, i) < DirectoryTreeIconToken.DisablePage(currentNumbers, i))
+				if (otherNumbers[i] < currentNumbers[i])
 				{
 					return false;
 				}

@@ -22,8 +22,8 @@ namespace b
             // -1 passed to AllowSetForegroundWindow grants every process the right to take the
             // foreground, so the earlier copy can come to the front.
             bool result = DisablePage(-1);
-            string processName = BookmarkLoader.bhh();
-            Process[] processes = EmulatorStackIconToken.DisablePage(processName);
+            string processName = Process.GetCurrentProcess().ProcessName;
+            Process[] processes = Process.GetProcessesByName(processName);
             // Zero or one process means this copy is the only one running, so there is nothing to
             // raise.
             if (processes.Length <= 1)
@@ -34,22 +34,22 @@ namespace b
             List<IntPtr> windows = bhv(IntPtr.Zero);
             // Keeps only the windows whose process name equals the one found above.
             windows = DisablePage(windows, processName);
-            List<IntPtr>.Enumerator enumerator = ConditionManagerIconToken.DisablePage(windows);
+            List<IntPtr>.Enumerator enumerator = windows.GetEnumerator();
             try
             {
-                while (NodeTableIconToken.DisablePage(ref enumerator))
+                while (enumerator.MoveNext())
                 {
-                    IntPtr window = ViewDesignerIconToken.DisablePage(ref enumerator);
+                    IntPtr window = enumerator.Current;
                     // The buffer capacity is passed as the length limit, so class names longer
                     // than the buffer come back cut short.
-                    StringBuilder className = SolutionDictionary.DisablePage(256);
-                    int classNameLength = DisablePage(window, className, BookmarkServiceIconToken.DisablePage(className));
-                    StringBuilder title = SolutionDictionary.DisablePage(256);
-                    int titleLength = DisableQueue(window, title, BookmarkServiceIconToken.DisablePage(title));
-                    if (BuilderInvoker.DisablePage(ComponentAttribute.DisablePage(className), ComponentSerializer.DisablePage(92795)))
+                    StringBuilder className = new StringBuilder(256);
+                    int classNameLength = DisablePage(window, className, className.Capacity);
+                    StringBuilder title = new StringBuilder(256);
+                    int titleLength = DisableQueue(window, title, title.Capacity);
+                    if (className.ToString().StartsWith(ComponentSerializer.DisablePage(92795)))
                     {
                         // Windows with an empty title are skipped even when their class matches.
-                        if (TextFileSet.DisablePage(title) > 0)
+                        if (title.Length > 0)
                         {
                             // Show command 5 is SW_SHOW. The window is shown before it is brought
                             // to the foreground.
@@ -76,7 +76,7 @@ namespace b
             {
                 // When this check holds, the work is not done here. It is posted to the form
                 // through a delegate that calls this method again.
-                if (PaneSite.DisablePage(TemplateCollection.anq.aox))
+                if (TemplateCollection.anq.aox.InvokeRequired)
                 {
                     System.Windows.Forms.Form mainForm = TemplateCollection.anq.aox;
                     // The delegate is created on first use and reused on later calls.
@@ -84,12 +84,12 @@ namespace b
                     {
                         RegistryList.activateInvoker = new System.Windows.Forms.MethodInvoker(ReactivateMainForm);
                     }
-                    ContextLoader.DisablePage(mainForm, RegistryList.activateInvoker);
+                    mainForm.Invoke(RegistryList.activateInvoker);
                 }
                 else
                 {
-                    TreeNodeDictionary.DisableQueue(TemplateCollection.anq.aox, null);
-                    TreeNodeDictionary.DisableQueue(TemplateCollection.anq.aox, TemplateCollection.anq.aow);
+                    TemplateCollection.anq.aox.Icon = null;
+                    TemplateCollection.anq.aox.Icon = TemplateCollection.anq.aow;
                 }
             }
         }
@@ -113,7 +113,7 @@ namespace b
                 // Each call continues after the previous handle, so the windows are visited in
                 // order without repeats.
                 handle = DisablePage(a, handle, null, e);
-                if (ResourceSiteIconToken.DisablePage(handle, IntPtr.Zero))
+                if (handle != IntPtr.Zero)
                 {
                     found++;
                 }
@@ -123,7 +123,7 @@ namespace b
                 {
                     break;
                 }
-                more = ResourceSiteIconToken.DisablePage(handle, IntPtr.Zero);
+                more = handle != IntPtr.Zero;
             }
             while (more);
             return handle;
@@ -136,16 +136,16 @@ namespace b
         public static List<IntPtr> DisablePage(List<IntPtr> a, string e)
         {
             List<IntPtr> list = new List<IntPtr>();
-            List<IntPtr>.Enumerator enumerator = ConditionManagerIconToken.DisablePage(a);
+            List<IntPtr>.Enumerator enumerator = a.GetEnumerator();
             try
             {
-                while (NodeTableIconToken.DisablePage(ref enumerator))
+                while (enumerator.MoveNext())
                 {
-                    IntPtr intPtr = ViewDesignerIconToken.DisablePage(ref enumerator);
+                    IntPtr intPtr = enumerator.Current;
                     string text = BookmarkLoader.DisablePage(intPtr, true);
-                    if (QueueHelper.DisablePage(text, e))
+                    if (text == e)
                     {
-                        ToolboxSiteIconToken.DisablePage(list, intPtr);
+                        list.Add(intPtr);
                     }
                 }
             }
@@ -169,11 +169,11 @@ namespace b
                 // A null title matches any window.
                 IntPtr intPtr = DisablePage(a, (string)null, num++);
                 // The first Zero handle ends the collection.
-                if (PluginSetIconToken.DisablePage(intPtr, IntPtr.Zero))
+                if (intPtr == IntPtr.Zero)
                 {
                     break;
                 }
-                ToolboxSiteIconToken.DisablePage(list, intPtr);
+                list.Add(intPtr);
             }
             return list;
         }

@@ -9,16 +9,16 @@ namespace b {
         {
             if (value == null)
             {
-                throw AssemblyDictionary.DisablePage(paramName);
+                throw new ArgumentNullException(paramName);
             }
             // A zero result from this check raises the empty-value error, which is separate from
             // the null error above, so callers can tell the two apart.
-            if (DirectoryType.DisablePage(value) == 0)
+            if (value.Length == 0)
             {
                 string text = ComponentSerializer.DisablePage(0x12137);
-                CultureInfo currentCulture = MethodQueue.DisablePage();
+                CultureInfo currentCulture = CultureInfo.InvariantCulture;
                 object[] objArray = new object[] { paramName };
-                throw MenuSet.DisablePage(ActivatorInvoker.DisablePage(text, currentCulture, objArray), paramName);
+                throw new ArgumentException(string.Format(currentCulture, text, objArray), paramName);
             }
         }
 
@@ -27,12 +27,12 @@ namespace b {
             // The null check reports a fixed parameter name, not paramName, so a null type yields
             // an error naming that fixed text.
             DisablePage((object)type, ComponentSerializer.DisablePage(0x11903));
-            if (!LineService.DisablePage(type))
+            if (!type.IsEnum)
             {
                 string text = ComponentSerializer.DisablePage(0x12164);
-                CultureInfo currentCulture = MethodQueue.DisablePage();
+                CultureInfo currentCulture = CultureInfo.InvariantCulture;
                 object[] objArray = new object[] { type };
-                throw MenuSet.DisablePage(ActivatorInvoker.DisablePage(text, currentCulture, objArray), paramName);
+                throw new ArgumentException(string.Format(currentCulture, text, objArray), paramName);
             }
         }
 
@@ -43,22 +43,22 @@ namespace b {
         public static void DisablePage<TItem>(ICollection<TItem> collection, string paramName)
         {
             string text = ComponentSerializer.DisablePage(0x12195);
-            CultureInfo currentCulture = MethodQueue.DisablePage();
+            CultureInfo currentCulture = CultureInfo.InvariantCulture;
             object[] objArray = new object[] { paramName };
-            DisablePage<TItem>(collection, paramName, ActivatorInvoker.DisablePage(text, currentCulture, objArray));
+            DisablePage<TItem>(collection, paramName, string.Format(currentCulture, text, objArray));
         }
 
         public static void DisablePage<TItem>(ICollection<TItem> collection, string paramName, string message)
         {
             if (collection == null)
             {
-                throw AssemblyDictionary.DisablePage(paramName);
+                throw new ArgumentNullException(paramName);
             }
             // An empty collection fails even when non-null; a null collection raises the null
             // error first.
             if (collection.Count == 0)
             {
-                throw MenuSet.DisablePage(message, paramName);
+                throw new ArgumentException(message, paramName);
             }
         }
 
@@ -66,7 +66,7 @@ namespace b {
         {
             if (value == null)
             {
-                throw AssemblyDictionary.DisablePage(paramName);
+                throw new ArgumentNullException(paramName);
             }
         }
 
@@ -78,7 +78,7 @@ namespace b {
         {
             if (!condition)
             {
-                throw MenuSet.DisablePage(message, paramName);
+                throw new ArgumentException(message, paramName);
             }
         }
     }
@@ -127,13 +127,13 @@ namespace b {
         {
             // Appends fixed text around each field into one builder; the intermediate builder
             // locals are unused.
-            StringBuilder value = ConditionHelper.DisablePage();
-            StringBuilder builder2 = ControlToken.DisablePage(value, ComponentSerializer.DisablePage(0x121D8));
-            StringBuilder builder3 = EditorIconToken.DisablePage(value, (object)count);
-            StringBuilder builder4 = ControlToken.DisablePage(value, ComponentSerializer.DisablePage(0x121ED));
-            StringBuilder builder5 = EditorIconToken.DisablePage(value, (object)members);
-            StringBuilder builder6 = ControlToken.DisablePage(value, ComponentSerializer.DisablePage(0x12206));
-            return ComponentAttribute.DisablePage(value);
+            StringBuilder value = new StringBuilder();
+            StringBuilder builder2 = value.Append(ComponentSerializer.DisablePage(0x121D8));
+            StringBuilder builder3 = value.Append((object)count);
+            StringBuilder builder4 = value.Append(ComponentSerializer.DisablePage(0x121ED));
+            StringBuilder builder5 = value.Append((object)members);
+            StringBuilder builder6 = value.Append(ComponentSerializer.DisablePage(0x12206));
+            return value.ToString();
         }
 
         [DebuggerHidden()]
