@@ -6,10 +6,5 @@ namespace b
 	internal sealed class ActionCollection
 	{
 		protected internal static readonly ActionCollection colorAvailable;
-
-		internal static string DisablePage(System.Collections.Generic.Dictionary<string, string> dictionary, string key)
-		{
-			return dictionary[key];
-		}
 	}
 }

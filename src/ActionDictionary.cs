@@ -11,15 +11,5 @@ namespace b
 		/// Never assigned, so this stays null, like colorAvailable.
 		/// </summary>
 		internal static readonly ActionDictionary outputCount;
-
-		internal static void DisablePage(System.Windows.Forms.Control control, int value)
-		{
-			control.Left = value;
-		}
-
-		internal static void DisableQueue(System.Windows.Forms.Control control, int value)
-		{
-			control.Left = value;
-		}
 	}
 }

@@ -5,10 +5,5 @@ namespace b
 	internal sealed class ActionFactory
 	{
 		protected internal static readonly ActionFactory colorAvailable;
-
-		internal static void DisablePage(System.ComponentModel.ISupportInitialize component)
-		{
-			component.EndInit();
-		}
 	}
 }

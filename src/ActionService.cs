@@ -6,10 +6,5 @@ namespace b
 	internal sealed class ActionService
 	{
 		internal static readonly ActionService colorAvailable;
-
-		internal static System.Windows.Forms.Panel DisablePage()
-		{
-			return new System.Windows.Forms.Panel();
-		}
 	}
 }

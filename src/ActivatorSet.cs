@@ -7,15 +7,5 @@ namespace b
 		internal static readonly ActivatorSet colorAvailable;
 
 		protected internal static readonly ActivatorSet outputCount;
-
-		internal static System.Windows.Forms.Control.ControlCollection DisablePage(System.Windows.Forms.Control control)
-		{
-			return control.Controls;
-		}
-
-		internal static System.Windows.Forms.Control.ControlCollection DisableQueue(System.Windows.Forms.Control control)
-		{
-			return control.Controls;
-		}
 	}
 }

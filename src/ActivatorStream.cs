@@ -7,15 +7,5 @@ namespace b
 		internal static readonly ActivatorStream colorAvailable;
 
 		protected internal static readonly ActivatorStream outputCount;
-
-		internal static void DisablePage(System.Windows.Forms.Control control)
-		{
-			control.SuspendLayout();
-		}
-
-		internal static void DisableQueue(System.Windows.Forms.Control control)
-		{
-			control.SuspendLayout();
-		}
 	}
 }

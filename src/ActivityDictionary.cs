@@ -6,10 +6,5 @@ namespace b
 	internal sealed class ActivityDictionary
 	{
 		internal static readonly ActivityDictionary colorAvailable;
-
-		internal static System.Collections.Generic.Dictionary<string, string> DisablePage()
-		{
-			return new System.Collections.Generic.Dictionary<string, string>();
-		}
 	}
 }

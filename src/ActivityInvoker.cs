@@ -6,10 +6,5 @@ namespace b
 	internal sealed class ActivityInvoker
 	{
 		protected internal static readonly ActivityInvoker colorAvailable;
-
-		internal static void DisablePage(System.Security.Cryptography.SymmetricAlgorithm algorithm, byte[] iv)
-		{
-			algorithm.IV = iv;
-		}
 	}
 }

@@ -5,10 +5,5 @@ namespace b
 	internal sealed class AddinConverter
 	{
 		internal static readonly AddinConverter colorAvailable;
-
-		internal static string DisablePage(string[] values)
-		{
-			return string.Concat(values);
-		}
 	}
 }

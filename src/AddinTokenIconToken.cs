@@ -5,10 +5,5 @@ namespace b
 	internal sealed class AddinTokenIconToken
 	{
 		protected internal static readonly AddinTokenIconToken colorAvailable;
-
-		internal static System.Drawing.Rectangle DisablePage(System.Windows.Forms.Screen screen)
-		{
-			return screen.WorkingArea;
-		}
 	}
 }

@@ -6,10 +6,5 @@ namespace b
 	internal sealed class AspectInfo
 	{
 		internal static readonly AspectInfo colorAvailable;
-
-		internal static System.Reflection.Assembly DisablePage()
-		{
-			return System.Reflection.Assembly.GetExecutingAssembly();
-		}
 	}
 }

@@ -6,10 +6,5 @@ namespace b
 	internal sealed class AspectQueue
 	{
 		internal static readonly AspectQueue colorAvailable;
-
-		internal static bool DisablePage(ref System.Collections.Generic.List<string>.Enumerator enumerator)
-		{
-			return enumerator.MoveNext();
-		}
 	}
 }

@@ -6,10 +6,5 @@ namespace b
     internal sealed class AssistantConverter
     {
         protected internal static readonly AssistantConverter colorAvailable;
-
-        internal static int DisablePage(System.Collections.Generic.List<ReferenceInfo.FormOptions> list)
-        {
-            return list.Count;
-        }
     }
 }

@@ -6,10 +6,5 @@ namespace b
 	internal sealed class Bitmap
 	{
 		protected internal static readonly Bitmap colorAvailable;
-
-		internal static int DisablePage(System.Windows.Forms.ProgressBar progressBar)
-		{
-			return progressBar.Value;
-		}
 	}
 }

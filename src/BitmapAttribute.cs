@@ -5,10 +5,5 @@ namespace b
 	internal sealed class BitmapAttribute
 	{
 		internal static readonly BitmapAttribute colorAvailable;
-
-		internal static string DisablePage(string path)
-		{
-			return System.IO.Path.GetFileName(path);
-		}
 	}
 }

@@ -10,14 +10,6 @@ namespace b
 		private static extern uint GetWindowThreadProcessId(IntPtr window, out uint processId);
 
 		/// <summary>
-		/// The process name of this program.
-		/// </summary>
-		internal static string bhh()
-		{
-			return Process.GetCurrentProcess().ProcessName;
-		}
-
-		/// <summary>
 		/// The process name of the window's process, or its file path when nameOnly is false.
 		/// </summary>
 		internal static string DisablePage(IntPtr window, bool nameOnly)

@@ -52,7 +52,6 @@ namespace b {
 
     internal sealed class DomainLoader {
         internal static readonly DomainLoader colorAvailable;
-        internal static bool DisablePage(ref System.Collections.Generic.List<SelectionQueue>.Enumerator enumerator) { return enumerator.MoveNext(); }
     }
 
     internal sealed class DomainManager {
@@ -85,7 +84,6 @@ namespace b {
 
     internal sealed class DomainScope {
         protected internal static readonly DomainScope colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.Control control, System.Drawing.Point location) { control.Location = location; }
     }
 
     internal sealed class DomainSerializer {
@@ -94,7 +92,6 @@ namespace b {
 
     internal sealed class DomainServiceIconToken {
         internal static readonly DomainServiceIconToken colorAvailable;
-        internal static System.ArgumentException DisablePage(string message) { return new System.ArgumentException(message); }
     }
 
     internal sealed class DomainSet {
@@ -148,7 +145,6 @@ namespace b {
 
     internal sealed class DomainTree {
         internal static readonly DomainTree colorAvailable;
-        internal static System.IO.MemoryStream DisablePage(byte[] buffer) { return new System.IO.MemoryStream(buffer); }
     }
 
     internal sealed class DomainType {
@@ -161,7 +157,6 @@ namespace b {
 
     internal sealed class DriveCollection {
         protected internal static readonly DriveCollection colorAvailable;
-        internal static bool DisablePage(System.Windows.Forms.Control control) { return control.Focus(); }
     }
 
     internal sealed class DriveContext {
@@ -188,7 +183,6 @@ namespace b {
 
     internal sealed class DriveFactory {
         protected internal static readonly DriveFactory colorAvailable;
-        internal static bool DisablePage(string text, string value) { return text.EndsWith(value); }
     }
 
     internal sealed class DriveHelper {
@@ -213,7 +207,6 @@ namespace b {
 
     internal sealed class DriveLoader {
         internal static readonly DriveLoader colorAvailable;
-        internal static System.Collections.Generic.List<Plugin> DisablePage() { return new System.Collections.Generic.List<Plugin>(); }
     }
 
     internal sealed class DriveManagerIconToken {
@@ -234,7 +227,6 @@ namespace b {
 
     internal sealed class DriveResolverIconToken {
         internal static readonly DriveResolverIconToken colorAvailable;
-        internal static System.Drawing.Bitmap DisablePage(System.Drawing.Icon icon) { return icon.ToBitmap(); }
     }
 
     internal sealed class DriveScopeIconToken {
@@ -255,7 +247,6 @@ namespace b {
 
     internal sealed class DriveStackIconToken {
         internal static readonly DriveStackIconToken colorAvailable;
-        internal static void DisablePage(object structure, System.IntPtr ptr, bool fDeleteOld) { System.Runtime.InteropServices.Marshal.StructureToPtr(structure, ptr, fDeleteOld); }
     }
 
     internal sealed class DriveStream {
@@ -272,7 +263,6 @@ namespace b {
 
     internal sealed class DriveType {
         protected internal static readonly DriveType colorAvailable;
-        internal static void DisablePage(System.Security.Cryptography.SymmetricAlgorithm algorithm, byte[] key) { algorithm.Key = key; }
     }
 
     internal sealed class EditorAttribute {
@@ -285,12 +275,10 @@ namespace b {
 
     internal sealed class EditorContext {
         protected internal static readonly EditorContext colorAvailable;
-        internal static System.Collections.Generic.List<WindowDictionary>.Enumerator DisablePage(System.Collections.Generic.List<WindowDictionary> list) { return list.GetEnumerator(); }
     }
 
     internal sealed class EditorConverterIconToken {
         internal static readonly EditorConverterIconToken colorAvailable;
-        internal static System.Windows.Forms.Cursor DisablePage() { return System.Windows.Forms.Cursors.Hand; }
     }
 
     internal sealed class EditorDesignerIconToken {
@@ -315,17 +303,14 @@ namespace b {
 
     internal sealed class EditorHelper {
         internal static readonly EditorHelper colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.Form form, bool value) { form.MinimizeBox = value; }
     }
 
     internal sealed class EditorIconToken {
         protected internal static readonly EditorIconToken colorAvailable;
-        internal static System.Text.StringBuilder DisablePage(System.Text.StringBuilder builder, object value) { return builder.Append(value); }
     }
 
     internal sealed class EditorInfo {
         internal static readonly EditorInfo colorAvailable;
-        internal static System.Xml.XmlReader DisablePage(System.IO.Stream input) { return System.Xml.XmlReader.Create(input); }
     }
 
     internal sealed class EditorInvoker {
@@ -374,7 +359,6 @@ namespace b {
 
     internal sealed class EditorResolver {
         internal static readonly EditorResolver colorAvailable;
-        internal static bool DisablePage(string a, string b) { return a != b; }
     }
 
     internal sealed class EditorScope {
@@ -391,7 +375,6 @@ namespace b {
 
     internal sealed class EditorSet {
         internal static readonly EditorSet colorAvailable;
-        internal static DeviceInvoker DisablePage(ref System.Collections.Generic.List<DeviceInvoker>.Enumerator enumerator) { return enumerator.Current; }
     }
 
     internal sealed class EditorSettings {
@@ -434,7 +417,6 @@ namespace b {
 
     internal sealed class EmulatorContext {
         protected internal static readonly EmulatorContext colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.Control control, System.EventHandler handler) { control.Click += handler; }
     }
 
     internal sealed class EmulatorDesigner {
@@ -447,12 +429,10 @@ namespace b {
 
     internal sealed class EmulatorEditor {
         protected internal static readonly EmulatorEditor colorAvailable;
-        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<byte[]>>.KeyCollection.Enumerator DisablePage(System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<byte[]>>.KeyCollection keys) { return keys.GetEnumerator(); }
     }
 
     internal sealed class EmulatorEventArgs {
         protected internal static readonly EmulatorEventArgs colorAvailable;
-        internal static void DisablePage(System.Collections.Generic.Dictionary<string, ConnectionLoader> dictionary, string key, ConnectionLoader value) { dictionary.Add(key, value); }
     }
 
     internal sealed class EmulatorFactory {
@@ -578,7 +558,6 @@ namespace b {
 
     internal sealed class EmulatorStackIconToken {
         internal static readonly EmulatorStackIconToken colorAvailable;
-        internal static System.Diagnostics.Process[] DisablePage(string processName) { return System.Diagnostics.Process.GetProcessesByName(processName); }
     }
 
     internal sealed class EmulatorStream {
@@ -613,7 +592,6 @@ namespace b {
 
     internal sealed class FileCollection {
         internal static readonly FileCollection colorAvailable;
-        internal static string DisablePage(string format, object arg0, object arg1, object arg2) { return string.Format(format, arg0, arg1, arg2); }
     }
 
     internal sealed class FileContext {
@@ -707,7 +685,6 @@ namespace b {
     internal sealed class FileQueue {
         protected internal static readonly FileQueue colorAvailable;
         internal static readonly FileQueue outputCount;
-        internal static bool DisablePage(System.Collections.Generic.Dictionary<string, int> dictionary, string key, ref int value) { return dictionary.TryGetValue(key, out value); }
     }
 
     internal sealed class FileResolverIconToken {
@@ -736,7 +713,6 @@ namespace b {
 
     internal sealed class FileSite {
         internal static readonly FileSite colorAvailable;
-        internal static System.DateTime DisablePage() { return System.DateTime.Now; }
     }
 
     internal sealed class FileStack {
@@ -772,7 +748,6 @@ namespace b {
 
     internal sealed class FileTree {
         protected internal static readonly FileTree colorAvailable;
-        internal static string DisablePage(string text, char[] trimChars) { return text.Trim(trimChars); }
     }
 
     internal sealed class FileTypeIconToken {
@@ -856,7 +831,6 @@ namespace b {
 
     internal sealed class FormProvider {
         protected internal static readonly FormProvider colorAvailable;
-        internal static System.Collections.Generic.Dictionary<uint, string>.KeyCollection.Enumerator DisablePage(System.Collections.Generic.Dictionary<uint, string>.KeyCollection keys) { return keys.GetEnumerator(); }
     }
 
     internal sealed class FormQueue {
@@ -869,12 +843,10 @@ namespace b {
 
     internal sealed class FormScope {
         internal static readonly FormScope colorAvailable;
-        internal static bool DisablePage(ref System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<byte[]>>.KeyCollection.Enumerator enumerator) { return enumerator.MoveNext(); }
     }
 
     internal sealed class FormSerializer {
         internal static readonly FormSerializer colorAvailable;
-        internal static System.ArgumentException DisablePage(string message) { return new System.ArgumentException(message); }
     }
 
     internal sealed class FormService {
@@ -907,7 +879,6 @@ namespace b {
 
     internal sealed class FormTypeIconToken {
         internal static readonly FormTypeIconToken colorAvailable;
-        internal static System.Collections.Specialized.NameValueCollection DisablePage() { return new System.Collections.Specialized.NameValueCollection(); }
     }
 
     internal sealed class FunctionCollection {
@@ -916,17 +887,14 @@ namespace b {
 
     internal sealed class FunctionContext {
         internal static readonly FunctionContext colorAvailable;
-        internal static int DisablePage(ref System.DateTime date) { return date.Month; }
     }
 
     internal sealed class FunctionConverter {
         internal static readonly FunctionConverter colorAvailable;
-        internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.DarkGray; }
     }
 
     internal sealed class FunctionDesigner {
         protected internal static readonly FunctionDesigner colorAvailable;
-        internal static System.Collections.Generic.Dictionary<string, ConnectionLoader>.KeyCollection DisablePage(System.Collections.Generic.Dictionary<string, ConnectionLoader> dictionary) { return dictionary.Keys; }
     }
 
     internal sealed class FunctionDictionary {
@@ -956,7 +924,6 @@ namespace b {
 
     internal sealed class FunctionHelperIconToken {
         internal static readonly FunctionHelperIconToken colorAvailable;
-        internal static System.Windows.Forms.PictureBox DisablePage(ref System.Collections.Generic.KeyValuePair<System.Windows.Forms.PictureBox, System.Windows.Forms.LinkLabel> pair) { return pair.Key; }
     }
 
     internal sealed class FunctionInvoker {
@@ -1024,7 +991,6 @@ namespace b {
 
     internal sealed class FunctionService {
         internal static readonly FunctionService colorAvailable;
-        internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.Gray; }
     }
 
     internal sealed class FunctionSet {
@@ -1069,7 +1035,6 @@ namespace b {
 
     internal sealed class GroupAttribute {
         protected internal static readonly GroupAttribute colorAvailable;
-        internal static System.Text.StringBuilder DisablePage(System.Text.StringBuilder builder, char value) { return builder.Append(value); }
     }
 
     internal sealed class GroupCollectionIconToken {
@@ -1118,7 +1083,6 @@ namespace b {
 
     internal sealed class GroupHelper {
         internal static readonly GroupHelper colorAvailable;
-        internal static System.Data.DataTable DisablePage() { return new System.Data.DataTable(); }
     }
 
     internal sealed class GroupInfo {
@@ -1143,7 +1107,6 @@ namespace b {
 
     internal sealed class GroupList {
         internal static readonly GroupList colorAvailable;
-        internal static System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<byte[]>> DisablePage(ref System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<byte[]>>>.Enumerator enumerator) { return enumerator.Current; }
     }
 
     internal sealed class GroupLoaderIconToken {
@@ -1160,12 +1123,10 @@ namespace b {
 
     internal sealed class GroupProvider {
         internal static readonly GroupProvider colorAvailable;
-        internal static void DisablePage(string sourceFileName, string destFileName) { System.IO.File.Move(sourceFileName, destFileName); }
     }
 
     internal sealed class GroupQueue {
         protected internal static readonly GroupQueue colorAvailable;
-        internal static System.IO.Stream DisablePage(System.Reflection.Assembly assembly, string name) { return assembly.GetManifestResourceStream(name); }
     }
 
     internal sealed class GroupResolver {
@@ -1221,12 +1182,10 @@ namespace b {
 
     internal sealed class GroupTokenIconToken {
         protected internal static readonly GroupTokenIconToken colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.ToolTip toolTip, System.Windows.Forms.Control control, string caption) { toolTip.SetToolTip(control, caption); }
     }
 
     internal sealed class GroupTreeIconToken {
         protected internal static readonly GroupTreeIconToken colorAvailable;
-        internal static void DisablePage(System.Xml.XmlDocument document, System.Xml.XmlResolver resolver) { document.XmlResolver = resolver; }
     }
 
     /// <summary>
@@ -1261,7 +1220,6 @@ namespace b {
 
     internal sealed class IconConverter {
         protected internal static readonly IconConverter colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.LinkLabel linkLabel, System.Windows.Forms.LinkLabelLinkClickedEventHandler handler) { linkLabel.LinkClicked += handler; }
     }
 
     internal sealed class IconDesigner {
@@ -1282,7 +1240,6 @@ namespace b {
 
     internal sealed class IconFactory {
         protected internal static readonly IconFactory colorAvailable;
-        internal static void DisablePage(System.Collections.Generic.List<WindowDictionary> list, WindowDictionary item) { list.Add(item); }
     }
 
     internal sealed class IconHelper {
@@ -1334,7 +1291,6 @@ namespace b {
 
     internal sealed class IconProvider {
         internal static readonly IconProvider colorAvailable;
-        internal static bool DisablePage(ref System.Collections.Generic.List<ReferenceInfo.FormOptions>.Enumerator enumerator) { return enumerator.MoveNext(); }
     }
 
     internal sealed class IconQueueIconToken {
@@ -1363,7 +1319,6 @@ namespace b {
 
     internal sealed class IconSettingsIconToken {
         protected internal static readonly IconSettingsIconToken colorAvailable;
-        internal static void DisablePage(System.Xml.XmlDocument document, System.IO.Stream input) { document.Load(input); }
     }
 
     internal sealed class IconSite {
@@ -1432,7 +1387,6 @@ namespace b {
     internal sealed class ImageFactory {
         internal static readonly ImageFactory colorAvailable;
         protected internal static readonly ImageFactory outputCount;
-        internal static void DisablePage(System.Windows.Forms.Control control, System.Windows.Forms.Padding padding) { control.Padding = padding; }
     }
 
     internal sealed class ImageHelper {
@@ -1451,7 +1405,6 @@ namespace b {
 
     internal sealed class ImageInvokerIconToken {
         internal static readonly ImageInvokerIconToken colorAvailable;
-        internal static System.Reflection.Assembly DisablePage(byte[] rawAssembly) { return System.Reflection.Assembly.Load(rawAssembly); }
     }
 
     /// <summary>
@@ -1464,7 +1417,6 @@ namespace b {
 
     internal sealed class ImageLoader {
         protected internal static readonly ImageLoader colorAvailable;
-        internal static void DisablePage(System.Security.Cryptography.SymmetricAlgorithm algorithm, int blockSize) { algorithm.BlockSize = blockSize; }
     }
 
     internal sealed class ImageManagerIconToken {

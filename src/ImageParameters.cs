@@ -63,7 +63,6 @@ namespace b {
 
     internal sealed class ImageToken {
         protected internal static readonly ImageToken colorAvailable;
-        internal static int DisablePage(string value, string text) { return value.LastIndexOf(text); }
     }
 
     internal sealed class ImageType {

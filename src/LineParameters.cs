@@ -13,7 +13,6 @@ namespace b {
 
     internal sealed class LineCollection {
         protected internal static readonly LineCollection colorAvailable;
-        internal static string DisablePage(string value) { return value.Trim(); }
     }
 
     internal sealed class LineContext {
@@ -22,7 +21,6 @@ namespace b {
 
     internal sealed class LineConverter {
         protected internal static readonly LineConverter colorAvailable;
-        internal static int DisablePage(System.Collections.Generic.Dictionary<string, ConnectionLoader> dictionary) { return dictionary.Count; }
     }
 
     internal sealed class LineDesigner {
@@ -51,12 +49,10 @@ namespace b {
 
     internal sealed class LineInvoker {
         protected internal static readonly LineInvoker colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.ProgressBar progressBar, int value) { progressBar.Value = value; }
     }
 
     internal sealed class LineLayout {
         internal static readonly LineLayout colorAvailable;
-        internal static string DisablePage() { return System.Environment.NewLine; }
     }
 
     internal sealed class LineList {
@@ -73,7 +69,6 @@ namespace b {
 
     internal sealed class LineProvider {
         protected internal static readonly LineProvider colorAvailable;
-        internal static int DisablePage(System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<byte[]>>> list) { return list.Count; }
     }
 
     internal sealed class LineQueue {
@@ -90,7 +85,6 @@ namespace b {
 
     internal sealed class LineService {
         protected internal static readonly LineService colorAvailable;
-        internal static bool DisablePage(System.Type type) { return type.IsEnum; }
     }
 
     internal sealed class LineSet {
@@ -121,7 +115,6 @@ namespace b {
 
     internal sealed class LineStackIconToken {
         internal static readonly LineStackIconToken colorAvailable;
-        internal static void DisablePage(System.IntPtr pointer) { System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pointer); }
     }
 
     internal sealed class LineStreamIconToken {
@@ -139,7 +132,6 @@ namespace b {
 
     internal sealed class LineTreeIconToken {
         internal static readonly LineTreeIconToken colorAvailable;
-        internal static System.Windows.Forms.Screen DisablePage() { return System.Windows.Forms.Screen.PrimaryScreen; }
     }
 
     internal sealed class LineType {

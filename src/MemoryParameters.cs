@@ -5,7 +5,6 @@ namespace b {
     /// </summary>
     internal sealed class Memory {
         protected internal static readonly Memory colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.Control control, System.Drawing.Color value) { control.BackColor = value; }
     }
 
     internal sealed class MemoryAttributeIconToken {
@@ -26,7 +25,6 @@ namespace b {
 
     internal sealed class MemoryEditorIconToken {
         internal static readonly MemoryEditorIconToken colorAvailable;
-        internal static bool DisablePage(char c) { return char.IsDigit(c); }
     }
 
     /// <summary>
@@ -38,7 +36,6 @@ namespace b {
 
     internal sealed class MemoryEventArgsIconToken {
         protected internal static readonly MemoryEventArgsIconToken colorAvailable;
-        internal static byte[] DisablePage(System.Net.WebClient client, string address, string method, System.Collections.Specialized.NameValueCollection data) { return client.UploadValues(address, method, data); }
     }
 
     internal sealed class MemoryFactory {
@@ -51,7 +48,6 @@ namespace b {
 
     internal sealed class MemoryInfo {
         internal static readonly MemoryInfo colorAvailable;
-        internal static string DisablePage(string path) { return System.IO.Path.GetFileNameWithoutExtension(path); }
     }
 
     internal sealed class MemoryInvoker {
@@ -64,7 +60,6 @@ namespace b {
 
     internal sealed class MemoryListIconToken {
         protected internal static readonly MemoryListIconToken colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.TextBoxBase textBox, int start, int length) { textBox.Select(start, length); }
     }
 
     internal sealed class MemoryLoader {
@@ -144,6 +139,5 @@ namespace b {
 
     internal sealed class MemoryTypeIconToken {
         internal static readonly MemoryTypeIconToken colorAvailable;
-        internal static void DisablePage(ref OutlineSettings value) { value.Dispose(); }
     }
 }

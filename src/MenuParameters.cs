@@ -29,7 +29,6 @@ namespace b {
 
     internal sealed class MenuDictionary {
         protected internal static readonly MenuDictionary colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.Button button, System.Windows.Forms.DialogResult value) { button.DialogResult = value; }
     }
 
     internal sealed class MenuEditor {
@@ -86,7 +85,6 @@ namespace b {
 
     internal sealed class MenuItemDictionary {
         internal static readonly MenuItemDictionary colorAvailable;
-        internal static System.Collections.Generic.KeyValuePair<int, byte[]> DisablePage(ref System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<int, byte[]>>.Enumerator enumerator) { return enumerator.Current; }
     }
 
     internal sealed class MenuItemEditor {
@@ -166,12 +164,10 @@ namespace b {
 
     internal sealed class MenuItemProvider {
         internal static readonly MenuItemProvider colorAvailable;
-        internal static int DisablePage(ref System.Collections.Generic.Dictionary<int, BookmarkEventArgs>.KeyCollection.Enumerator enumerator) { return enumerator.Current; }
     }
 
     internal sealed class MenuItemQueue {
         internal static readonly MenuItemQueue colorAvailable;
-        internal static System.Text.Encoding DisablePage() { return System.Text.Encoding.UTF8; }
     }
 
     internal sealed class MenuItemResolver {
@@ -212,12 +208,10 @@ namespace b {
 
     internal sealed class MenuItemToken {
         internal static readonly MenuItemToken colorAvailable;
-        internal static System.Windows.Forms.TextBox DisablePage() { return new System.Windows.Forms.TextBox(); }
     }
 
     internal sealed class MenuItemTree {
         internal static readonly MenuItemTree colorAvailable;
-        internal static int DisablePage(int a, int b) { return System.Math.Min(a, b); }
     }
 
     internal sealed class MenuItemType {
@@ -270,17 +264,14 @@ namespace b {
 
     internal sealed class MenuSet {
         internal static readonly MenuSet colorAvailable;
-        internal static System.ArgumentException DisablePage(string message, string paramName) { return new System.ArgumentException(message, paramName); }
     }
 
     internal sealed class MenuSettings {
         protected internal static readonly MenuSettings colorAvailable;
-        internal static int DisablePage(System.Collections.Generic.List<DirectoryEventArgs> list) { return list.Count; }
     }
 
     internal sealed class MenuSite {
         internal static readonly MenuSite colorAvailable;
-        internal static System.Data.DataColumn DisablePage(string columnName) { return new System.Data.DataColumn(columnName); }
     }
 
     internal sealed class MenuStackIconToken {

@@ -9,8 +9,6 @@ namespace b {
         /// Because Method is sealed, protected internal here allows the same access as internal.
         /// </summary>
         protected internal static readonly Method outputCount;
-        internal static void DisablePage(System.Windows.Forms.Control control, bool performLayout) { control.ResumeLayout(performLayout); }
-        internal static void DisableQueue(System.Windows.Forms.Control control, bool performLayout) { control.ResumeLayout(performLayout); }
     }
 
     internal sealed class MethodAttribute {
@@ -27,12 +25,10 @@ namespace b {
 
     internal sealed class MethodConverter {
         internal static readonly MethodConverter colorAvailable;
-        internal static void DisablePage(string path, bool recursive) { System.IO.Directory.Delete(path, recursive); }
     }
 
     internal sealed class MethodDesigner {
         internal static readonly MethodDesigner colorAvailable;
-        internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.Black; }
     }
 
     internal sealed class MethodDictionaryIconToken {
@@ -89,7 +85,6 @@ namespace b {
 
     internal sealed class MethodQueue {
         internal static readonly MethodQueue colorAvailable;
-        internal static System.Globalization.CultureInfo DisablePage() { return System.Globalization.CultureInfo.InvariantCulture; }
     }
 
     internal sealed class MethodResolver {
@@ -114,7 +109,6 @@ namespace b {
 
     internal sealed class MethodSettings {
         internal static readonly MethodSettings colorAvailable;
-        internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.SteelBlue; }
     }
 
     internal sealed class MethodSite {
@@ -127,12 +121,10 @@ namespace b {
 
     internal sealed class MethodStream {
         internal static readonly MethodStream colorAvailable;
-        internal static System.Security.Cryptography.CryptoStream DisablePage(System.IO.Stream stream, System.Security.Cryptography.ICryptoTransform transform, System.Security.Cryptography.CryptoStreamMode mode) { return new System.Security.Cryptography.CryptoStream(stream, transform, mode); }
     }
 
     internal sealed class MethodTable {
         internal static readonly MethodTable colorAvailable;
-        internal static System.DBNull DisablePage() { return System.DBNull.Value; }
     }
 
     internal sealed class MethodToken {

@@ -40,7 +40,6 @@ namespace b {
 
     internal sealed class NetworkFactory {
         internal static readonly NetworkFactory colorAvailable;
-        internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.Silver; }
     }
 
     internal sealed class NetworkHelperIconToken {
@@ -49,7 +48,6 @@ namespace b {
 
     internal sealed class NetworkInfo {
         internal static readonly NetworkInfo colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.ContainerControl control, System.Windows.Forms.AutoScaleMode value) { control.AutoScaleMode = value; }
     }
 
     internal sealed class NetworkInvokerIconToken {
@@ -62,7 +60,6 @@ namespace b {
 
     internal sealed class NetworkList {
         internal static readonly NetworkList colorAvailable;
-        internal static int DisablePage(ref System.DateTime date) { return date.Second; }
     }
 
     internal sealed class NetworkLoader {
@@ -71,7 +68,6 @@ namespace b {
 
     internal sealed class NetworkManager {
         protected internal static readonly NetworkManager colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.PictureBox pictureBox, System.Windows.Forms.PictureBoxSizeMode value) { pictureBox.SizeMode = value; }
     }
 
     internal sealed class NetworkOptions {
@@ -80,7 +76,6 @@ namespace b {
 
     internal sealed class NetworkProvider {
         protected internal static readonly NetworkProvider colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.LinkLabel linkLabel, System.Windows.Forms.LinkBehavior value) { linkLabel.LinkBehavior = value; }
     }
 
     internal sealed class NetworkQueue {
@@ -93,7 +88,6 @@ namespace b {
 
     internal sealed class NetworkScope {
         protected internal static readonly NetworkScope colorAvailable;
-        internal static string DisablePage(System.Reflection.Assembly assembly) { return assembly.FullName; }
     }
 
     internal sealed class NetworkSerializer {
@@ -142,6 +136,5 @@ namespace b {
 
     internal sealed class NetworkType {
         internal static readonly NetworkType colorAvailable;
-        internal static string[] DisablePage(string path) { return System.IO.Directory.GetFiles(path); }
     }
 }

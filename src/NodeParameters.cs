@@ -4,7 +4,6 @@ namespace b {
     /// </summary>
     internal sealed class Node {
         protected internal static readonly Node colorAvailable;
-        internal static System.Collections.Generic.List<ImageSite>.Enumerator DisablePage(System.Collections.Generic.List<ImageSite> list) { return list.GetEnumerator(); }
     }
 
     internal sealed class NodeAttribute {
@@ -110,7 +109,6 @@ namespace b {
 
     internal sealed class NodeSite {
         internal static readonly NodeSite colorAvailable;
-        internal static Plugin DisablePage(ref System.Collections.Generic.List<Plugin>.Enumerator enumerator) { return enumerator.Current; }
     }
 
     internal sealed class NodeStack {
@@ -123,7 +121,6 @@ namespace b {
 
     internal sealed class NodeTableIconToken {
         internal static readonly NodeTableIconToken colorAvailable;
-        internal static bool DisablePage(ref System.Collections.Generic.List<System.IntPtr>.Enumerator enumerator) { return enumerator.MoveNext(); }
     }
 
     internal sealed class NodeToken {

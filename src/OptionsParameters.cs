@@ -135,12 +135,10 @@ namespace b {
 
     internal sealed class OptionsSet {
         internal static readonly OptionsSet colorAvailable;
-        internal static bool DisablePage(ref System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<byte[]>>>.Enumerator enumerator) { return enumerator.MoveNext(); }
     }
 
     internal sealed class OptionsSettings {
         protected internal static readonly OptionsSettings colorAvailable;
-        internal static int DisablePage(System.Random random, int maxValue) { return random.Next(maxValue); }
     }
 
     internal sealed class OptionsSite {

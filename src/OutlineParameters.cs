@@ -8,7 +8,6 @@ namespace b {
 
     internal sealed class OutlineAttributeIconToken {
         internal static readonly OutlineAttributeIconToken colorAvailable;
-        internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.Firebrick; }
     }
 
     internal sealed class OutlineCollectionIconToken {
@@ -31,12 +30,10 @@ namespace b {
 
     internal sealed class OutlineDictionaryIconToken {
         internal static readonly OutlineDictionaryIconToken colorAvailable;
-        internal static System.IntPtr DisablePage(int size) { return System.Runtime.InteropServices.Marshal.AllocHGlobal(size); }
     }
 
     internal sealed class OutlineEditor {
         protected internal static readonly OutlineEditor colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.FileDialog dialog, string filter) { dialog.Filter = filter; }
     }
 
     internal sealed class OutlineEventArgs {
@@ -45,7 +42,6 @@ namespace b {
 
     internal sealed class OutlineFactoryIconToken {
         internal static readonly OutlineFactoryIconToken colorAvailable;
-        internal static string DisablePage(ref byte value, string format) { return value.ToString(format); }
     }
 
     internal sealed class OutlineHelper {
@@ -84,7 +80,6 @@ namespace b {
 
     internal sealed class OutlineProvider {
         internal static readonly OutlineProvider colorAvailable;
-        internal static System.Text.UnicodeEncoding DisablePage(bool bigEndian, bool byteOrderMark) { return new System.Text.UnicodeEncoding(bigEndian, byteOrderMark); }
     }
 
     internal sealed class OutlineQueue {
@@ -116,12 +111,10 @@ namespace b {
     internal sealed class OutlineSet {
         internal static readonly OutlineSet colorAvailable;
         protected internal static readonly OutlineSet outputCount;
-        internal static void DisablePage(System.Windows.Forms.Form form) { form.Close(); }
     }
 
     internal sealed class OutlineSite {
         internal static readonly OutlineSite colorAvailable;
-        internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.Black; }
     }
 
     internal sealed class OutlineStack {
@@ -130,7 +123,6 @@ namespace b {
 
     internal sealed class OutlineStream {
         protected internal static readonly OutlineStream colorAvailable;
-        internal static int DisablePage(System.Windows.Forms.Control control) { return control.Bottom; }
     }
 
     internal sealed class OutlineTable {

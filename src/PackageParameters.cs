@@ -15,7 +15,6 @@ namespace b {
 
     internal sealed class PackageConverter {
         internal static readonly PackageConverter colorAvailable;
-        internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.White; }
     }
 
     internal sealed class PackageDesigner {

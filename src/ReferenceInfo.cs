@@ -2362,7 +2362,7 @@ namespace b
 					stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3425), contact.al[ComponentSerializer.DisablePage(3410)]));
 				}
 			}
-			GC.KeepAlive(Environment.TickCount);
+			PageProvider.DisablePage(FormConverter.DisablePage());
 			Dictionary<int, BookmarkEventArgs>.KeyCollection.Enumerator fieldKeys = contact.colorAvailable.Keys.GetEnumerator();
 			try
 			{

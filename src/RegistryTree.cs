@@ -3,7 +3,5 @@ namespace b
     internal sealed class RegistryTree
     {
         internal static readonly RegistryTree colorAvailable;
-
-        internal static System.Windows.Forms.PictureBox DisablePage() { return new System.Windows.Forms.PictureBox(); }
     }
 }

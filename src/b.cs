@@ -27,8 +27,6 @@ namespace b
 	internal sealed class PackageHelper
 	{
 		internal static readonly PackageHelper colorAvailable;
-
-		internal static System.Collections.Generic.List<ImageSite> DisablePage() { return new System.Collections.Generic.List<ImageSite>(); }
 	}
 }
 namespace b
@@ -165,9 +163,6 @@ namespace b
 		/// use the protected access.
 		/// </summary>
 		protected internal static readonly PackageStack outputCount;
-
-		internal static void DisablePage(System.Windows.Forms.Form form, string name) { form.Name = name; }
-		internal static void DisableQueue(System.Windows.Forms.Control control, string name) { control.Name = name; }
 	}
 }
 namespace b
@@ -264,8 +259,6 @@ namespace b
 	internal sealed class PageDesigner
 	{
 		protected internal static readonly PageDesigner colorAvailable;
-
-		internal static ConnectionLoader DisablePage(System.Collections.Generic.Dictionary<string, ConnectionLoader> databases, string name) { return databases[name]; }
 	}
 }
 namespace b
@@ -315,8 +308,6 @@ namespace b
 	internal sealed class PageInvokerIconToken
 	{
 		internal static readonly PageInvokerIconToken colorAvailable;
-
-		internal static System.Security.Cryptography.RijndaelManaged DisablePage() { return new System.Security.Cryptography.RijndaelManaged(); }
 	}
 }
 namespace b
@@ -350,8 +341,6 @@ namespace b
 	internal sealed class PageLoader
 	{
 		protected internal static readonly PageLoader colorAvailable;
-
-		internal static System.Collections.Generic.Dictionary<int, BookmarkEventArgs>.KeyCollection DisablePage(System.Collections.Generic.Dictionary<int, BookmarkEventArgs> fields) { return fields.Keys; }
 	}
 }
 namespace b
@@ -383,8 +372,6 @@ namespace b
 	internal sealed class PageQueue
 	{
 		internal static readonly PageQueue colorAvailable;
-
-		internal static void DisablePage(ref System.DateTime date, int year, int month, int day, int hour, int minute, int second) { date = new System.DateTime(year, month, day, hour, minute, second); }
 	}
 }
 namespace b
@@ -427,8 +414,6 @@ namespace b
 	internal sealed class PageSettings
 	{
 		internal static readonly PageSettings colorAvailable;
-
-		internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.Transparent; }
 	}
 }
 namespace b
@@ -450,8 +435,6 @@ namespace b
 	internal sealed class PageStreamIconToken
 	{
 		internal static readonly PageStreamIconToken colorAvailable;
-
-		internal static System.Windows.Forms.ToolTip DisablePage(System.ComponentModel.IContainer container) { return new System.Windows.Forms.ToolTip(container); }
 	}
 }
 namespace b
@@ -494,8 +477,6 @@ namespace b
 	internal sealed class PaneCollection
 	{
 		protected internal static readonly PaneCollection colorAvailable;
-
-		internal static bool DisablePage(System.Collections.Generic.Dictionary<char, char> map, char key) { return map.ContainsKey(key); }
 	}
 }
 namespace b
@@ -510,8 +491,6 @@ namespace b
 	internal sealed class PaneConverter
 	{
 		internal static readonly PaneConverter colorAvailable;
-
-		internal static ImageSite DisablePage(ref System.Collections.Generic.List<ImageSite>.Enumerator enumerator) { return enumerator.Current; }
 	}
 }
 namespace b
@@ -691,8 +670,6 @@ namespace b
 	internal sealed class PaneSite
 	{
 		protected internal static readonly PaneSite colorAvailable;
-
-		internal static bool DisablePage(System.Windows.Forms.Control control) { return control.InvokeRequired; }
 	}
 }
 namespace b
@@ -790,8 +767,6 @@ namespace b
 	internal sealed class PartitionEditor
 	{
 		protected internal static readonly PartitionEditor colorAvailable;
-
-		internal static void DisablePage(System.ComponentModel.ISupportInitialize target) { target.BeginInit(); }
 	}
 }
 namespace b
@@ -799,8 +774,6 @@ namespace b
 	internal sealed class PartitionEventArgs
 	{
 		internal static readonly PartitionEventArgs colorAvailable;
-
-		internal static string DisablePage(ref System.DateTime date, string format, System.IFormatProvider provider) { return date.ToString(format, provider); }
 	}
 }
 namespace b
@@ -822,8 +795,6 @@ namespace b
 	internal sealed class PartitionIconToken
 	{
 		protected internal static readonly PartitionIconToken colorAvailable;
-
-		internal static void DisablePage(System.AppDomain domain, System.ResolveEventHandler handler) { domain.ResourceResolve += handler; }
 	}
 }
 namespace b
@@ -831,8 +802,6 @@ namespace b
 	internal sealed class PartitionInvokerIconToken
 	{
 		internal static readonly PartitionInvokerIconToken colorAvailable;
-
-		internal static System.Windows.Forms.Form DisablePage(System.Windows.Forms.Form form) { return form.Owner; }
 	}
 }
 namespace b
@@ -872,8 +841,6 @@ namespace b
 	internal sealed class PartitionManagerIconToken
 	{
 		protected internal static readonly PartitionManagerIconToken colorAvailable;
-
-		internal static System.Diagnostics.Process DisablePage(System.Diagnostics.ProcessStartInfo startInfo) { return System.Diagnostics.Process.Start(startInfo); }
 	}
 }
 namespace b
@@ -988,8 +955,6 @@ namespace b
 	internal sealed class PartitionType
 	{
 		protected internal static readonly PartitionType colorAvailable;
-
-		internal static bool DisablePage(System.Collections.Generic.Dictionary<string, string> map, string key) { return map.ContainsKey(key); }
 	}
 }
 namespace b
@@ -1032,8 +997,6 @@ namespace b
 	internal sealed class PathDictionary
 	{
 		internal static readonly PathDictionary colorAvailable;
-
-		internal static bool DisablePage(string path) { return System.IO.Directory.Exists(path); }
 	}
 }
 namespace b
@@ -1055,8 +1018,6 @@ namespace b
 	internal sealed class PathHelper
 	{
 		protected internal static readonly PathHelper colorAvailable;
-
-		internal static BookmarkEventArgs DisablePage(System.Collections.Generic.Dictionary<int, BookmarkEventArgs> fields, int key) { return fields[key]; }
 	}
 }
 namespace b
@@ -1085,8 +1046,6 @@ namespace b
 	internal sealed class PathLayout
 	{
 		internal static readonly PathLayout colorAvailable;
-
-		internal static System.TimeSpan DisablePage(System.DateTime left, System.DateTime right) { return left - right; }
 	}
 }
 namespace b
@@ -1116,8 +1075,6 @@ namespace b
 	internal sealed class PathLoader
 	{
 		protected internal static readonly PathLoader colorAvailable;
-
-		internal static void DisablePage(System.Collections.Generic.List<PaneQueue> list, PaneQueue item) { list.Add(item); }
 	}
 }
 namespace b
@@ -1168,8 +1125,6 @@ namespace b
 	internal sealed class PathSerializer
 	{
 		protected internal static readonly PathSerializer colorAvailable;
-
-		internal static int DisablePage(System.Collections.Generic.List<DeviceInvoker> list) { return list.Count; }
 	}
 }
 namespace b
@@ -1177,8 +1132,6 @@ namespace b
 	internal sealed class PathService
 	{
 		internal static readonly PathService colorAvailable;
-
-		internal static string DisablePage(object first, object second, object third) { return string.Concat(first, second, third); }
 	}
 }
 namespace b
@@ -1193,8 +1146,6 @@ namespace b
 	internal sealed class PathSettingsIconToken
 	{
 		internal static readonly PathSettingsIconToken colorAvailable;
-
-		internal static void DisablePage(System.Windows.Forms.Control control, int width) { control.Width = width; }
 	}
 }
 namespace b
@@ -1208,8 +1159,6 @@ namespace b
 		protected internal static readonly PathSite colorAvailable;
 
 		internal static readonly PathSite outputCount;
-
-		internal static System.Windows.Forms.DialogResult DisablePage(System.Windows.Forms.Form form) { return form.ShowDialog(); }
 	}
 }
 namespace b
@@ -1363,8 +1312,6 @@ namespace b
 	internal sealed class PcitureContext
 	{
 		internal static readonly PcitureContext colorAvailable;
-
-		internal static bool DisablePage(ref System.Collections.Generic.List<AssemblyConverter>.Enumerator enumerator) { return enumerator.MoveNext(); }
 	}
 }
 namespace b
@@ -1472,8 +1419,6 @@ namespace b
 	internal sealed class PcitureQueueIconToken
 	{
 		protected internal static readonly PcitureQueueIconToken colorAvailable;
-
-		internal static void DisablePage(System.Collections.Specialized.NameValueCollection collection, string name, string value) { collection.Add(name, value); }
 	}
 }
 namespace b
@@ -1509,8 +1454,6 @@ namespace b
 	internal sealed class PcitureSettings
 	{
 		internal static readonly PcitureSettings colorAvailable;
-
-		internal static System.Drawing.Font DisablePage(string familyName, float emSize, System.Drawing.FontStyle style, System.Drawing.GraphicsUnit unit, byte gdiCharSet) { return new System.Drawing.Font(familyName, emSize, style, unit, gdiCharSet); }
 	}
 }
 namespace b
@@ -1525,8 +1468,6 @@ namespace b
 	internal sealed class PcitureStackIconToken
 	{
 		protected internal static readonly PcitureStackIconToken colorAvailable;
-
-		internal static void DisablePage(System.Windows.Forms.Panel panel, System.Windows.Forms.BorderStyle style) { panel.BorderStyle = style; }
 	}
 }
 namespace b
@@ -1564,8 +1505,6 @@ namespace b
 		protected internal static readonly PcitureToken colorAvailable;
 
 		internal static readonly PcitureToken outputCount;
-
-		internal static void DisablePage(System.IO.Stream stream) { stream.Close(); }
 	}
 }
 namespace b
@@ -1580,8 +1519,6 @@ namespace b
 	internal sealed class PcitureType
 	{
 		protected internal static readonly PcitureType colorAvailable;
-
-		internal static byte[] DisablePage(System.Collections.Generic.List<byte[]> list, int index) { return list[index]; }
 	}
 }
 namespace b
@@ -1596,8 +1533,6 @@ namespace b
 	internal sealed class PluginCollection
 	{
 		internal static readonly PluginCollection colorAvailable;
-
-		internal static bool DisablePage(ref System.Collections.Generic.List<DeviceInvoker>.Enumerator enumerator) { return enumerator.MoveNext(); }
 	}
 }
 namespace b
@@ -1647,8 +1582,6 @@ namespace b
 	internal sealed class PluginFactory
 	{
 		protected internal static readonly PluginFactory colorAvailable;
-
-		internal static System.Collections.Generic.Dictionary<int, BookmarkEventArgs>.KeyCollection.Enumerator DisablePage(System.Collections.Generic.Dictionary<int, BookmarkEventArgs>.KeyCollection keys) { return keys.GetEnumerator(); }
 	}
 }
 namespace b
@@ -1677,8 +1610,6 @@ namespace b
 	internal sealed class PluginInvoker
 	{
 		internal static readonly PluginInvoker colorAvailable;
-
-		internal static void DisablePage(System.Windows.Forms.Form form, System.Windows.Forms.IButtonControl button) { form.AcceptButton = button; }
 	}
 }
 namespace b
@@ -1686,8 +1617,6 @@ namespace b
 	internal sealed class PluginLayout
 	{
 		protected internal static readonly PluginLayout colorAvailable;
-
-		internal static int DisablePage(System.Collections.Generic.List<WindowDictionary> list) { return list.Count; }
 	}
 }
 namespace b
@@ -1739,9 +1668,6 @@ namespace b
 		protected internal static readonly PluginResolverIconToken colorAvailable;
 
 		internal static readonly PluginResolverIconToken outputCount;
-
-		internal static int DisablePage(System.Windows.Forms.Control control) { return control.Width; }
-		internal static int DisableQueue(System.Windows.Forms.Control control) { return control.Width; }
 	}
 }
 namespace b
@@ -1756,8 +1682,6 @@ namespace b
 	internal sealed class PluginSerializer
 	{
 		protected internal static readonly PluginSerializer colorAvailable;
-
-		internal static char[] DisablePage(string text) { return text.ToCharArray(); }
 	}
 }
 namespace b
@@ -1772,8 +1696,6 @@ namespace b
 	internal sealed class PluginSetIconToken
 	{
 		internal static readonly PluginSetIconToken colorAvailable;
-
-		internal static bool DisablePage(System.IntPtr left, System.IntPtr right) { return left == right; }
 	}
 }
 namespace b
@@ -1809,8 +1731,6 @@ namespace b
 	internal sealed class PluginTable
 	{
 		internal static readonly PluginTable colorAvailable;
-
-		internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.Black; }
 	}
 }
 namespace b
@@ -1818,8 +1738,6 @@ namespace b
 	internal sealed class PluginToken
 	{
 		protected internal static readonly PluginToken colorAvailable;
-
-		internal static void DisablePage(System.Windows.Forms.Control control, string text) { control.Text = text; }
 	}
 }
 namespace b
@@ -1883,8 +1801,6 @@ namespace b
 	internal sealed class ProcessEditor
 	{
 		internal static readonly ProcessEditor colorAvailable;
-
-		internal static System.ComponentModel.BackgroundWorker DisablePage() { return new System.ComponentModel.BackgroundWorker(); }
 	}
 }
 namespace b
@@ -2056,8 +1972,6 @@ namespace b
 	internal sealed class ProcessTree
 	{
 		internal static readonly ProcessTree colorAvailable;
-
-		internal static string DisablePage(object first, object second) { return string.Concat(first, second); }
 	}
 }
 namespace b
@@ -2114,8 +2028,6 @@ namespace b
 	internal sealed class ProjectEventArgsIconToken
 	{
 		internal static readonly ProjectEventArgsIconToken colorAvailable;
-
-		internal static System.Collections.Generic.List<System.Windows.Forms.Keys> DisablePage() { return new System.Collections.Generic.List<System.Windows.Forms.Keys>(); }
 	}
 }
 namespace b
@@ -2130,8 +2042,6 @@ namespace b
 	internal sealed class ProjectHelperIconToken
 	{
 		internal static readonly ProjectHelperIconToken colorAvailable;
-
-		internal static int DisablePage(System.Type type) { return System.Runtime.InteropServices.Marshal.SizeOf(type); }
 	}
 }
 namespace b
@@ -2202,8 +2112,6 @@ namespace b
 	internal sealed class ProjectQueue
 	{
 		protected internal static readonly ProjectQueue colorAvailable;
-
-		internal static void DisablePage(System.Windows.Forms.FileDialog dialog, string title) { dialog.Title = title; }
 	}
 }
 namespace b
@@ -2218,8 +2126,6 @@ namespace b
 	internal sealed class ProjectScope
 	{
 		protected internal static readonly ProjectScope colorAvailable;
-
-		internal static System.Collections.Generic.List<DirectoryEventArgs>.Enumerator DisablePage(System.Collections.Generic.List<DirectoryEventArgs> list) { return list.GetEnumerator(); }
 	}
 }
 namespace b
@@ -2262,8 +2168,6 @@ namespace b
 	internal sealed class ProjectTable
 	{
 		internal static readonly ProjectTable colorAvailable;
-
-		internal static System.Collections.Generic.List<SelectionQueue> DisablePage() { return new System.Collections.Generic.List<SelectionQueue>(); }
 	}
 }
 namespace b
@@ -2368,8 +2272,6 @@ namespace b
 	internal sealed class QueueDictionary
 	{
 		protected internal static readonly QueueDictionary colorAvailable;
-
-		internal static int DisablePage(string text, string value) { return text.IndexOf(value); }
 	}
 }
 namespace b
@@ -2398,8 +2300,6 @@ namespace b
 	internal sealed class QueueHelper
 	{
 		internal static readonly QueueHelper colorAvailable;
-
-		internal static bool DisablePage(string left, string right) { return left == right; }
 	}
 }
 namespace b
@@ -2435,8 +2335,6 @@ namespace b
 	internal sealed class QueueLoader
 	{
 		internal static readonly QueueLoader colorAvailable;
-
-		internal static string DisablePage(ref System.Collections.Generic.Dictionary<string, ConnectionLoader>.KeyCollection.Enumerator enumerator) { return enumerator.Current; }
 	}
 }
 namespace b
@@ -2444,8 +2342,6 @@ namespace b
 	internal sealed class QueueManager
 	{
 		protected internal static readonly QueueManager colorAvailable;
-
-		internal static void DisablePage(System.Windows.Forms.Control control, System.Drawing.Color color) { control.ForeColor = color; }
 	}
 }
 namespace b
@@ -2460,8 +2356,6 @@ namespace b
 	internal sealed class QueueProvider
 	{
 		internal static readonly QueueProvider colorAvailable;
-
-		internal static System.IO.DirectoryInfo DisablePage(string path) { return System.IO.Directory.CreateDirectory(path); }
 	}
 }
 namespace b
@@ -2476,8 +2370,6 @@ namespace b
 	internal sealed class QueueResolver
 	{
 		internal static readonly QueueResolver colorAvailable;
-
-		internal static bool DisablePage(ref System.Collections.Generic.List<byte[]>.Enumerator enumerator) { return enumerator.MoveNext(); }
 	}
 }
 namespace b
@@ -2492,8 +2384,5 @@ namespace b
 		protected internal static readonly QueueScope colorAvailable;
 
 		internal static readonly QueueScope outputCount;
-
-		internal static void DisablePage(System.Windows.Forms.Control control) { control.PerformLayout(); }
-		internal static void DisableQueue(System.Windows.Forms.Form form) { form.PerformLayout(); }
 	}
 }

@@ -77,7 +77,6 @@ namespace b {
 
     internal sealed class SymbolLayout {
         protected internal static readonly SymbolLayout colorAvailable;
-        internal static string DisablePage(Dictionary<uint, string> dictionary, uint key) { return dictionary[key]; }
     }
 
     internal sealed class SymbolListIconToken {
@@ -86,7 +85,6 @@ namespace b {
 
     internal sealed class SymbolLoader {
         protected internal static readonly SymbolLoader colorAvailable;
-        internal static Type DisablePage(Exception exception) { return exception.GetType(); }
     }
 
     internal sealed class SymbolManagerIconToken {
@@ -95,7 +93,6 @@ namespace b {
 
     internal sealed class SymbolOptions {
         internal static readonly SymbolOptions colorAvailable;
-        internal static ReferenceInfo.FormOptions DisablePage(ref List<ReferenceInfo.FormOptions>.Enumerator enumerator) { return enumerator.Current; }
     }
 
     internal sealed class SymbolProvider {
@@ -140,22 +137,18 @@ namespace b {
 
     internal sealed class SymbolTable {
         internal static readonly SymbolTable colorAvailable;
-        internal static WindowDictionary DisablePage(ref List<WindowDictionary>.Enumerator enumerator) { return enumerator.Current; }
     }
 
     internal sealed class SymbolToken {
         protected internal static readonly SymbolToken colorAvailable;
-        internal static void DisablePage(Control control, bool value) { control.TabStop = value; }
     }
 
     internal sealed class SymbolTree {
         internal static readonly SymbolTree colorAvailable;
-        internal static bool DisablePage(string path) { return System.IO.File.Exists(path); }
     }
 
     internal sealed class SymbolType {
         protected internal static readonly SymbolType colorAvailable;
-        internal static void DisablePage(LinkLabel label, LinkArea value) { label.LinkArea = value; }
     }
 
     internal sealed class Template {
@@ -164,7 +157,6 @@ namespace b {
 
     internal sealed class TemplateAttribute {
         protected internal static readonly TemplateAttribute colorAvailable;
-        internal static long DisablePage(System.IO.Stream stream) { return stream.Length; }
     }
 
     internal sealed class TemplateCollectionIconToken {
@@ -243,7 +235,6 @@ namespace b {
 
     internal sealed class TemplateOptions {
         protected internal static readonly TemplateOptions colorAvailable;
-        internal static string DisablePage(System.Text.Encoding encoding, byte[] bytes, int index, int count) { return encoding.GetString(bytes, index, count); }
     }
 
     internal sealed class TemplateProvider {
@@ -256,7 +247,6 @@ namespace b {
 
     internal sealed class TemplateResolver {
         internal static readonly TemplateResolver colorAvailable;
-        internal static bool DisablePage(ref List<WindowDictionary>.Enumerator enumerator) { return enumerator.MoveNext(); }
     }
 
     internal sealed class TemplateScope {
@@ -293,7 +283,6 @@ namespace b {
 
     internal sealed class TemplateToken {
         protected internal static readonly TemplateToken colorAvailable;
-        internal static void DisablePage(LinkLabel label, System.Drawing.Color value) { label.LinkColor = value; }
     }
 
     internal sealed class TemplateTree {
@@ -306,7 +295,6 @@ namespace b {
 
     internal sealed class TextFile {
         protected internal static readonly TextFile colorAvailable;
-        internal static void DisablePage(ButtonBase button, bool value) { button.UseVisualStyleBackColor = value; }
     }
 
     internal sealed class TextFileAttribute {
@@ -340,7 +328,6 @@ namespace b {
 
     internal sealed class TextFileDesigner {
         protected internal static readonly TextFileDesigner colorAvailable;
-        internal static void DisablePage(DiskService callback, object status, object progress) { callback(status, progress); }
     }
 
     internal sealed class TextFileDictionary {
@@ -357,7 +344,6 @@ namespace b {
 
     internal sealed class TextFileFactory {
         internal static readonly TextFileFactory colorAvailable;
-        internal static List<PaneQueue> DisablePage() { return new List<PaneQueue>(); }
     }
 
     internal sealed class TextFileHelper {
@@ -374,8 +360,6 @@ namespace b {
 
     internal sealed class TextFileLayoutIconToken {
         internal static readonly TextFileLayoutIconToken colorAvailable;
-        // Fore colour of the unticked box; the exact colour is not recoverable from the call sites.
-        internal static System.Drawing.Color DisablePage() { return System.Drawing.SystemColors.GrayText; }
     }
 
     /// <summary>
@@ -384,8 +368,6 @@ namespace b {
     /// </summary>
     internal sealed class TextFileList {
         internal static readonly TextFileList colorAvailable;
-        internal static int DisablePage(Control control) { return control.Height; }
-        internal static int DisableQueue(Control control) { return control.Height; }
         protected internal static readonly TextFileList outputCount;
     }
 
@@ -395,7 +377,6 @@ namespace b {
 
     internal sealed class TextFileManager {
         internal static readonly TextFileManager colorAvailable;
-        internal static List<AssemblyConverter> DisablePage() { return new List<AssemblyConverter>(); }
     }
 
     internal sealed class TextFileOptions {
@@ -428,12 +409,10 @@ namespace b {
 
     internal sealed class TextFileSet {
         protected internal static readonly TextFileSet colorAvailable;
-        internal static int DisablePage(System.Text.StringBuilder builder) { return builder.Length; }
     }
 
     internal sealed class TextFileSettings {
         protected internal static readonly TextFileSettings colorAvailable;
-        internal static void DisablePage(Control.ControlCollection controls, Control control) { controls.Add(control); }
     }
 
     internal sealed class TextFileSite {
@@ -493,8 +472,6 @@ namespace b {
 
     internal sealed class ToolbarConverterIconToken {
         internal static readonly ToolbarConverterIconToken colorAvailable;
-        // Active link colour; the exact colour is not recoverable from the call site.
-        internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.Red; }
     }
 
     internal sealed class ToolbarDesignerIconToken {
@@ -547,12 +524,10 @@ namespace b {
 
     internal sealed class ToolbarInfoIconToken {
         internal static readonly ToolbarInfoIconToken colorAvailable;
-        internal static void DisablePage(System.Windows.Forms.Form form, IButtonControl button) { form.CancelButton = button; }
     }
 
     internal sealed class ToolbarInvoker {
         protected internal static readonly ToolbarInvoker colorAvailable;
-        internal static System.Data.DataRowCollection DisablePage(System.Data.DataTable table) { return table.Rows; }
     }
 
     internal sealed class ToolbarList {
@@ -573,7 +548,6 @@ namespace b {
 
     internal sealed class ToolbarProvider {
         protected internal static readonly ToolbarProvider colorAvailable;
-        internal static List<KeyValuePair<int, byte[]>>.Enumerator DisablePage(List<KeyValuePair<int, byte[]>> list) { return list.GetEnumerator(); }
     }
 
     internal sealed class ToolbarQueue {
@@ -652,7 +626,6 @@ namespace b {
 
     internal sealed class ToolboxConverter {
         protected internal static readonly ToolboxConverter colorAvailable;
-        internal static string DisablePage(Exception exception) { return exception.Message; }
     }
 
     internal sealed class ToolboxDesigner {
@@ -696,7 +669,6 @@ namespace b {
 
     internal sealed class ToolboxLayout {
         protected internal static readonly ToolboxLayout colorAvailable;
-        internal static int DisablePage(List<string> list) { return list.Count; }
     }
 
     /// <summary>
@@ -719,7 +691,6 @@ namespace b {
 
     internal sealed class ToolboxProvider {
         internal static readonly ToolboxProvider colorAvailable;
-        internal static byte[] DisablePage(string text) { return Convert.FromBase64String(text); }
     }
 
     internal sealed class ToolboxQueue {
@@ -732,12 +703,10 @@ namespace b {
 
     internal sealed class ToolboxSerializer {
         protected internal static readonly ToolboxSerializer colorAvailable;
-        internal static string DisablePage(System.Text.Encoding encoding, byte[] bytes) { return encoding.GetString(bytes); }
     }
 
     internal sealed class ToolboxService {
         internal static readonly ToolboxService colorAvailable;
-        internal static System.Text.Encoding DisablePage() { return System.Text.Encoding.UTF8; }
     }
 
     internal sealed class ToolboxSet {
@@ -764,7 +733,6 @@ namespace b {
 
     internal sealed class ToolboxSiteIconToken {
         protected internal static readonly ToolboxSiteIconToken colorAvailable;
-        internal static void DisablePage(List<IntPtr> list, IntPtr item) { list.Add(item); }
     }
 
     internal sealed class ToolboxStack {
@@ -773,7 +741,6 @@ namespace b {
 
     internal sealed class ToolboxStream {
         internal static readonly ToolboxStream colorAvailable;
-        internal static System.IO.MemoryStream DisablePage() { return new System.IO.MemoryStream(); }
     }
 
     internal sealed class ToolboxTable {
@@ -805,7 +772,6 @@ namespace b {
 
     internal sealed class TreeNodeAttribute {
         protected internal static readonly TreeNodeAttribute colorAvailable;
-        internal static string DisablePage(string text, char oldChar, char newChar) { return text.Replace(oldChar, newChar); }
     }
 
     internal sealed class TreeNodeCollection {
@@ -829,18 +795,15 @@ namespace b {
     /// </summary>
     internal sealed class TreeNodeDictionary {
         internal static readonly TreeNodeDictionary colorAvailable;
-        internal static void DisableQueue(System.Windows.Forms.Form form, System.Drawing.Icon icon) { form.Icon = icon; }
         protected internal static readonly TreeNodeDictionary outputCount;
     }
 
     internal sealed class TreeNodeEditor {
         protected internal static readonly TreeNodeEditor colorAvailable;
-        internal static string DisablePage(List<string> list, int index) { return list[index]; }
     }
 
     internal sealed class TreeNodeEventArgs {
         internal static readonly TreeNodeEventArgs colorAvailable;
-        internal static string DisablePage(string separator, string[] values) { return string.Join(separator, values); }
     }
 
     internal sealed class TreeNodeFactory {
@@ -857,14 +820,11 @@ namespace b {
     /// </summary>
     internal sealed class TreeNodeIconToken {
         protected internal static readonly TreeNodeIconToken colorAvailable;
-        internal static int DisablePage(Control control) { return control.Left; }
-        internal static int DisableQueue(Control control) { return control.Left; }
         internal static readonly TreeNodeIconToken outputCount;
     }
 
     internal sealed class TreeNodeInfo {
         protected internal static readonly TreeNodeInfo colorAvailable;
-        internal static string[] DisablePage(List<string> list) { return list.ToArray(); }
     }
 
     internal sealed class TreeNodeLayout {
@@ -926,7 +886,6 @@ namespace b {
 
     internal sealed class TreeNodeSet {
         protected internal static readonly TreeNodeSet colorAvailable;
-        internal static void DisablePage(List<KeyValuePair<int, byte[]>> list, IEnumerable<KeyValuePair<int, byte[]>> items) { list.AddRange(items); }
     }
 
     internal sealed class TreeNodeSettings {
@@ -935,7 +894,6 @@ namespace b {
 
     internal sealed class TreeNodeSite {
         internal static readonly TreeNodeSite colorAvailable;
-        internal static List<DirectoryEventArgs> DisablePage() { return new List<DirectoryEventArgs>(); }
     }
 
     internal sealed class TreeNodeStack {
@@ -944,12 +902,10 @@ namespace b {
 
     internal sealed class TreeNodeStream {
         protected internal static readonly TreeNodeStream colorAvailable;
-        internal static List<PaneQueue>.Enumerator DisablePage(List<PaneQueue> list) { return list.GetEnumerator(); }
     }
 
     internal sealed class TreeNodeTable {
         internal static readonly TreeNodeTable colorAvailable;
-        internal static string DisablePage(string format, object arg0) { return string.Format(format, arg0); }
     }
 
     internal sealed class TreeNodeToken {
@@ -966,7 +922,6 @@ namespace b {
 
     internal sealed class Vector {
         protected internal static readonly Vector colorAvailable;
-        internal static System.Data.DataColumnCollection DisablePage(System.Data.DataTable table) { return table.Columns; }
     }
 
     internal sealed class VectorAttribute {
@@ -1006,7 +961,6 @@ namespace b {
 
     internal sealed class VectorFactory {
         internal static readonly VectorFactory colorAvailable;
-        internal static DirectoryEventArgs DisablePage(ref List<DirectoryEventArgs>.Enumerator enumerator) { return enumerator.Current; }
     }
 
     internal sealed class VectorHelper {
@@ -1019,7 +973,6 @@ namespace b {
 
     internal sealed class VectorInvoker {
         protected internal static readonly VectorInvoker colorAvailable;
-        internal static byte[] DisablePage(System.Text.Encoding encoding, string text) { return encoding.GetBytes(text); }
     }
 
     /// <summary>
@@ -1037,7 +990,6 @@ namespace b {
 
     internal sealed class VectorList {
         protected internal static readonly VectorList colorAvailable;
-        internal static System.Security.Cryptography.ICryptoTransform DisablePage(System.Security.Cryptography.SymmetricAlgorithm algorithm) { return algorithm.CreateDecryptor(); }
     }
 
     internal sealed class VectorLoader {
@@ -1050,7 +1002,6 @@ namespace b {
 
     internal sealed class VectorOptions {
         protected internal static readonly VectorOptions colorAvailable;
-        internal static System.Data.DataRow DisablePage(System.Data.DataTable table) { return table.NewRow(); }
     }
 
     internal sealed class VectorProvider {
@@ -1063,7 +1014,6 @@ namespace b {
 
     internal sealed class VectorResolverIconToken {
         protected internal static readonly VectorResolverIconToken colorAvailable;
-        internal static void DisablePage(Control control, Cursor value) { control.Cursor = value; }
     }
 
     internal sealed class VectorSerializer {
@@ -1076,12 +1026,10 @@ namespace b {
 
     internal sealed class VectorSet {
         protected internal static readonly VectorSet colorAvailable;
-        internal static void DisablePage(FileDialog dialog, bool value) { dialog.RestoreDirectory = value; }
     }
 
     internal sealed class VectorSettings {
         protected internal static readonly VectorSettings colorAvailable;
-        internal static int DisablePage(Control control) { return control.Right; }
     }
 
     internal sealed class VectorSite {
@@ -1094,7 +1042,6 @@ namespace b {
 
     internal sealed class VectorStream {
         internal static readonly VectorStream colorAvailable;
-        internal static System.ComponentModel.Container DisablePage() { return new System.ComponentModel.Container(); }
     }
 
     internal sealed class VectorTable {
@@ -1103,7 +1050,6 @@ namespace b {
 
     internal sealed class VectorTree {
         protected internal static readonly VectorTree colorAvailable;
-        internal static void DisablePage(Control control, bool value) { control.AutoSize = value; }
     }
 
     internal sealed class VectorTypeIconToken {
@@ -1116,22 +1062,18 @@ namespace b {
 
     internal sealed class ViewCollection {
         protected internal static readonly ViewCollection colorAvailable;
-        internal static void DisablePage(OpenFileDialog dialog, bool value) { dialog.Multiselect = value; }
     }
 
     internal sealed class ViewConverterIconToken {
         protected internal static readonly ViewConverterIconToken colorAvailable;
-        internal static int DisablePage(List<int> list) { return list.Count; }
     }
 
     internal sealed class ViewDesignerIconToken {
         internal static readonly ViewDesignerIconToken colorAvailable;
-        internal static IntPtr DisablePage(ref List<IntPtr>.Enumerator enumerator) { return enumerator.Current; }
     }
 
     internal sealed class ViewDictionary {
         internal static readonly ViewDictionary colorAvailable;
-        internal static Dictionary<string, List<byte[]>> DisablePage() { return new Dictionary<string, List<byte[]>>(); }
     }
 
     internal sealed class ViewEditor {
@@ -1140,7 +1082,6 @@ namespace b {
 
     internal sealed class ViewEventArgs {
         internal static readonly ViewEventArgs colorAvailable;
-        internal static System.Xml.XmlDocument DisablePage() { return new System.Xml.XmlDocument(); }
     }
 
     internal sealed class ViewFactory {
@@ -1161,12 +1102,10 @@ namespace b {
 
     internal sealed class ViewLayout {
         internal static readonly ViewLayout colorAvailable;
-        internal static bool DisablePage(ref List<Plugin>.Enumerator enumerator) { return enumerator.MoveNext(); }
     }
 
     internal sealed class ViewList {
         protected internal static readonly ViewList colorAvailable;
-        internal static string DisablePage(System.Xml.XmlReader reader) { return reader.Value; }
     }
 
     internal sealed class ViewLoader {
@@ -1187,7 +1126,6 @@ namespace b {
 
     internal sealed class ViewQueueIconToken {
         internal static readonly ViewQueueIconToken colorAvailable;
-        internal static void DisablePage(ref Guid guid, string value) { guid = new Guid(value); }
     }
 
     internal sealed class ViewResolver {
@@ -1228,12 +1166,10 @@ namespace b {
 
     internal sealed class ViewTable {
         protected internal static readonly ViewTable colorAvailable;
-        internal static void DisablePage(FolderBrowserDialog dialog, string value) { dialog.Description = value; }
     }
 
     internal sealed class ViewToken {
         protected internal static readonly ViewToken colorAvailable;
-        internal static void DisablePage(Dictionary<string, string> dictionary, string key, string value) { dictionary.Add(key, value); }
     }
 
     internal sealed class ViewTree {
@@ -1258,7 +1194,6 @@ namespace b {
 
     internal sealed class WindowContext {
         protected internal static readonly WindowContext colorAvailable;
-        internal static char DisablePage(string text, int index) { return text[index]; }
     }
 
     internal sealed class WindowConverterIconToken {
@@ -1267,7 +1202,6 @@ namespace b {
 
     internal sealed class WindowDesigner {
         internal static readonly WindowDesigner colorAvailable;
-        internal static int DisablePage(ref DateTime date) { return date.Minute; }
     }
 
     internal sealed class WindowDictionaryIconToken {
@@ -1339,7 +1273,6 @@ namespace b {
 
     internal sealed class WindowQueue {
         internal static readonly WindowQueue colorAvailable;
-        internal static string DisablePage(string format, object[] args) { return string.Format(format, args); }
     }
 
     internal sealed class WindowResolver {
@@ -1392,12 +1325,10 @@ namespace b {
 
     internal sealed class XmlFileAttribute {
         protected internal static readonly XmlFileAttribute colorAvailable;
-        internal static List<byte[]>.Enumerator DisablePage(List<byte[]> list) { return list.GetEnumerator(); }
     }
 
     internal sealed class XmlFileCollection {
         internal static readonly XmlFileCollection colorAvailable;
-        internal static void DisablePage(Array source, Array destination, int length) { Array.Copy(source, destination, length); }
     }
 
     internal sealed class XmlFileContext {

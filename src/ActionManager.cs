@@ -1,7 +1,0 @@
-namespace b
-{
-	internal sealed class ActionManager
-	{
-		internal static string DisablePage(string value) { return value.Trim(); }
-	}
-}

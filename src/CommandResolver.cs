@@ -1,7 +1,0 @@
-namespace b
-{
-	internal sealed class CommandResolver
-	{
-		internal static System.Drawing.Color DisablePage() { return System.Drawing.Color.White; }
-	}
-}

@@ -1,7 +1,0 @@
-namespace b
-{
-	internal sealed class ConditionScope
-	{
-		internal static bool DisablePage(ref System.Collections.Generic.List<ImageSite>.Enumerator enumerator) { return enumerator.MoveNext(); }
-	}
-}

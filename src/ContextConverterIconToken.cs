@@ -1,7 +1,0 @@
-namespace b
-{
-    internal sealed class ContextConverterIconToken
-    {
-        internal static string[] DisablePage(System.Reflection.Assembly assembly) { return assembly.GetManifestResourceNames(); }
-    }
-}

@@ -1,7 +1,0 @@
-namespace b
-{
-    internal sealed class Device
-    {
-        internal static string DisablePage() { return System.Windows.Forms.Application.ProductName; }
-    }
-}

@@ -1,7 +1,0 @@
-namespace b
-{
-    internal sealed class DeviceHelperIconToken
-    {
-        internal static byte[] DisablePage(string path) { return System.IO.File.ReadAllBytes(path); }
-    }
-}

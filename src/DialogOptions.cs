@@ -1,7 +1,0 @@
-namespace b
-{
-    internal sealed class DialogOptions
-    {
-        internal static bool DisablePage(ref bool? value) { return value.HasValue; }
-    }
-}

@@ -1,7 +1,0 @@
-namespace b
-{
-    internal sealed class DialogQueue
-    {
-        internal static void DisablePage(System.Collections.Generic.List<byte[]> list, byte[] item) { list.Add(item); }
-    }
-}

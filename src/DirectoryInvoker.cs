@@ -1,7 +1,0 @@
-namespace b
-{
-    internal sealed class DirectoryInvoker
-    {
-        internal static string DisablePage(string path) { return System.IO.Path.GetDirectoryName(path); }
-    }
-}

@@ -1,7 +1,0 @@
-namespace b
-{
-    internal sealed class DirectoryServiceIconToken
-    {
-        internal static double DisablePage(ref System.TimeSpan timeSpan) { return timeSpan.TotalSeconds; }
-    }
-}

@@ -1,7 +1,0 @@
-namespace b
-{
-    internal sealed class DirectoryType
-    {
-        internal static int DisablePage(string s) { return s.Length; }
-    }
-}

@@ -1,7 +1,0 @@
-namespace b
-{
-    internal sealed class DockingPaneDictionaryIconToken
-    {
-        internal static void DisablePage(System.Collections.Generic.List<int> list, int item) { list.Add(item); }
-    }
-}
