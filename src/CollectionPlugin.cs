@@ -1087,18 +1087,6 @@ namespace b {
 
     internal sealed class GroupInfo {
         internal static readonly GroupInfo colorAvailable;
-        // base.Dispose(bool) of the form: a non-virtual call, since a virtual one would re-enter the caller's override.
-        internal static void DisablePage(System.Windows.Forms.Form form, bool disposing) { GroupInfo.baseDispose(form, disposing); }
-        private static readonly System.Action<System.Windows.Forms.Form, bool> baseDispose = GroupInfo.BaseDispose();
-        private static System.Action<System.Windows.Forms.Form, bool> BaseDispose() {
-            System.Reflection.Emit.DynamicMethod method = new System.Reflection.Emit.DynamicMethod(string.Empty, null, new[] { typeof(System.Windows.Forms.Form), typeof(bool) }, typeof(GroupInfo), true);
-            System.Reflection.Emit.ILGenerator il = method.GetILGenerator();
-            il.Emit(System.Reflection.Emit.OpCodes.Ldarg_0);
-            il.Emit(System.Reflection.Emit.OpCodes.Ldarg_1);
-            il.Emit(System.Reflection.Emit.OpCodes.Call, typeof(System.Windows.Forms.Form).GetMethod("Dispose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(bool) }, null));
-            il.Emit(System.Reflection.Emit.OpCodes.Ret);
-            return (System.Action<System.Windows.Forms.Form, bool>)method.CreateDelegate(typeof(System.Action<System.Windows.Forms.Form, bool>));
-        }
     }
 
     internal sealed class GroupLayout {

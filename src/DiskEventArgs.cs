@@ -241,7 +241,7 @@ namespace b
 					components.Dispose();
 				}
 			}
-			GroupInfo.DisablePage(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()

@@ -82,7 +82,7 @@ namespace b
 					this.components.Dispose();
 				}
 			}
-			GroupInfo.DisablePage(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()

@@ -101,7 +101,7 @@ namespace b
 					this.components.Dispose();
 				}
 			}
-			GroupInfo.DisablePage(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()
