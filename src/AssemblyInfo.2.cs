@@ -1,9 +1,0 @@
-namespace b
-{
-    public interface AssemblyInfo
-    {
-        int ReducePlugin { get; }
-        int SplitToolbox { get; }
-        bool DeletePciture();
-    }
-}
