@@ -232,7 +232,7 @@ namespace b
 			backup = new ProcessDesigner();
 			// The lambda captures the field backup by ref. The loader may therefore replace the
 			// instance that UpdateCounts later reads.
-			workerThread = new Thread(() => ReferenceInfo.DisablePage(fileName, ref backup, out ReferenceInfo.c, new DiskService(OnLoadProgress)));
+			workerThread = new Thread(() => ReferenceInfo.LoadBackup(fileName, ref backup, out ReferenceInfo.backupEncrypted, new DiskService(OnLoadProgress)));
 			workerThread.IsBackground = true;
 			workerThread.Start();
 			// Each load creates a new timer and leaves the previous timer instance alone. Only the
@@ -299,7 +299,7 @@ namespace b
 			}
 			if (table == ComponentSerializer.DisablePage(232))
 			{
-				return ReferenceInfo.DisablePage(backup[table]);
+				return ReferenceInfo.CountPlugins(backup[table]);
 			}
 			return backup[table].Count;
 		}
@@ -370,13 +370,13 @@ namespace b
 				}
 				// Categories 11 to 15 come from ReferenceInfo and not from backup, so they are
 				// filled only when ReferenceInfo.g is set.
-				if (ReferenceInfo.g != null)
+				if (ReferenceInfo.otherFiles != null)
 				{
-					category11Count.Text = ReferenceInfo.awx(ReferenceInfo.h).ToString();
-					category12Count.Text = ReferenceInfo.awx(ReferenceInfo.i).ToString();
-					category13Count.Text = ReferenceInfo.awx(ReferenceInfo.j).ToString();
-					category14Count.Text = ReferenceInfo.awx(ReferenceInfo.k).ToString();
-					category15Count.Text = ReferenceInfo.awx(ReferenceInfo.g).ToString();
+					category11Count.Text = ReferenceInfo.CountFiles(ReferenceInfo.folder1Files).ToString();
+					category12Count.Text = ReferenceInfo.CountFiles(ReferenceInfo.folder2Files).ToString();
+					category13Count.Text = ReferenceInfo.CountFiles(ReferenceInfo.folder3Files).ToString();
+					category14Count.Text = ReferenceInfo.CountFiles(ReferenceInfo.folder4Files).ToString();
+					category15Count.Text = ReferenceInfo.CountFiles(ReferenceInfo.otherFiles).ToString();
 				}
 			}
 			// This assumes every row is laid out as { panel, link, count }, which is the order
@@ -394,7 +394,7 @@ namespace b
 			UpdateCounts(loaded);
 			SetButtonState(extractButton, loaded);
 			// Clearing the output folder means the next extraction asks for a folder again.
-			ReferenceInfo.outputCount = string.Empty;
+			ReferenceInfo.selectedOutputFolder = string.Empty;
 			outputLink.Text = ComponentSerializer.DisablePage(9728);
 			outputLink.LinkArea = new LinkArea(0, 0);
 			extractProgressBar.Value = 0;
@@ -434,7 +434,7 @@ namespace b
 		{
 			// The same guards as StartExtraction, because the Extract All action bypasses that
 			// method.
-			if (!CanExtract() || !EnsureOutputFolder(ReferenceInfo.containerMap))
+			if (!CanExtract() || !EnsureOutputFolder(ReferenceInfo.backupPath))
 			{
 				return;
 			}
@@ -480,7 +480,7 @@ namespace b
 				{
 					progressTimer.Stop();
 					pendingProgress = 100;
-					if ((backup != null && backup.Count > 0) || (ReferenceInfo.g != null && ReferenceInfo.g.Count > 0))
+					if ((backup != null && backup.Count > 0) || (ReferenceInfo.otherFiles != null && ReferenceInfo.otherFiles.Count > 0))
 					{
 						ResetView(true);
 					}
@@ -573,7 +573,7 @@ namespace b
 		{
 			// Extraction is possible only when no worker is alive and at least one of the two
 			// sources holds records.
-			if ((workerThread != null && workerThread.IsAlive) || ((backup == null || backup.Count == 0) && (ReferenceInfo.g == null || ReferenceInfo.g.Count == 0)))
+			if ((workerThread != null && workerThread.IsAlive) || ((backup == null || backup.Count == 0) && (ReferenceInfo.otherFiles == null || ReferenceInfo.otherFiles.Count == 0)))
 			{
 				return false;
 			}
@@ -584,14 +584,14 @@ namespace b
 		{
 			// A remembered folder that has since been deleted is forgotten, so the user is asked
 			// for a folder again.
-			if (ReferenceInfo.outputCount != string.Empty)
+			if (ReferenceInfo.selectedOutputFolder != string.Empty)
 			{
-				if (!Directory.Exists(ReferenceInfo.outputCount))
+				if (!Directory.Exists(ReferenceInfo.selectedOutputFolder))
 				{
-					ReferenceInfo.outputCount = string.Empty;
+					ReferenceInfo.selectedOutputFolder = string.Empty;
 				}
 			}
-			if (ReferenceInfo.outputCount != string.Empty)
+			if (ReferenceInfo.selectedOutputFolder != string.Empty)
 			{
 				return true;
 			}
@@ -610,7 +610,7 @@ namespace b
 					Directory.CreateDirectory(folder);
 				}
 			}
-			ReferenceInfo.outputCount = folder;
+			ReferenceInfo.selectedOutputFolder = folder;
 			// When the user answers Yes here, the extraction is cancelled, even though the folder
 			// has already been stored.
 			if (TemplateCollection.bgb() <= 1 && TemplateCollection.DisablePage(ComponentSerializer.DisablePage(9996), PartitionDesigner.colorAvailable, ComponentSerializer.DisablePage(10021), ComponentSerializer.DisablePage(10040), 0) == DialogResult.Yes)
@@ -622,14 +622,14 @@ namespace b
 
 		private void StartExtraction(string fileName, Thread thread)
 		{
-			if (!CanExtract() || !EnsureOutputFolder(ReferenceInfo.containerMap))
+			if (!CanExtract() || !EnsureOutputFolder(ReferenceInfo.backupPath))
 			{
 				return;
 			}
 			workerThread = thread;
 			// Exports for a single category go into a subfolder of the output folder. Its name is
 			// the category name, and the finishing tick opens it if it exists.
-			ReferenceInfo.colorAvailable = Path.Combine(ReferenceInfo.outputCount, fileName);
+			ReferenceInfo.lastExportFolder = Path.Combine(ReferenceInfo.selectedOutputFolder, fileName);
 			thread.IsBackground = true;
 			thread.Start();
 			// Any earlier timer still running is stopped first, so that two ticks never drive the
@@ -682,11 +682,11 @@ namespace b
 			// reported value was.
 			progressTimer.Stop();
 			extractProgressBar.Value = extractProgressBar.Maximum;
-			outputLink.Text = string.Concat(ComponentSerializer.DisablePage(9920), Path.GetFullPath(ReferenceInfo.outputCount));
+			outputLink.Text = string.Concat(ComponentSerializer.DisablePage(9920), Path.GetFullPath(ReferenceInfo.selectedOutputFolder));
 			outputLink.LinkArea = new LinkArea(15, -1);
-			if (Directory.Exists(ReferenceInfo.colorAvailable))
+			if (Directory.Exists(ReferenceInfo.lastExportFolder))
 			{
-				Process.Start(ReferenceInfo.colorAvailable);
+				Process.Start(ReferenceInfo.lastExportFolder);
 			}
 		}
 
@@ -738,7 +738,7 @@ namespace b
 		{
 			// Category 5 also needs a non-zero count from its own counting helper, not just the
 			// presence of the table.
-			if (backup == null || !backup.ContainsKey(ComponentSerializer.DisablePage(232)) || ReferenceInfo.DisablePage(backup[ComponentSerializer.DisablePage(232)]) == 0)
+			if (backup == null || !backup.ContainsKey(ComponentSerializer.DisablePage(232)) || ReferenceInfo.CountPlugins(backup[ComponentSerializer.DisablePage(232)]) == 0)
 			{
 				return;
 			}
@@ -804,7 +804,7 @@ namespace b
 		private void OnCategory11LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			// Categories 11 to 15 check their ReferenceInfo counts and do not look at backup.
-			if (ReferenceInfo.awx(ReferenceInfo.h) == 0)
+			if (ReferenceInfo.CountFiles(ReferenceInfo.folder1Files) == 0)
 			{
 				return;
 			}
@@ -815,7 +815,7 @@ namespace b
 
 		private void OnCategory12LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (ReferenceInfo.awx(ReferenceInfo.i) == 0)
+			if (ReferenceInfo.CountFiles(ReferenceInfo.folder2Files) == 0)
 			{
 				return;
 			}
@@ -826,7 +826,7 @@ namespace b
 
 		private void OnCategory13LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (ReferenceInfo.awx(ReferenceInfo.j) == 0)
+			if (ReferenceInfo.CountFiles(ReferenceInfo.folder3Files) == 0)
 			{
 				return;
 			}
@@ -837,7 +837,7 @@ namespace b
 
 		private void OnCategory14LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (ReferenceInfo.awx(ReferenceInfo.k) == 0)
+			if (ReferenceInfo.CountFiles(ReferenceInfo.folder4Files) == 0)
 			{
 				return;
 			}
@@ -848,7 +848,7 @@ namespace b
 
 		private void OnCategory15LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (ReferenceInfo.awx(ReferenceInfo.g) == 0)
+			if (ReferenceInfo.CountFiles(ReferenceInfo.otherFiles) == 0)
 			{
 				return;
 			}
@@ -861,9 +861,9 @@ namespace b
 		{
 			// When the folder is gone, the link text is reset and made unclickable, and nothing is
 			// opened.
-			if (ReferenceInfo.outputCount != null && ReferenceInfo.outputCount != string.Empty && Directory.Exists(ReferenceInfo.outputCount))
+			if (ReferenceInfo.selectedOutputFolder != null && ReferenceInfo.selectedOutputFolder != string.Empty && Directory.Exists(ReferenceInfo.selectedOutputFolder))
 			{
-				Process.Start(ReferenceInfo.outputCount);
+				Process.Start(ReferenceInfo.selectedOutputFolder);
 			}
 			else
 			{
@@ -1780,82 +1780,82 @@ namespace b
 
 		private void ExtractAll()
 		{
-			ReferenceInfo.DisablePage(backup, ReferenceInfo.outputCount, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportAll(backup, ReferenceInfo.selectedOutputFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory1()
 		{
-			ReferenceInfo.IncreaseView(backup[ComponentSerializer.DisablePage(423)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportContacts(backup[ComponentSerializer.DisablePage(423)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory2()
 		{
-			ReferenceInfo.ViewDatabase(backup[ComponentSerializer.DisablePage(496)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportCallLogs(backup[ComponentSerializer.DisablePage(496)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory3()
 		{
-			ReferenceInfo.ShowEditor(backup[ComponentSerializer.DisablePage(460)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportSmsMessages(backup[ComponentSerializer.DisablePage(460)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory4()
 		{
-			ReferenceInfo.FindClient(backup[ComponentSerializer.DisablePage(207)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportDeviceInvokers(backup[ComponentSerializer.DisablePage(207)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory5()
 		{
-			ReferenceInfo.DisablePage(backup[ComponentSerializer.DisablePage(232)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportPlugins(backup[ComponentSerializer.DisablePage(232)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory6()
 		{
-			ReferenceInfo.PublishImage(backup[ComponentSerializer.DisablePage(267)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportEmails(backup[ComponentSerializer.DisablePage(267)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory7()
 		{
-			ReferenceInfo.UnregisterDeployment(backup[ComponentSerializer.DisablePage(369)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportCalendar(backup[ComponentSerializer.DisablePage(369)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory8()
 		{
-			ReferenceInfo.UnregisterCommand(backup[ComponentSerializer.DisablePage(527)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportTasks(backup[ComponentSerializer.DisablePage(527)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory9()
 		{
-			ReferenceInfo.ExtractTreeNode(backup[ComponentSerializer.DisablePage(485)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportAssemblyConverters(backup[ComponentSerializer.DisablePage(485)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory10()
 		{
-			ReferenceInfo.DisableQueue(backup[ComponentSerializer.DisablePage(172)], ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportWindowDictionaries(backup[ComponentSerializer.DisablePage(172)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory11()
 		{
-			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.h, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.folder1Files, ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory12()
 		{
-			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.i, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.folder2Files, ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory13()
 		{
-			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.j, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.folder3Files, ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory14()
 		{
-			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.k, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.folder4Files, ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory15()
 		{
-			ReferenceInfo.DisablePage(backup, ReferenceInfo.containerMap, ReferenceInfo.g, ReferenceInfo.colorAvailable, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.otherFiles, ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
 		}
 	}
 }

@@ -47,7 +47,7 @@ namespace b
 				{
 					return false;
 				}
-				ReferenceInfo.sessionMap = password.Text;
+				ReferenceInfo.backupPassword = password.Text;
 				return true;
 			}
 		}

@@ -13,23 +13,23 @@ namespace b
 	using System.Xml;
 	internal sealed class ReferenceInfo
 	{
-		public static string colorAvailable = string.Empty;
-		public static string outputCount = string.Empty;
-		public static bool c = false;
-		public static int d = 0;
-		private static string parentColor = ComponentSerializer.DisablePage(5653);
+		public static string lastExportFolder = string.Empty;
+		public static string selectedOutputFolder = string.Empty;
+		public static bool backupEncrypted = false;
+		public static int totalExportSteps = 0;
+		private static string gsmAlphabet = ComponentSerializer.DisablePage(5653);
 		private static Dictionary<char, char> escapeMap;
-		public static string sessionMap;
-		public static string containerMap;
-		public static List<string> g;
-		public static List<string> h;
-		public static List<string> i;
-		public static List<string> j;
-		public static List<string> k;
-		public static string lastHandler;
-		public static string optionsCount;
-		public static string versionInitialized;
-		public static string lockHeader;
+		public static string backupPassword;
+		public static string backupPath;
+		public static List<string> otherFiles;
+		public static List<string> folder1Files;
+		public static List<string> folder2Files;
+		public static List<string> folder3Files;
+		public static List<string> folder4Files;
+		public static string folder1Path;
+		public static string folder2Path;
+		public static string folder3Path;
+		public static string folder4Path;
 		private static byte[] readBuffer = new byte[67108864];
 		private static Dictionary<string, int> databaseKindMap = null;
 		private static Dictionary<string, int> messageFieldMap = null;
@@ -49,14 +49,14 @@ namespace b
 			map.Add('=', '~');
 			ReferenceInfo.escapeMap = map;
 		}
-		private static void DisablePage(object sender, object args)
+		private static void IgnoreLoadStatus(object sender, object args)
 		{
 		}
-		private static string DisablePage()
+		private static string GetDefaultEncodingName()
 		{
 			return ComponentSerializer.DisablePage(1);
 		}
-		private static string DisablePage(byte[] data)
+		private static string DecodePrefixedText(byte[] data)
 		{
 			if (data.Length == 0)
 			{
@@ -69,7 +69,7 @@ namespace b
 			}
 			return new UnicodeEncoding(true, false).GetString(data, 1, data.Length - 1);
 		}
-		private static string DisablePage(byte[] data, int offset = 0, string encodingName = "utf-8")
+		private static string DecodeText(byte[] data, int offset = 0, string encodingName = "utf-8")
 		{
 			if (data.Length < offset + 1)
 			{
@@ -96,9 +96,9 @@ namespace b
 			{
 				return new string[0];
 			}
-			return ReferenceInfo.DisablePage(data, offset, encodingName).Split(new char[1]);
+			return ReferenceInfo.DecodeText(data, offset, encodingName).Split(new char[1]);
 		}
-		private static string DisableQueue(byte[] data)
+		private static string FormatCalendarAddress(byte[] data)
 		{
 			string[] parts = ReferenceInfo.SplitNullTerminated(data, 0, ComponentSerializer.DisablePage(22));
 			if (parts.Length == 0)
@@ -111,7 +111,7 @@ namespace b
 			}
 			return parts[0];
 		}
-		private static string UnregisterDeployment(byte[] data)
+		private static string FormatMailAddress(byte[] data)
 		{
 			string[] parts = ReferenceInfo.SplitNullTerminated(data, 8, ComponentSerializer.DisablePage(22));
 			if (parts.Length == 0)
@@ -127,7 +127,7 @@ namespace b
 			}
 			return parts.Length > 1 ? parts[1] : parts[0];
 		}
-		private static string ViewDatabase(byte[] data)
+		private static string GetDisplayName(byte[] data)
 		{
 			string[] parts = ReferenceInfo.SplitNullTerminated(data, 8, ComponentSerializer.DisablePage(22));
 			if (parts.Length == 0)
@@ -144,7 +144,7 @@ namespace b
 			}
 			return string.Empty;
 		}
-		private static DateTime DisablePage(byte[] data, int offset = 0)
+		private static DateTime DecodePackedDate(byte[] data, int offset = 0)
 		{
 			if (offset + 4 > data.Length)
 			{
@@ -167,7 +167,7 @@ namespace b
 				return DateTime.MinValue;
 			}
 		}
-		private static string DisablePage(ulong milliseconds, bool full = true)
+		private static string FormatUnixMilliseconds(ulong milliseconds, bool full = true)
 		{
 			uint minutes = (uint)(milliseconds / 1000uL / 60uL);
 			DateTime epoch = default(DateTime);
@@ -181,7 +181,7 @@ namespace b
 			}
 			return result;
 		}
-		public static string DisablePage(int days)
+		public static string FormatMinutesFrom1900(int days)
 		{
 			if (days < 0)
 			{
@@ -212,7 +212,7 @@ namespace b
 			}
 			return list;
 		}
-		private static string DisablePage(byte[] data, out AssemblyContext recurrence, out int interval, out string endDate)
+		private static string DescribeRecurrence(byte[] data, out AssemblyContext recurrence, out int interval, out string endDate)
 		{
 			ushort step = ConnectionType.DisablePage(data, 2, true);
 			interval = step;
@@ -222,7 +222,7 @@ namespace b
 				text = string.Concat(text, string.Format(ComponentSerializer.DisablePage(84), step));
 			}
 			byte kind = data[0];
-			recurrence = ReferenceInfo.DisablePage(kind);
+			recurrence = ReferenceInfo.ToRecurrenceKind(kind);
 			switch (recurrence)
 			{
 			case AssemblyContext.outputCount:
@@ -247,13 +247,13 @@ namespace b
 			endDate = string.Empty;
 			if (endDay != -1)
 			{
-				endDate = ReferenceInfo.DisablePage(endDay);
+				endDate = ReferenceInfo.FormatMinutesFrom1900(endDay);
 				endText = string.Format(ComponentSerializer.DisablePage(136), endDate);
 				text = string.Concat(text, endText);
 			}
 			return text;
 		}
-		public static AssemblyContext DisablePage(byte value)
+		public static AssemblyContext ToRecurrenceKind(byte value)
 		{
 			switch (value)
 			{
@@ -269,15 +269,15 @@ namespace b
 				return AssemblyContext.colorAvailable;
 			}
 		}
-		public static void DisablePage(ProcessDesigner databases, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportAll(ProcessDesigner databases, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			ReferenceInfo.d = databases.Count;
-			ReferenceInfo.d += 5;
+			ReferenceInfo.totalExportSteps = databases.Count;
+			ReferenceInfo.totalExportSteps += 5;
 			ReferenceInfo.IconToken iconToken = new ReferenceInfo.IconToken();
-			iconToken.colorAvailable = progress;
-			iconToken.ac = state;
-			iconToken.ad = ReferenceInfo.d;
-			iconToken.outputCount = 0;
+			iconToken.callback = progress;
+			iconToken.callbackState = state;
+			iconToken.stepCount = ReferenceInfo.totalExportSteps;
+			iconToken.stepsDone = 0;
 			Dictionary<string, ConnectionLoader>.KeyCollection.Enumerator names = databases.Keys.GetEnumerator();
 			try
 			{
@@ -317,110 +317,110 @@ namespace b
 							case 0:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.DisableQueue(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(538)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.ExportWindowDictionaries(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(538)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
-								iconToken.outputCount++;
+								iconToken.stepsDone++;
 								continue;
 							case 1:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.FindClient(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.ExportDeviceInvokers(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
-								iconToken.outputCount++;
+								iconToken.stepsDone++;
 								continue;
 							case 2:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.DisablePage(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.ExportPlugins(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
-								iconToken.outputCount++;
+								iconToken.stepsDone++;
 								continue;
 							case 3:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.PublishImage(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(557)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.ExportEmails(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(557)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
-								iconToken.outputCount++;
+								iconToken.stepsDone++;
 								continue;
 							case 4:
-								iconToken.outputCount++;
+								iconToken.stepsDone++;
 								continue;
 							case 5:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.UnregisterDeployment(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(352)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.ExportCalendar(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(352)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
-								iconToken.outputCount++;
+								iconToken.stepsDone++;
 								continue;
 							case 6:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.IncreaseView(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(570)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.ExportContacts(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(570)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
-								iconToken.outputCount++;
+								iconToken.stepsDone++;
 								continue;
 							case 7:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.ShowEditor(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.ExportSmsMessages(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
-								iconToken.outputCount++;
+								iconToken.stepsDone++;
 								continue;
 							case 8:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.ExtractTreeNode(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.ExportAssemblyConverters(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
-								iconToken.outputCount++;
+								iconToken.stepsDone++;
 								continue;
 							case 9:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.ViewDatabase(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(587)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.ExportCallLogs(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(587)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
-								iconToken.outputCount++;
+								iconToken.stepsDone++;
 								continue;
 							case 10:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.UnregisterCommand(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+									ReferenceInfo.ExportTasks(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
-								iconToken.outputCount++;
+								iconToken.stepsDone++;
 								continue;
 							}
 						}
 					}
 					if (database.Count > 0)
 					{
-						ReferenceInfo.ProcessServer(database, otherFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
+						ReferenceInfo.ExportRawDatabase(database, otherFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
 					}
-					iconToken.outputCount++;
+					iconToken.stepsDone++;
 				}
 			}
 			finally
 			{
 				names.Dispose();
 			}
-			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.h, Path.Combine(outputFolder, ComponentSerializer.DisablePage(598)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
-			iconToken.outputCount++;
-			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.i, Path.Combine(outputFolder, ComponentSerializer.DisablePage(611)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
-			iconToken.outputCount++;
-			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.j, Path.Combine(outputFolder, ComponentSerializer.DisablePage(624)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
-			iconToken.outputCount++;
-			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.k, Path.Combine(outputFolder, ComponentSerializer.DisablePage(643)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
-			iconToken.outputCount++;
-			ReferenceInfo.DisablePage(databases, ReferenceInfo.containerMap, ReferenceInfo.g, Path.Combine(outputFolder, ComponentSerializer.DisablePage(658)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.DisablePage), iconToken);
-			iconToken.outputCount++;
-			ReferenceInfo.colorAvailable = outputFolder;
+			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.folder1Files, Path.Combine(outputFolder, ComponentSerializer.DisablePage(598)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+			iconToken.stepsDone++;
+			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.folder2Files, Path.Combine(outputFolder, ComponentSerializer.DisablePage(611)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+			iconToken.stepsDone++;
+			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.folder3Files, Path.Combine(outputFolder, ComponentSerializer.DisablePage(624)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+			iconToken.stepsDone++;
+			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.folder4Files, Path.Combine(outputFolder, ComponentSerializer.DisablePage(643)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+			iconToken.stepsDone++;
+			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.otherFiles, Path.Combine(outputFolder, ComponentSerializer.DisablePage(658)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+			iconToken.stepsDone++;
+			ReferenceInfo.lastExportFolder = outputFolder;
 		}
-		public static bool DisablePage(object state, float percent, string text = "")
+		public static bool ReportOverallProgress(object state, float percent, string text = "")
 		{
 			ReferenceInfo.IconToken iconToken = (ReferenceInfo.IconToken)state;
-			float total = iconToken.outputCount * 100f / iconToken.ad;
-			total += percent / iconToken.ad;
-			return iconToken.colorAvailable.Invoke(iconToken.ac, total, text);
+			float total = iconToken.stepsDone * 100f / iconToken.stepCount;
+			total += percent / iconToken.stepCount;
+			return iconToken.callback.Invoke(iconToken.callbackState, total, text);
 		}
-		public static DataTable DisablePage(List<Plugin> items)
+		public static DataTable ToDataTable(List<Plugin> items)
 		{
 			DataTable dataTable = new DataTable();
 			foreach (string column in Plugin.DisablePage())
@@ -448,7 +448,7 @@ namespace b
 			}
 			return dataTable;
 		}
-		private static int DisablePage(Dictionary<string, List<byte[]>> record)
+		private static int CountPluginModules(Dictionary<string, List<byte[]>> record)
 		{
 			if (record.ContainsKey(ComponentSerializer.DisablePage(673)))
 			{
@@ -462,7 +462,7 @@ namespace b
 			}
 			return 0;
 		}
-		private static int DisableQueue(Dictionary<string, List<byte[]>> record)
+		private static int CountPluginEntries(Dictionary<string, List<byte[]>> record)
 		{
 			if (record.ContainsKey(ComponentSerializer.DisablePage(724)))
 			{
@@ -473,30 +473,30 @@ namespace b
 			}
 			return 0;
 		}
-		public static int DisablePage(ConnectionLoader database)
+		public static int CountPlugins(ConnectionLoader database)
 		{
 			Dictionary<string, List<byte[]>> record = database[0];
-			int count = ReferenceInfo.DisableQueue(record);
+			int count = ReferenceInfo.CountPluginEntries(record);
 			if (count == 0)
 			{
-				count = ReferenceInfo.DisablePage(record);
+				count = ReferenceInfo.CountPluginModules(record);
 			}
 			return count;
 		}
-		public static List<Plugin> DisablePage(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<Plugin> ReadPlugins(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			List<Plugin> list = new List<Plugin>();
 			Dictionary<string, List<byte[]>> record = database[0];
-			int moduleCount = ReferenceInfo.DisablePage(record);
+			int moduleCount = ReferenceInfo.CountPluginModules(record);
 			Dictionary<uint, string> names = new Dictionary<uint, string>();
 			Dictionary<uint, string> versions = new Dictionary<uint, string>();
 			for (int index = 0; index < moduleCount; index++)
 			{
 				uint id = ConnectionType.axh(record[ComponentSerializer.DisablePage(673)][index], 0, true);
-				names[id] = ReferenceInfo.DisablePage(record[ComponentSerializer.DisablePage(707)][index], 0, ComponentSerializer.DisablePage(22));
-				versions[id] = ReferenceInfo.DisablePage(record[ComponentSerializer.DisablePage(690)][index], 0, ComponentSerializer.DisablePage(22));
+				names[id] = ReferenceInfo.DecodeText(record[ComponentSerializer.DisablePage(707)][index], 0, ComponentSerializer.DisablePage(22));
+				versions[id] = ReferenceInfo.DecodeText(record[ComponentSerializer.DisablePage(690)][index], 0, ComponentSerializer.DisablePage(22));
 			}
-			int entryCount = ReferenceInfo.DisableQueue(record);
+			int entryCount = ReferenceInfo.CountPluginEntries(record);
 			int added = 0;
 			for (int index = 0; index < entryCount; index++)
 			{
@@ -506,11 +506,11 @@ namespace b
 				}
 				Plugin plugin = new Plugin();
 				byte[] data = record[ComponentSerializer.DisablePage(724)][index];
-				plugin.sessionMap = ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22));
+				plugin.sessionMap = ReferenceInfo.DecodeText(data, 0, ComponentSerializer.DisablePage(22));
 				uint key = ConnectionType.axh(record[ComponentSerializer.DisablePage(739)][index], 0, true);
 				plugin.colorAvailable = !names.ContainsKey(key) ? string.Format(ComponentSerializer.DisablePage(756), key) : names[key];
 				plugin.outputCount = !versions.ContainsKey(key) ? string.Format(ComponentSerializer.DisablePage(756), key) : versions[key];
-				plugin.parentColor = ReferenceInfo.DisablePage(ConnectionType.axi(record[ComponentSerializer.DisablePage(783)][index], 0, true), true);
+				plugin.parentColor = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.axi(record[ComponentSerializer.DisablePage(783)][index], 0, true), true);
 				plugin.af = ConnectionType.axh(record[ComponentSerializer.DisablePage(798)][index], 0, true) == 2u;
 				added++;
 				list.Add(plugin);
@@ -547,10 +547,10 @@ namespace b
 			}
 			return list;
 		}
-		public static void DisablePage(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportPlugins(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(813));
-			List<Plugin> list = ReferenceInfo.DisablePage(database, progress, state);
+			List<Plugin> list = ReferenceInfo.ReadPlugins(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
 				Directory.CreateDirectory(outputFolder);
@@ -579,7 +579,7 @@ namespace b
 			lines.Sort();
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(876)), DeploymentTable.DisablePage(Plugin.DisablePage(), lines.ToArray()), Encoding.Unicode);
 		}
-		public static List<WindowDictionary> awp(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<WindowDictionary> ReadWindowDictionaries(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			List<WindowDictionary> list = new List<WindowDictionary>();
 			int count = 0;
@@ -611,7 +611,7 @@ namespace b
 								if (data.Length > 12 && data[8] == 0)
 								{
 									byte length = data[9];
-									string text = ReferenceInfo.DisablePage(data, 10, ReferenceInfo.DisablePage());
+									string text = ReferenceInfo.DecodeText(data, 10, ReferenceInfo.GetDefaultEncodingName());
 									if (text.Length > length)
 									{
 										text = text.Substring(0, length);
@@ -624,7 +624,7 @@ namespace b
 								if (data.Length > 4 && data[0] == 0)
 								{
 									byte length2 = data[1];
-									string text2 = ReferenceInfo.DisablePage(data, 2, ReferenceInfo.DisablePage());
+									string text2 = ReferenceInfo.DecodeText(data, 2, ReferenceInfo.GetDefaultEncodingName());
 									if (text2.Length > length2)
 									{
 										text2 = text2.Substring(0, length2);
@@ -652,10 +652,10 @@ namespace b
 			}
 			return list;
 		}
-		public static void DisableQueue(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportWindowDictionaries(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(941));
-			List<WindowDictionary> list = ReferenceInfo.awp(database, progress, state);
+			List<WindowDictionary> list = ReferenceInfo.ReadWindowDictionaries(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
 				Directory.CreateDirectory(outputFolder);
@@ -684,7 +684,7 @@ namespace b
 			lines.Sort();
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(988)), DeploymentTable.DisablePage(WindowDictionary.DisablePage(), lines.ToArray()), Encoding.Unicode);
 		}
-		public static DataTable DisablePage(List<PaneQueue> items)
+		public static DataTable ToDataTable(List<PaneQueue> items)
 		{
 			DataTable dataTable = new DataTable();
 			foreach (string column in PaneQueue.UnregisterDeployment())
@@ -712,7 +712,7 @@ namespace b
 			}
 			return dataTable;
 		}
-		public static List<PaneQueue> awq(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<PaneQueue> ReadCalendarEntries(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			List<PaneQueue> list = new List<PaneQueue>();
 			int count = 0;
@@ -778,8 +778,8 @@ namespace b
 									KeyValuePair<int, byte[]> field = fieldEnumerator.Current;
 									int type = field.Key;
 									byte[] data = field.Value;
-									string text = ReferenceInfo.DisablePage(data, 0, ReferenceInfo.DisablePage());
-									string wideText = ReferenceInfo.DisablePage(data, 1, ComponentSerializer.DisablePage(1030));
+									string text = ReferenceInfo.DecodeText(data, 0, ReferenceInfo.GetDefaultEncodingName());
+									string wideText = ReferenceInfo.DecodeText(data, 1, ComponentSerializer.DisablePage(1030));
 									switch (type)
 									{
 									case 2:
@@ -803,18 +803,18 @@ namespace b
 										}
 										else
 										{
-											item.optionsCount = ReferenceInfo.DisablePage(ConnectionType.axg(data, 0, true));
+											item.optionsCount = ReferenceInfo.FormatMinutesFrom1900(ConnectionType.axg(data, 0, true));
 										}
 										break;
 									}
 									case 6:
 										item.ah = ConnectionType.axg(data, 0, true);
-										item.parentColor = ReferenceInfo.DisablePage(item.ah);
+										item.parentColor = ReferenceInfo.FormatMinutesFrom1900(item.ah);
 										break;
 									case 7:
 									{
 										int end = ConnectionType.axg(data, 0, true);
-										item.sessionMap = ReferenceInfo.DisablePage(end);
+										item.sessionMap = ReferenceInfo.FormatMinutesFrom1900(end);
 										if (item.ah > 0)
 										{
 											item.containerMap = StreamStack.DisablePage(end - item.ah);
@@ -826,31 +826,31 @@ namespace b
 										{
 											item.rootData = string.Concat(item.rootData, ComponentSerializer.DisablePage(1041));
 										}
-										item.rootData = string.Concat(item.rootData, ReferenceInfo.DisableQueue(data));
+										item.rootData = string.Concat(item.rootData, ReferenceInfo.FormatCalendarAddress(data));
 										break;
 									case 12:
-										item.versionInitialized = ReferenceInfo.DisablePage(data, out item.ai, out item.aj, out item.optionsInitialized);
+										item.versionInitialized = ReferenceInfo.DescribeRecurrence(data, out item.ai, out item.aj, out item.optionsInitialized);
 										break;
 									case 20:
 										if (item.wrapperInstance.Length > 0)
 										{
 											item.wrapperInstance = string.Concat(item.wrapperInstance, ComponentSerializer.DisablePage(1041));
 										}
-										item.wrapperInstance = string.Concat(item.wrapperInstance, ReferenceInfo.DisableQueue(data));
+										item.wrapperInstance = string.Concat(item.wrapperInstance, ReferenceInfo.FormatCalendarAddress(data));
 										break;
 									case 21:
 										if (item.filterMap.Length > 0)
 										{
 											item.filterMap = string.Concat(item.filterMap, ComponentSerializer.DisablePage(1041));
 										}
-										item.filterMap = string.Concat(item.filterMap, ReferenceInfo.DisableQueue(data));
+										item.filterMap = string.Concat(item.filterMap, ReferenceInfo.FormatCalendarAddress(data));
 										break;
 									case 22:
 										if (item.versionInstance.Length > 0)
 										{
 											item.versionInstance = string.Concat(item.versionInstance, ComponentSerializer.DisablePage(1041));
 										}
-										item.versionInstance = string.Concat(item.versionInstance, ReferenceInfo.DisableQueue(data));
+										item.versionInstance = string.Concat(item.versionInstance, ReferenceInfo.FormatCalendarAddress(data));
 										break;
 									case 28:
 										switch (data[0])
@@ -906,10 +906,10 @@ namespace b
 			}
 			return list;
 		}
-		public static void UnregisterDeployment(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportCalendar(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(1122));
-			List<PaneQueue> list = ReferenceInfo.awq(database, progress, state);
+			List<PaneQueue> list = ReferenceInfo.ReadCalendarEntries(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
 				Directory.CreateDirectory(outputFolder);
@@ -941,7 +941,7 @@ namespace b
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1167)), DeploymentTable.DisablePage(PaneQueue.DisablePage(), lines.ToArray()), Encoding.Unicode);
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1192)), DeploymentTable.DisablePage(entries), new UTF8Encoding(false));
 		}
-		public static List<ImageSite> awr(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<ImageSite> ReadCallLogs(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			List<ImageSite> list = new List<ImageSite>();
 			int count = 0;
@@ -974,11 +974,11 @@ namespace b
 							}
 							else if (key == ComponentSerializer.DisablePage(1230))
 							{
-								item.colorAvailable = ReferenceInfo.DisablePage(ConnectionType.axi(data, 0, true), true);
+								item.colorAvailable = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.axi(data, 0, true), true);
 							}
 							else if (key == ComponentSerializer.DisablePage(1243))
 							{
-								item.outputCount = ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22));
+								item.outputCount = ReferenceInfo.DecodeText(data, 0, ComponentSerializer.DisablePage(22));
 							}
 							else if (key == ComponentSerializer.DisablePage(1258))
 							{
@@ -1006,7 +1006,7 @@ namespace b
 										{
 											item.parentColor = string.Concat(item.parentColor, ComponentSerializer.DisablePage(1318));
 										}
-										item.parentColor = string.Concat(item.parentColor, ReferenceInfo.DisablePage(value, 0, ComponentSerializer.DisablePage(22)));
+										item.parentColor = string.Concat(item.parentColor, ReferenceInfo.DecodeText(value, 0, ComponentSerializer.DisablePage(22)));
 									}
 								}
 								finally
@@ -1034,10 +1034,10 @@ namespace b
 			}
 			return list;
 		}
-		public static void ViewDatabase(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportCallLogs(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(1321));
-			List<ImageSite> list = ReferenceInfo.awr(database, progress, state);
+			List<ImageSite> list = ReferenceInfo.ReadCallLogs(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
 				Directory.CreateDirectory(outputFolder);
@@ -1066,10 +1066,10 @@ namespace b
 			lines.Sort();
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1360)), DeploymentTable.DisablePage(ImageSite.DisablePage(), lines.ToArray()), Encoding.Unicode);
 		}
-		public static DataTable DisablePage(List<ReferenceInfo.FormOptions> items)
+		public static DataTable ToDataTable(List<ReferenceInfo.FormOptions> items)
 		{
 			DataTable dataTable = new DataTable();
-			foreach (string column in ReferenceInfo.FormOptions.axa())
+			foreach (string column in ReferenceInfo.FormOptions.GetTableHeaders())
 			{
 				dataTable.Columns.Add(new DataColumn(column));
 			}
@@ -1079,7 +1079,7 @@ namespace b
 				while (enumerator.MoveNext())
 				{
 					ReferenceInfo.FormOptions item = enumerator.Current;
-					string[] values = item.ViewDatabase();
+					string[] values = item.GetTableValues();
 					DataRow dataRow = dataTable.NewRow();
 					for (int index = 0; index < values.Length; index++)
 					{
@@ -1094,7 +1094,7 @@ namespace b
 			}
 			return dataTable;
 		}
-		public static List<ReferenceInfo.FormOptions> aws(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<ReferenceInfo.FormOptions> ReadContacts(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			List<ReferenceInfo.FormOptions> list = new List<FormOptions>();
 			int count = 0;
@@ -1144,15 +1144,15 @@ namespace b
 									KeyValuePair<int, byte[]> field = fieldEnumerator.Current;
 									int type = field.Key;
 									byte[] data = field.Value;
-									string text = ReferenceInfo.DisablePage(data, 0, ReferenceInfo.DisablePage());
-									string prefixed = ReferenceInfo.DisablePage(data);
+									string text = ReferenceInfo.DecodeText(data, 0, ReferenceInfo.GetDefaultEncodingName());
+									string prefixed = ReferenceInfo.DecodePrefixedText(data);
 									switch (type)
 									{
 									case 54:
 										item.rootReason = text;
 										break;
 									case 55:
-										item.ae = text;
+										item.namePrefix = text;
 										break;
 									case 59:
 										item.firstCategory = text;
@@ -1191,7 +1191,7 @@ namespace b
 										item.colorID = text;
 										break;
 									case 77:
-										item.colorAvailable = data;
+										item.photo = data;
 										break;
 									case 82:
 										item.rootOptions = text;
@@ -1213,31 +1213,31 @@ namespace b
 										}
 										break;
 									case 32:
-										if (item.outputCount.Length == 0)
+										if (item.firstName.Length == 0)
 										{
-											item.outputCount = text;
+											item.firstName = text;
 										}
 										else
 										{
-											if (item.parentColor.Length > 0)
+											if (item.lastName.Length > 0)
 											{
-												item.parentColor = string.Concat(item.parentColor, ComponentSerializer.DisablePage(1318));
+												item.lastName = string.Concat(item.lastName, ComponentSerializer.DisablePage(1318));
 											}
-											item.parentColor = string.Concat(item.parentColor, text);
+											item.lastName = string.Concat(item.lastName, text);
 										}
 										break;
 									case 160:
-										if (item.outputCount.Length == 0)
+										if (item.firstName.Length == 0)
 										{
-											item.outputCount = prefixed;
+											item.firstName = prefixed;
 										}
 										else
 										{
-											if (item.parentColor.Length > 0)
+											if (item.lastName.Length > 0)
 											{
-												item.parentColor = string.Concat(item.parentColor, ComponentSerializer.DisablePage(1318));
+												item.lastName = string.Concat(item.lastName, ComponentSerializer.DisablePage(1318));
 											}
-											item.parentColor = string.Concat(item.parentColor, prefixed);
+											item.lastName = string.Concat(item.lastName, prefixed);
 										}
 										break;
 									case 161:
@@ -1351,10 +1351,10 @@ namespace b
 			}
 			return list;
 		}
-		public static void IncreaseView(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportContacts(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(1379));
-			List<ReferenceInfo.FormOptions> list = ReferenceInfo.aws(database, progress, state);
+			List<ReferenceInfo.FormOptions> list = ReferenceInfo.ReadContacts(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
 				Directory.CreateDirectory(outputFolder);
@@ -1371,7 +1371,7 @@ namespace b
 				{
 					ReferenceInfo.FormOptions current = enumerator.Current;
 					count++;
-					string name = FileLoader.DisablePage(string.Concat(current.outputCount, ComponentSerializer.DisablePage(1318), current.parentColor), 50);
+					string name = FileLoader.DisablePage(string.Concat(current.firstName, ComponentSerializer.DisablePage(1318), current.lastName), 50);
 					if (name.Length == 0)
 					{
 						name = FileLoader.DisablePage(current.containerMap, 50);
@@ -1384,7 +1384,7 @@ namespace b
 					{
 						name = name.Trim();
 					}
-					string card = current.axb();
+					string card = current.BuildVCard();
 					allCards.Append(card);
 					while (usedNames.Contains(name.ToUpper()))
 					{
@@ -1392,10 +1392,10 @@ namespace b
 					}
 					usedNames.Add(name.ToUpper());
 					File.WriteAllText(Path.Combine(outputFolder, string.Concat(name, ComponentSerializer.DisablePage(1460))), card, Encoding.UTF8);
-					lines.Add(DeploymentTable.DisablePage(current.awz()));
-					if (current.colorAvailable.Length > 0)
+					lines.Add(DeploymentTable.DisablePage(current.GetCsvValues()));
+					if (current.photo.Length > 0)
 					{
-						File.WriteAllBytes(Path.Combine(outputFolder, string.Concat(name, ComponentSerializer.DisablePage(1469))), current.colorAvailable);
+						File.WriteAllBytes(Path.Combine(outputFolder, string.Concat(name, ComponentSerializer.DisablePage(1469))), current.photo);
 					}
 					if (progress != null && !progress.Invoke(state, 33f + count * 67f / total, string.Empty))
 					{
@@ -1408,7 +1408,7 @@ namespace b
 				enumerator.Dispose();
 			}
 			lines.Sort();
-			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1478)), DeploymentTable.DisablePage(ReferenceInfo.FormOptions.awy(), lines.ToArray()), Encoding.Unicode);
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1478)), DeploymentTable.DisablePage(ReferenceInfo.FormOptions.GetCsvHeaders(), lines.ToArray()), Encoding.Unicode);
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1495)), allCards.ToString(), Encoding.UTF8);
 		}
 		private static List<string> ReadEntryNames(ConnectionLoader database)
@@ -1435,11 +1435,11 @@ namespace b
 							}
 							if (key == ComponentSerializer.DisablePage(1512))
 							{
-								name = ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22));
+								name = ReferenceInfo.DecodeText(data, 0, ComponentSerializer.DisablePage(22));
 							}
 							else if (key == ComponentSerializer.DisablePage(1525))
 							{
-								if (ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22)) == ComponentSerializer.DisablePage(1538))
+								if (ReferenceInfo.DecodeText(data, 0, ComponentSerializer.DisablePage(22)) == ComponentSerializer.DisablePage(1538))
 								{
 									isDirectory = true;
 								}
@@ -1470,7 +1470,7 @@ namespace b
 			list.Sort();
 			return list;
 		}
-		private static string DisablePage(string path)
+		private static string GetParentFolder(string path)
 		{
 			if (!path.Contains(ComponentSerializer.DisablePage(1551)))
 			{
@@ -1478,11 +1478,11 @@ namespace b
 			}
 			if (path.EndsWith(ComponentSerializer.DisablePage(1551)))
 			{
-				return ReferenceInfo.DisablePage(path.Substring(0, path.Length - 1));
+				return ReferenceInfo.GetParentFolder(path.Substring(0, path.Length - 1));
 			}
 			return path.Substring(0, path.LastIndexOf(ComponentSerializer.DisablePage(1551)) + 1);
 		}
-		private static string DisablePage(List<string> paths)
+		private static string GetCommonFolder(List<string> paths)
 		{
 			if (paths.Count == 0)
 			{
@@ -1492,7 +1492,7 @@ namespace b
 			{
 				return ComponentSerializer.DisablePage(1551);
 			}
-			string prefix = ReferenceInfo.DisablePage(paths[0]);
+			string prefix = ReferenceInfo.GetParentFolder(paths[0]);
 			List<string>.Enumerator enumerator = paths.GetEnumerator();
 			try
 			{
@@ -1504,7 +1504,7 @@ namespace b
 						string candidate = current;
 						while (!prefix.StartsWith(candidate))
 						{
-							candidate = ReferenceInfo.DisablePage(candidate);
+							candidate = ReferenceInfo.GetParentFolder(candidate);
 							if (candidate == string.Empty)
 							{
 								return string.Empty;
@@ -1520,9 +1520,9 @@ namespace b
 			}
 			return prefix;
 		}
-		private static void DisablePage(ConnectionLoader database, string outputFolder, List<string> names, ReferenceInfo.PcitureSerializer progress, object state)
+		private static void ExportFilesFromDatabase(ConnectionLoader database, string outputFolder, List<string> names, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			string prefix = ReferenceInfo.DisablePage(names);
+			string prefix = ReferenceInfo.GetCommonFolder(names);
 			int processed = 0;
 			int total = database.Count;
 			int written = 0;
@@ -1552,11 +1552,11 @@ namespace b
 							}
 							if (key == ComponentSerializer.DisablePage(1512))
 							{
-								name = ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22));
+								name = ReferenceInfo.DecodeText(data, 0, ComponentSerializer.DisablePage(22));
 							}
 							else if (key == ComponentSerializer.DisablePage(1525))
 							{
-								if (ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22)) == ComponentSerializer.DisablePage(1538))
+								if (ReferenceInfo.DecodeText(data, 0, ComponentSerializer.DisablePage(22)) == ComponentSerializer.DisablePage(1538))
 								{
 									isDirectory = true;
 								}
@@ -1620,7 +1620,7 @@ namespace b
 			string fullPath = Path.GetFullPath(target);
 			return fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase);
 		}
-		private static string DisableQueue()
+		private static string CreateBoundary()
 		{
 			string alphabet = ComponentSerializer.DisablePage(1567);
 			StringBuilder builder = new StringBuilder();
@@ -1631,7 +1631,7 @@ namespace b
 			}
 			return builder.ToString();
 		}
-		public static void PublishImage(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportEmails(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(1692));
 			if (!File.Exists(outputFolder))
@@ -1702,8 +1702,8 @@ namespace b
 									valid = false;
 									break;
 								}
-								sent = ReferenceInfo.DisablePage(data, 32);
-								received = ReferenceInfo.DisablePage(data, 36);
+								sent = ReferenceInfo.DecodePackedDate(data, 32);
+								received = ReferenceInfo.DecodePackedDate(data, 36);
 								sentText = string.Format(ComponentSerializer.DisablePage(1819), sent);
 								receivedText = string.Format(ComponentSerializer.DisablePage(1819), received);
 								headers.Append(string.Format(ComponentSerializer.DisablePage(1830), sentText));
@@ -1711,14 +1711,14 @@ namespace b
 								break;
 							case 1:
 							{
-								sender = ReferenceInfo.ViewDatabase(record[key][0]);
+								sender = ReferenceInfo.GetDisplayName(record[key][0]);
 								List<byte[]>.Enumerator values = record[key].GetEnumerator();
 								try
 								{
 									while (values.MoveNext())
 									{
 										byte[] value = values.Current;
-										headers.Append(string.Format(ComponentSerializer.DisablePage(1888), ReferenceInfo.UnregisterDeployment(value)));
+										headers.Append(string.Format(ComponentSerializer.DisablePage(1888), ReferenceInfo.FormatMailAddress(value)));
 									}
 								}
 								finally
@@ -1735,7 +1735,7 @@ namespace b
 									while (values.MoveNext())
 									{
 										byte[] value = values.Current;
-										headers.Append(string.Format(ComponentSerializer.DisablePage(1909), ReferenceInfo.UnregisterDeployment(value)));
+										headers.Append(string.Format(ComponentSerializer.DisablePage(1909), ReferenceInfo.FormatMailAddress(value)));
 									}
 								}
 								finally
@@ -1745,11 +1745,11 @@ namespace b
 								break;
 							}
 							case 3:
-								address = ReferenceInfo.ViewDatabase(data);
+								address = ReferenceInfo.GetDisplayName(data);
 								headers.Append(string.Format(ComponentSerializer.DisablePage(1930), address));
 								break;
 							case 4:
-								subject = ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22));
+								subject = ReferenceInfo.DecodeText(data, 0, ComponentSerializer.DisablePage(22));
 								headers.Append(string.Format(ComponentSerializer.DisablePage(1955), subject));
 								break;
 							case 5:
@@ -1760,7 +1760,7 @@ namespace b
 									while (values.MoveNext())
 									{
 										byte[] value = values.Current;
-										string text = ReferenceInfo.DisablePage(value, 0, ComponentSerializer.DisablePage(22)).Trim(new char[0]);
+										string text = ReferenceInfo.DecodeText(value, 0, ComponentSerializer.DisablePage(22)).Trim(new char[0]);
 										textPart.Append(string.Format(ComponentSerializer.DisablePage(1986), text));
 									}
 								}
@@ -1796,7 +1796,7 @@ namespace b
 									while (values.MoveNext())
 									{
 										byte[] value = values.Current;
-										string text = ReferenceInfo.DisablePage(value, 136, ComponentSerializer.DisablePage(22)).Trim(new char[0]);
+										string text = ReferenceInfo.DecodeText(value, 136, ComponentSerializer.DisablePage(22)).Trim(new char[0]);
 										htmlPart.Append(string.Format(ComponentSerializer.DisablePage(1986), text));
 									}
 								}
@@ -1836,7 +1836,7 @@ namespace b
 						count++;
 						continue;
 					}
-					string boundary = ReferenceInfo.DisableQueue();
+					string boundary = ReferenceInfo.CreateBoundary();
 					string boundaryLine = string.Format(ComponentSerializer.DisablePage(1999), boundary);
 					headers.Append(string.Format(ComponentSerializer.DisablePage(2018), boundary));
 					StringBuilder message = new StringBuilder();
@@ -1907,7 +1907,7 @@ namespace b
 				records.Dispose();
 			}
 		}
-		private static string DisableQueue(List<string> paths)
+		private static string FindRootFolder(List<string> paths)
 		{
 			if (paths.Contains(ComponentSerializer.DisablePage(2900)))
 			{
@@ -1934,7 +1934,7 @@ namespace b
 			}
 			return string.Empty;
 		}
-		public static string UnregisterDeployment(List<string> paths)
+		public static string FindFolder4Path(List<string> paths)
 		{
 			List<string>.Enumerator enumerator = paths.GetEnumerator();
 			try
@@ -1961,9 +1961,9 @@ namespace b
 			}
 			return string.Empty;
 		}
-		public static string DisablePage(List<string> paths, string folderName)
+		public static string FindFolder(List<string> paths, string folderName)
 		{
-			string root = ReferenceInfo.DisableQueue(paths);
+			string root = ReferenceInfo.FindRootFolder(paths);
 			if (paths.Contains(string.Concat(root, folderName, ComponentSerializer.DisablePage(1551))))
 			{
 				return string.Concat(root, folderName, ComponentSerializer.DisablePage(1551));
@@ -1977,7 +1977,7 @@ namespace b
 			}
 			return string.Empty;
 		}
-		private static List<string> DisablePage(ProcessDesigner databases, string sourcePath)
+		private static List<string> ReadFileList(ProcessDesigner databases, string sourcePath)
 		{
 			List<string> list;
 			if (databases.ContainsKey(ComponentSerializer.DisablePage(325)))
@@ -1986,7 +1986,7 @@ namespace b
 			}
 			else
 			{
-				list = ReferenceInfo.ViewDatabase(sourcePath);
+				list = ReferenceInfo.ReadZipEntryNames(sourcePath);
 			}
 			if (list.Count > 0)
 			{
@@ -2000,7 +2000,7 @@ namespace b
 			}
 			return list;
 		}
-		public static int awx(List<string> paths)
+		public static int CountFiles(List<string> paths)
 		{
 			int count = 0;
 			if (paths != null)
@@ -2024,7 +2024,7 @@ namespace b
 			}
 			return count;
 		}
-		private static List<string> UnregisterDeployment(List<string> paths, string prefix)
+		private static List<string> GetPathsUnder(List<string> paths, string prefix)
 		{
 			List<string> list = new List<string>();
 			// An empty prefix means the folder is absent: it takes no paths.
@@ -2053,7 +2053,7 @@ namespace b
 			}
 			return list;
 		}
-		private static List<string> DisableQueue(List<string> paths, List<string> excluded)
+		private static List<string> ExcludePaths(List<string> paths, List<string> excluded)
 		{
 			List<string> list = new List<string>();
 			List<string>.Enumerator enumerator = paths.GetEnumerator();
@@ -2074,19 +2074,19 @@ namespace b
 			}
 			return list;
 		}
-		public static void DisablePage(ProcessDesigner databases, string sourcePath, List<string> names, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportFiles(ProcessDesigner databases, string sourcePath, List<string> names, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			progress.Invoke(state, 0f, string.Format(ComponentSerializer.DisablePage(3018), Path.GetFullPath(outputFolder).ToUpper()));
 			if (databases.ContainsKey(ComponentSerializer.DisablePage(325)))
 			{
-				ReferenceInfo.DisablePage(databases[ComponentSerializer.DisablePage(325)], outputFolder, names, progress, state);
+				ReferenceInfo.ExportFilesFromDatabase(databases[ComponentSerializer.DisablePage(325)], outputFolder, names, progress, state);
 			}
 			else
 			{
-				ReferenceInfo.DisablePage(sourcePath, outputFolder, names, progress, state);
+				ReferenceInfo.ExportFilesFromZip(sourcePath, outputFolder, names, progress, state);
 			}
 		}
-		private static void ProcessServer(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		private static void ExportRawDatabase(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			progress.Invoke(state, 0f, string.Format(ComponentSerializer.DisablePage(3018), Path.GetFullPath(outputFolder).ToUpper()));
 			Path.Combine(ComponentSerializer.DisablePage(161), Path.GetFullPath(outputFolder));
@@ -2176,7 +2176,7 @@ namespace b
 				}
 			}
 		}
-		public static DataTable DisablePage(List<AssemblyConverter> items)
+		public static DataTable ToDataTable(List<AssemblyConverter> items)
 		{
 			DataTable dataTable = new DataTable();
 			foreach (string column in AssemblyConverter.DisablePage())
@@ -2204,7 +2204,7 @@ namespace b
 			}
 			return dataTable;
 		}
-		public static List<AssemblyConverter> awt(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<AssemblyConverter> ReadAssemblyConverters(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			List<AssemblyConverter> list = new List<AssemblyConverter>();
 			int count = 0;
@@ -2226,8 +2226,8 @@ namespace b
 						while (keys.MoveNext())
 						{
 							string key = keys.Current;
-							string text = ReferenceInfo.DisablePage(record[key][0], 0, ComponentSerializer.DisablePage(22));
-							string text2 = ReferenceInfo.DisablePage(record[key][0], 1, ComponentSerializer.DisablePage(1030));
+							string text = ReferenceInfo.DecodeText(record[key][0], 0, ComponentSerializer.DisablePage(22));
+							string text2 = ReferenceInfo.DecodeText(record[key][0], 1, ComponentSerializer.DisablePage(1030));
 							if (key == null)
 							{
 								continue;
@@ -2268,10 +2268,10 @@ namespace b
 			}
 			return list;
 		}
-		public static void ExtractTreeNode(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportAssemblyConverters(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(3122));
-			List<AssemblyConverter> list = ReferenceInfo.awt(database, progress, state);
+			List<AssemblyConverter> list = ReferenceInfo.ReadAssemblyConverters(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
 				Directory.CreateDirectory(outputFolder);
@@ -2299,7 +2299,7 @@ namespace b
 			}
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(3161)), DeploymentTable.DisablePage(AssemblyConverter.DisablePage(), lines.ToArray()), Encoding.Unicode);
 		}
-		public static string DisableQueue(string text)
+		public static string ReadPrefixedLine(string text)
 		{
 			foreach (string line in text.Split(new char[] { '\n' }))
 			{
@@ -2310,7 +2310,7 @@ namespace b
 			}
 			return string.Empty;
 		}
-		public static bool DisablePage(BookmarkEventArgs field)
+		public static bool IsTextContent(BookmarkEventArgs field)
 		{
 			if (field.ak.Length < 4)
 			{
@@ -2325,7 +2325,7 @@ namespace b
 			}
 			return true;
 		}
-		public static string DisablePage(DeviceInvoker contact, string outputFolder)
+		public static string BuildDeviceInvokerText(DeviceInvoker contact, string outputFolder)
 		{
 			StringBuilder stringBuilder = new StringBuilder();
 			stringBuilder.Append(ComponentSerializer.DisablePage(3187));
@@ -2371,9 +2371,9 @@ namespace b
 					int current = fieldKeys.Current;
 					if (contact.colorAvailable[current].ak != null && contact.colorAvailable[current].outputCount != ComponentSerializer.DisablePage(3474))
 					{
-						if (ReferenceInfo.DisablePage(contact.colorAvailable[current]))
+						if (ReferenceInfo.IsTextContent(contact.colorAvailable[current]))
 						{
-							string text = ReferenceInfo.DisablePage(contact.colorAvailable[current].ak, 0, ComponentSerializer.DisablePage(22));
+							string text = ReferenceInfo.DecodeText(contact.colorAvailable[current].ak, 0, ComponentSerializer.DisablePage(22));
 							string encoded = HttpUtility.HtmlEncode(text);
 							stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3477), encoded));
 						}
@@ -2396,8 +2396,8 @@ namespace b
 					}
 					if (contact.colorAvailable[current2].outputCount == ComponentSerializer.DisablePage(3474))
 					{
-						string text3 = ReferenceInfo.DisablePage(contact.colorAvailable[current2].ak, 0, ComponentSerializer.DisablePage(22));
-						string noteName = FileLoader.DisablePage(ReferenceInfo.DisableQueue(text3), 50);
+						string text3 = ReferenceInfo.DecodeText(contact.colorAvailable[current2].ak, 0, ComponentSerializer.DisablePage(22));
+						string noteName = FileLoader.DisablePage(ReferenceInfo.ReadPrefixedLine(text3), 50);
 						string notesFolder = Path.Combine(outputFolder, ComponentSerializer.DisablePage(3516));
 						if (!Directory.Exists(notesFolder))
 						{
@@ -2407,7 +2407,7 @@ namespace b
 						File.WriteAllText(notePath, text3, Encoding.UTF8);
 						stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3529), string.Concat(noteName, ComponentSerializer.DisablePage(1460))));
 					}
-					else if (!ReferenceInfo.DisablePage(contact.colorAvailable[current2]))
+					else if (!ReferenceInfo.IsTextContent(contact.colorAvailable[current2]))
 					{
 						string fileName = FileLoader.DisablePage(contact.colorAvailable[current2].colorAvailable, 50);
 						string filesFolder = Path.Combine(outputFolder, ComponentSerializer.DisablePage(3632));
@@ -2428,7 +2428,7 @@ namespace b
 			stringBuilder.Append(ComponentSerializer.DisablePage(3809));
 			return stringBuilder.ToString();
 		}
-		public static List<DeviceInvoker> awu(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<DeviceInvoker> ReadDeviceInvokers(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			List<DeviceInvoker> list = new List<DeviceInvoker>();
 			int count = 0;
@@ -2449,14 +2449,14 @@ namespace b
 						deviceInvoker.al = new Dictionary<string, string>();
 						for (int index = 0; index < record[ComponentSerializer.DisablePage(3832)].Count; index++)
 						{
-							deviceInvoker.al.Add(ReferenceInfo.DisablePage(record[ComponentSerializer.DisablePage(3832)][index], 0, ComponentSerializer.DisablePage(22)), ReferenceInfo.DisablePage(record[ComponentSerializer.DisablePage(3847)][index], 0, ReferenceInfo.DisablePage()));
+							deviceInvoker.al.Add(ReferenceInfo.DecodeText(record[ComponentSerializer.DisablePage(3832)][index], 0, ComponentSerializer.DisablePage(22)), ReferenceInfo.DecodeText(record[ComponentSerializer.DisablePage(3847)][index], 0, ReferenceInfo.GetDefaultEncodingName()));
 						}
 						deviceInvoker.colorAvailable = new Dictionary<int, BookmarkEventArgs>();
 						if (record.ContainsKey(ComponentSerializer.DisablePage(3862)))
 						{
 							for (int index2 = 0; index2 < record[ComponentSerializer.DisablePage(3862)].Count; index2++)
 							{
-								string label = ReferenceInfo.DisablePage(record[ComponentSerializer.DisablePage(3862)][index2], 0, ComponentSerializer.DisablePage(22));
+								string label = ReferenceInfo.DecodeText(record[ComponentSerializer.DisablePage(3862)][index2], 0, ComponentSerializer.DisablePage(22));
 								uint type = ConnectionType.axh(record[ComponentSerializer.DisablePage(3879)][index2], 0, true);
 								string typeText = type.ToString();
 								deviceInvoker.colorAvailable.Add(index2, new BookmarkEventArgs(label, typeText));
@@ -2476,7 +2476,7 @@ namespace b
 								}
 								if (key == ComponentSerializer.DisablePage(3896))
 								{
-									deviceInvoker.am = ReferenceInfo.DisablePage(ConnectionType.axi(data, 0, true), false);
+									deviceInvoker.am = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.axi(data, 0, true), false);
 								}
 								else if (key == ComponentSerializer.DisablePage(3911))
 								{
@@ -2527,7 +2527,7 @@ namespace b
 								}
 								else if (key == ComponentSerializer.DisablePage(690))
 								{
-									deviceInvoker.outputCount = ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22));
+									deviceInvoker.outputCount = ReferenceInfo.DecodeText(data, 0, ComponentSerializer.DisablePage(22));
 									deviceInvoker.ao = true;
 								}
 								else if (key == ComponentSerializer.DisablePage(707) || key == ComponentSerializer.DisablePage(3945))
@@ -2538,7 +2538,7 @@ namespace b
 									}
 									for (int index4 = 0; index4 < record[key].Count; index4++)
 									{
-										deviceInvoker.an.Add(ReferenceInfo.DisablePage(record[key][index4], 0, ComponentSerializer.DisablePage(22)));
+										deviceInvoker.an.Add(ReferenceInfo.DecodeText(record[key][index4], 0, ComponentSerializer.DisablePage(22)));
 									}
 								}
 							}
@@ -2566,10 +2566,10 @@ namespace b
 			}
 			return list;
 		}
-		public static void FindClient(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportDeviceInvokers(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(4011));
-			List<DeviceInvoker> list = ReferenceInfo.awu(database, progress, state);
+			List<DeviceInvoker> list = ReferenceInfo.ReadDeviceInvokers(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
 				Directory.CreateDirectory(outputFolder);
@@ -2585,7 +2585,7 @@ namespace b
 					DeviceInvoker current = enumerator.Current;
 					try
 					{
-						string card = ReferenceInfo.DisablePage(current, outputFolder);
+						string card = ReferenceInfo.BuildDeviceInvokerText(current, outputFolder);
 						stringBuilder.Append(card);
 						string name = current.outputCount;
 						if (!current.ao)
@@ -2619,7 +2619,7 @@ namespace b
 			string allPath = Path.Combine(outputFolder, ComponentSerializer.DisablePage(4120));
 			File.WriteAllText(allPath, stringBuilder.ToString(), Encoding.Unicode);
 		}
-		public static List<SelectionQueue> awv(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<SelectionQueue> ReadSmsMessages(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			List<SelectionQueue> list = new List<SelectionQueue>();
 			int count = 0;
@@ -2658,7 +2658,7 @@ namespace b
 							}
 							if (key == ComponentSerializer.DisablePage(1746))
 							{
-								selectionQueue.colorAvailable = ReferenceInfo.DisablePage(data, 4, ComponentSerializer.DisablePage(22));
+								selectionQueue.colorAvailable = ReferenceInfo.DecodeText(data, 4, ComponentSerializer.DisablePage(22));
 							}
 							else if (key == ComponentSerializer.DisablePage(1230))
 							{
@@ -2668,13 +2668,13 @@ namespace b
 								}
 								else
 								{
-									selectionQueue.sessionMap = ReferenceInfo.IncreaseView(data);
+									selectionQueue.sessionMap = ReferenceInfo.DecodeGsmText(data);
 								}
 							}
 							else if (key == ComponentSerializer.DisablePage(1512))
 							{
-								selectionQueue.parentColor = ReferenceInfo.DisablePage(ConnectionType.axi(data, 13, true), true);
-								selectionQueue.outputCount = ReferenceInfo.DisablePage(ConnectionType.axi(data, 21, true), true);
+								selectionQueue.parentColor = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.axi(data, 13, true), true);
+								selectionQueue.outputCount = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.axi(data, 21, true), true);
 							}
 							else if (key == ComponentSerializer.DisablePage(1759))
 							{
@@ -2703,10 +2703,10 @@ namespace b
 			}
 			return list;
 		}
-		public static void ShowEditor(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportSmsMessages(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(4139));
-			List<SelectionQueue> list = ReferenceInfo.awv(database, progress, state);
+			List<SelectionQueue> list = ReferenceInfo.ReadSmsMessages(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
 				Directory.CreateDirectory(outputFolder);
@@ -2735,7 +2735,7 @@ namespace b
 			lines.Sort();
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(4192)), DeploymentTable.DisablePage(SelectionQueue.DisablePage(), lines.ToArray()), Encoding.Unicode);
 		}
-		private static string IncreaseView(byte[] data)
+		private static string DecodeGsmText(byte[] data)
 		{
 			string text = string.Empty;
 			for (int index = 0; index < data.Length; index++)
@@ -2757,9 +2757,9 @@ namespace b
 						text = string.Concat(text, c);
 					}
 				}
-				else if (c < ReferenceInfo.parentColor.Length)
+				else if (c < ReferenceInfo.gsmAlphabet.Length)
 				{
-					text = string.Concat(text, ReferenceInfo.parentColor[c]);
+					text = string.Concat(text, ReferenceInfo.gsmAlphabet[c]);
 				}
 				else
 				{
@@ -2768,7 +2768,7 @@ namespace b
 			}
 			return text;
 		}
-		private static List<string> ViewDatabase(string path)
+		private static List<string> ReadZipEntryNames(string path)
 		{
 			List<string> list = new List<string>();
 			if (!File.Exists(path))
@@ -2814,7 +2814,7 @@ namespace b
 			list.Sort();
 			return list;
 		}
-		private static void DisablePage(string sourcePath, string outputFolder, List<string> names, ReferenceInfo.PcitureSerializer progress, object state)
+		private static void ExportFilesFromZip(string sourcePath, string outputFolder, List<string> names, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			if (!File.Exists(sourcePath))
 			{
@@ -2840,7 +2840,7 @@ namespace b
 				fileStream.Close();
 				return;
 			}
-			string prefix = ReferenceInfo.DisablePage(names);
+			string prefix = ReferenceInfo.GetCommonFolder(names);
 			int written = 0;
 			for (int index = 0; index < zipFile.Count; index++)
 			{
@@ -2926,13 +2926,13 @@ namespace b
 							switch (field)
 							{
 							case 0:
-								directoryEventArgs.colorAvailable = ReferenceInfo.DisablePage(data, 0, ReferenceInfo.DisablePage());
+								directoryEventArgs.colorAvailable = ReferenceInfo.DecodeText(data, 0, ReferenceInfo.GetDefaultEncodingName());
 								break;
 							case 1:
-								directoryEventArgs.versionInitialized = ReferenceInfo.DisablePage(data, 0, ReferenceInfo.DisablePage());
+								directoryEventArgs.versionInitialized = ReferenceInfo.DecodeText(data, 0, ReferenceInfo.GetDefaultEncodingName());
 								break;
 							case 2:
-								directoryEventArgs.sessionMap = ReferenceInfo.DisablePage(ConnectionType.axg(data, 0, true));
+								directoryEventArgs.sessionMap = ReferenceInfo.FormatMinutesFrom1900(ConnectionType.axg(data, 0, true));
 								break;
 							case 3:
 								switch (data[0])
@@ -2969,13 +2969,13 @@ namespace b
 								}
 								break;
 							case 5:
-								directoryEventArgs.lastHandler = ReferenceInfo.DisablePage(data, out directoryEventArgs.ar, out directoryEventArgs.at, out directoryEventArgs.lockHeader);
+								directoryEventArgs.lastHandler = ReferenceInfo.DescribeRecurrence(data, out directoryEventArgs.ar, out directoryEventArgs.at, out directoryEventArgs.lockHeader);
 								break;
 							case 6:
-								directoryEventArgs.containerMap = ReferenceInfo.DisablePage(ConnectionType.axg(data, 0, true));
+								directoryEventArgs.containerMap = ReferenceInfo.FormatMinutesFrom1900(ConnectionType.axg(data, 0, true));
 								break;
 							case 7:
-								directoryEventArgs.optionsCount = ReferenceInfo.DisablePage(data, 0, ComponentSerializer.DisablePage(22));
+								directoryEventArgs.optionsCount = ReferenceInfo.DecodeText(data, 0, ComponentSerializer.DisablePage(22));
 								break;
 							}
 						}
@@ -2998,7 +2998,7 @@ namespace b
 			}
 			return list;
 		}
-		public static void UnregisterCommand(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportTasks(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
 			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(4361));
 			List<DirectoryEventArgs> list = ReferenceInfo.ReadTaskRecords(database, progress, state);
@@ -3033,7 +3033,7 @@ namespace b
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(4400)), DeploymentTable.DisablePage(DirectoryEventArgs.DisablePage(), lines.ToArray()), Encoding.Unicode);
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(4419)), DeploymentTable.DisablePage(entries), new UTF8Encoding(false));
 		}
-		public static bool DisablePage(string path, out bool isArchive, out bool isEncrypted, out bool isUnsupported)
+		public static bool DetectBackupType(string path, out bool isArchive, out bool isEncrypted, out bool isUnsupported)
 		{
 			isArchive = false;
 			isEncrypted = false;
@@ -3080,13 +3080,13 @@ namespace b
 			}
 			return false;
 		}
-		public static bool DisablePage(string path, ref ProcessDesigner databases, out bool encrypted, DiskService status = null)
+		public static bool LoadBackup(string path, ref ProcessDesigner databases, out bool encrypted, DiskService status = null)
 		{
 			if (status == null)
 			{
-				status = new DiskService(ReferenceInfo.DisablePage);
+				status = new DiskService(ReferenceInfo.IgnoreLoadStatus);
 			}
-			ReferenceInfo.sessionMap = string.Empty;
+			ReferenceInfo.backupPassword = string.Empty;
 			encrypted = false;
 			status(ComponentSerializer.DisablePage(4744), 0);
 			System.IO.FileStream fileStream;
@@ -3103,7 +3103,7 @@ namespace b
 			}
 			bool isArchive;
 			bool isUnsupported;
-			if (!ReferenceInfo.DisablePage(path, out isArchive, out encrypted, out isUnsupported))
+			if (!ReferenceInfo.DetectBackupType(path, out isArchive, out encrypted, out isUnsupported))
 			{
 				string message2 = ComponentSerializer.DisablePage(4850);
 				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), message2, string.Empty, -1);
@@ -3119,15 +3119,15 @@ namespace b
 				fileStream.Close();
 				return false;
 			}
-			ReferenceInfo.containerMap = path;
+			ReferenceInfo.backupPath = path;
 			string error;
 			if (isArchive)
 			{
-				error = ReferenceInfo.DisableQueue(fileStream, ref databases, status);
+				error = ReferenceInfo.ReadBackupArchive(fileStream, ref databases, status);
 			}
 			else if (encrypted)
 			{
-				if (ReferenceInfo.sessionMap == string.Empty)
+				if (ReferenceInfo.backupPassword == string.Empty)
 				{
 					if (!PartitionDesigner.DisablePage())
 					{
@@ -3136,41 +3136,41 @@ namespace b
 						return false;
 					}
 				}
-				error = ReferenceInfo.DisablePage(new ResourceToken(fileStream, ReferenceInfo.sessionMap, null), ref databases, status);
+				error = ReferenceInfo.ReadBackupStream(new ResourceToken(fileStream, ReferenceInfo.backupPassword, null), ref databases, status);
 			}
 			else
 			{
-				error = ReferenceInfo.DisablePage(fileStream, ref databases, status);
+				error = ReferenceInfo.ReadBackupStream(fileStream, ref databases, status);
 			}
 			fileStream.Close();
 			if (error != string.Empty)
 			{
-				if (ReferenceInfo.sessionMap != string.Empty)
+				if (ReferenceInfo.backupPassword != string.Empty)
 				{
 					string text = ComponentSerializer.DisablePage(5026);
 					TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), text, string.Empty, -1);
 					TemplateCollection.DisablePage(ComponentSerializer.DisablePage(5097), text, DomainInvoker.colorAvailable, PaneScope.containerMap, 0, false, false);
-					return ReferenceInfo.DisablePage(path, ref databases, out encrypted, status);
+					return ReferenceInfo.LoadBackup(path, ref databases, out encrypted, status);
 				}
 				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), error, string.Empty, -1);
 				status(error, 101);
 				return false;
 			}
 			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), string.Concat(ComponentSerializer.DisablePage(5108), Path.GetFileName(path), !encrypted ? string.Empty : ComponentSerializer.DisablePage(5127)), string.Empty, -1);
-			ReferenceInfo.g = ReferenceInfo.DisablePage(databases, path);
-			ReferenceInfo.lastHandler = ReferenceInfo.DisablePage(ReferenceInfo.g, ComponentSerializer.DisablePage(2959));
-			ReferenceInfo.h = ReferenceInfo.UnregisterDeployment(ReferenceInfo.g, ReferenceInfo.lastHandler);
-			ReferenceInfo.g = ReferenceInfo.DisableQueue(ReferenceInfo.g, ReferenceInfo.h);
-			ReferenceInfo.optionsCount = ReferenceInfo.DisablePage(ReferenceInfo.g, ComponentSerializer.DisablePage(5148));
-			ReferenceInfo.i = ReferenceInfo.UnregisterDeployment(ReferenceInfo.g, ReferenceInfo.optionsCount);
-			ReferenceInfo.g = ReferenceInfo.DisableQueue(ReferenceInfo.g, ReferenceInfo.i);
-			ReferenceInfo.versionInitialized = ReferenceInfo.DisablePage(ReferenceInfo.g, ComponentSerializer.DisablePage(5161));
-			ReferenceInfo.j = ReferenceInfo.UnregisterDeployment(ReferenceInfo.g, ReferenceInfo.versionInitialized);
-			ReferenceInfo.g = ReferenceInfo.DisableQueue(ReferenceInfo.g, ReferenceInfo.j);
-			ReferenceInfo.lockHeader = ReferenceInfo.UnregisterDeployment(ReferenceInfo.g);
-			ReferenceInfo.k = ReferenceInfo.UnregisterDeployment(ReferenceInfo.g, ReferenceInfo.lockHeader);
-			ReferenceInfo.g = ReferenceInfo.DisableQueue(ReferenceInfo.g, ReferenceInfo.k);
-			if (databases.Count == 0 && ReferenceInfo.g.Count == 0)
+			ReferenceInfo.otherFiles = ReferenceInfo.ReadFileList(databases, path);
+			ReferenceInfo.folder1Path = ReferenceInfo.FindFolder(ReferenceInfo.otherFiles, ComponentSerializer.DisablePage(2959));
+			ReferenceInfo.folder1Files = ReferenceInfo.GetPathsUnder(ReferenceInfo.otherFiles, ReferenceInfo.folder1Path);
+			ReferenceInfo.otherFiles = ReferenceInfo.ExcludePaths(ReferenceInfo.otherFiles, ReferenceInfo.folder1Files);
+			ReferenceInfo.folder2Path = ReferenceInfo.FindFolder(ReferenceInfo.otherFiles, ComponentSerializer.DisablePage(5148));
+			ReferenceInfo.folder2Files = ReferenceInfo.GetPathsUnder(ReferenceInfo.otherFiles, ReferenceInfo.folder2Path);
+			ReferenceInfo.otherFiles = ReferenceInfo.ExcludePaths(ReferenceInfo.otherFiles, ReferenceInfo.folder2Files);
+			ReferenceInfo.folder3Path = ReferenceInfo.FindFolder(ReferenceInfo.otherFiles, ComponentSerializer.DisablePage(5161));
+			ReferenceInfo.folder3Files = ReferenceInfo.GetPathsUnder(ReferenceInfo.otherFiles, ReferenceInfo.folder3Path);
+			ReferenceInfo.otherFiles = ReferenceInfo.ExcludePaths(ReferenceInfo.otherFiles, ReferenceInfo.folder3Files);
+			ReferenceInfo.folder4Path = ReferenceInfo.FindFolder4Path(ReferenceInfo.otherFiles);
+			ReferenceInfo.folder4Files = ReferenceInfo.GetPathsUnder(ReferenceInfo.otherFiles, ReferenceInfo.folder4Path);
+			ReferenceInfo.otherFiles = ReferenceInfo.ExcludePaths(ReferenceInfo.otherFiles, ReferenceInfo.folder4Files);
+			if (databases.Count == 0 && ReferenceInfo.otherFiles.Count == 0)
 			{
 				status(string.Concat(ComponentSerializer.DisablePage(5180), Path.GetFullPath(path)), 101);
 			}
@@ -3180,14 +3180,14 @@ namespace b
 			}
 			return true;
 		}
-		public static string DisablePage(Stream input, ref ProcessDesigner databases, DiskService status)
+		public static string ReadBackupStream(Stream input, ref ProcessDesigner databases, DiskService status)
 		{
 			byte[] header = new byte[42];
 			input.Read(header, 0, header.Length);
 			string signature = ConnectionType.DisablePage(header, 0, 38, ComponentSerializer.DisablePage(22));
 			if (signature != ComponentSerializer.DisablePage(4469))
 			{
-				return !(ReferenceInfo.sessionMap == string.Empty) ? PartitionDesigner.outputCount : ComponentSerializer.DisablePage(5246);
+				return !(ReferenceInfo.backupPassword == string.Empty) ? PartitionDesigner.outputCount : ComponentSerializer.DisablePage(5246);
 			}
 			byte version = header[38];
 			if (version != 2)
@@ -3301,7 +3301,7 @@ namespace b
 			}
 			return string.Empty;
 		}
-		public static bool DisablePage(Stream input, out TemplateDesigner manifest)
+		public static bool ReadManifest(Stream input, out TemplateDesigner manifest)
 		{
 			manifest = new TemplateDesigner();
 			XmlReader xmlReader = XmlReader.Create(input);
@@ -3318,18 +3318,18 @@ namespace b
 			}
 			if (key != string.Empty)
 			{
-				if (ReferenceInfo.sessionMap == string.Empty)
+				if (ReferenceInfo.backupPassword == string.Empty)
 				{
 					if (!PartitionDesigner.DisablePage())
 					{
 						return false;
 					}
 				}
-				manifest.bi = ResourceToken.ViewDatabase(ReferenceInfo.sessionMap, Convert.FromBase64String(key), 20000);
+				manifest.bi = ResourceToken.ViewDatabase(ReferenceInfo.backupPassword, Convert.FromBase64String(key), 20000);
 			}
 			return true;
 		}
-		public static string DisableQueue(Stream input, ref ProcessDesigner databases, DiskService status)
+		public static string ReadBackupArchive(Stream input, ref ProcessDesigner databases, DiskService status)
 		{
 			Ionic.Zip.ZipFile zipFile;
 			try
@@ -3345,7 +3345,7 @@ namespace b
 				if (zipFile[index].FileName == ComponentSerializer.DisablePage(5564) || zipFile[index].FileName == ComponentSerializer.DisablePage(5589))
 				{
 					Stream manifestStream = zipFile[index].OpenReader();
-					if (!ReferenceInfo.DisablePage(manifestStream, out databases.colorAvailable))
+					if (!ReferenceInfo.ReadManifest(manifestStream, out databases.colorAvailable))
 					{
 						zipFile.Dispose();
 						return PartitionDesigner.outputCount;
@@ -3371,13 +3371,13 @@ namespace b
 					DiskService entryStatus;
 					if (manyEntries)
 					{
-						entryStatus = new DiskService(ReferenceInfo.DisablePage);
+						entryStatus = new DiskService(ReferenceInfo.IgnoreLoadStatus);
 					}
 					else
 					{
 						entryStatus = status;
 					}
-					if (ReferenceInfo.DisablePage(stream, ref databases, entryStatus) == string.Empty)
+					if (ReferenceInfo.ReadBackupStream(stream, ref databases, entryStatus) == string.Empty)
 					{
 						anyRead = true;
 					}
@@ -3391,7 +3391,7 @@ namespace b
 				}
 			}
 			zipFile.Dispose();
-			if (!anyRead && ReferenceInfo.sessionMap != string.Empty)
+			if (!anyRead && ReferenceInfo.backupPassword != string.Empty)
 			{
 				return PartitionDesigner.outputCount;
 			}
@@ -3399,20 +3399,20 @@ namespace b
 		}
 		public sealed class IconToken
 		{
-			public ReferenceInfo.PcitureSerializer colorAvailable;
-			public object ac;
-			public int ad;
-			public int outputCount;
+			public ReferenceInfo.PcitureSerializer callback;
+			public object callbackState;
+			public int stepCount;
+			public int stepsDone;
 			public IconToken()
 			{
 			}
 		}
 		public sealed class FormOptions
 		{
-			public byte[] colorAvailable = new byte[0];
-			public string ae = string.Empty;
-			public string outputCount = string.Empty;
-			public string parentColor = string.Empty;
+			public byte[] photo = new byte[0];
+			public string namePrefix = string.Empty;
+			public string firstName = string.Empty;
+			public string lastName = string.Empty;
 			public string sessionMap = string.Empty;
 			public string containerMap = string.Empty;
 			public string lastHandler = string.Empty;
@@ -3453,10 +3453,10 @@ namespace b
 			public FormOptions()
 			{
 			}
-			public string DisablePage()
+			public string FormatNonEmptyFields()
 			{
-				string[] array = ReferenceInfo.FormOptions.awy();
-				string[] array2 = this.awz();
+				string[] array = ReferenceInfo.FormOptions.GetCsvHeaders();
+				string[] array2 = this.GetCsvValues();
 				int num = array.Length;
 				List<string> list = new List<string>();
 				for (int index = 0; index < num; index++)
@@ -3506,7 +3506,7 @@ namespace b
 					this.lastNames
 				}).Trim();
 			}
-			public static string[] awy()
+			public static string[] GetCsvHeaders()
 			{
 				return new string[]
 				{
@@ -3539,14 +3539,14 @@ namespace b
 					ComponentSerializer.DisablePage(6439)
 				};
 			}
-			public string[] awz()
+			public string[] GetCsvValues()
 			{
 				return new string[]
 				{
-					this.ae,
-					this.outputCount,
+					this.namePrefix,
+					this.firstName,
 					string.Empty,
-					this.parentColor,
+					this.lastName,
 					this.lastHandler,
 					this.containerMap,
 					this.colorInitialized,
@@ -3572,7 +3572,7 @@ namespace b
 					this.nextLock
 				};
 			}
-			public static string[] axa()
+			public static string[] GetTableHeaders()
 			{
 				return new string[]
 				{
@@ -3588,12 +3588,12 @@ namespace b
 					ComponentSerializer.DisablePage(6646)
 				};
 			}
-			public string[] ViewDatabase()
+			public string[] GetTableValues()
 			{
 				return new string[]
 				{
-					this.outputCount,
-					this.parentColor,
+					this.firstName,
+					this.lastName,
 					this.containerMap,
 					this.lastHandler,
 					this.filterMap,
@@ -3604,9 +3604,9 @@ namespace b
 					this.DisableQueue()
 				};
 			}
-			public string axb()
+			public string BuildVCard()
 			{
-				return DeploymentTable.DisablePage(this.ae, this.outputCount, this.parentColor, this.sessionMap, this.containerMap, this.lastHandler, this.optionsCount, this.versionInitialized, this.rootData, this.fontSet, this.filterMap, this.wrapperInstance, this.lockHeader, this.versionInstance, this.optionsInitialized, this.optionsEnabled, this.lineHandle, this.currentOptions, this.colorInitialized, this.UnregisterDeployment(), this.DisableQueue(), this.rootOptions, this.cancelEnabled, this.rootReason, this.colorAvailable);
+				return DeploymentTable.DisablePage(this.namePrefix, this.firstName, this.lastName, this.sessionMap, this.containerMap, this.lastHandler, this.optionsCount, this.versionInitialized, this.rootData, this.fontSet, this.filterMap, this.wrapperInstance, this.lockHeader, this.versionInstance, this.optionsInitialized, this.optionsEnabled, this.lineHandle, this.currentOptions, this.colorInitialized, this.UnregisterDeployment(), this.DisableQueue(), this.rootOptions, this.cancelEnabled, this.rootReason, this.photo);
 			}
 		}
 		public delegate bool PcitureSerializer(object param, float percent, string text = "");

@@ -19,7 +19,7 @@ public class BackupTests
 		List<KeyValuePair<object, object>> reports = new List<KeyValuePair<object, object>>();
 		ProcessDesigner databases = new ProcessDesigner();
 		bool encrypted;
-		loaded = ReferenceInfo.DisablePage(path, ref databases, out encrypted, (status, progress) => reports.Add(new KeyValuePair<object, object>(status, progress)));
+		loaded = ReferenceInfo.LoadBackup(path, ref databases, out encrypted, (status, progress) => reports.Add(new KeyValuePair<object, object>(status, progress)));
 		return reports;
 	}
 
@@ -67,12 +67,12 @@ public class BackupTests
 			record[string.Empty] = new List<byte[]> { index == 0 ? data : new byte[4] };
 			database.Add(record);
 		}
-		List<WindowDictionary> items = ReferenceInfo.awp(database, null, null);
+		List<WindowDictionary> items = ReferenceInfo.ReadWindowDictionaries(database, null, null);
 		Assert.Equal(5, items.Count);
 		Assert.Equal("\uFEFFwx", items[0].colorAvailable);
 		Assert.Equal(string.Empty, items[1].colorAvailable);
-		Assert.Equal(AssemblyContext.parentColor, ReferenceInfo.DisablePage((byte)12));
-		Assert.Equal(AssemblyContext.colorAvailable, ReferenceInfo.DisablePage((byte)2));
+		Assert.Equal(AssemblyContext.parentColor, ReferenceInfo.ToRecurrenceKind((byte)12));
+		Assert.Equal(AssemblyContext.colorAvailable, ReferenceInfo.ToRecurrenceKind((byte)2));
 	}
 
 	private static byte[] Encipher(byte[] key, byte[] iv, byte[] plain)

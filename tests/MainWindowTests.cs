@@ -92,7 +92,7 @@ public class MainWindowTests
 			LinkLabel link = Field<LinkLabel>(form, "outputLink");
 			link.Text = "folder";
 			link.LinkArea = new LinkArea(0, 6);
-			ReferenceInfo.outputCount = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+			ReferenceInfo.selectedOutputFolder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 			Call(form, "OnOutputLinkClicked", link, null);
 			Assert.Equal(string.Empty, link.Text);
 			Assert.Equal(0, link.LinkArea.Length);
