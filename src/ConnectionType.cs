@@ -8,22 +8,22 @@ namespace b
 	/// </summary>
 	internal sealed class ConnectionType
 	{
-		internal static ushort DisablePage(byte[] data, int offset, bool littleEndian)
+		internal static ushort ReadUInt16(byte[] data, int offset, bool littleEndian)
 		{
 			return (ushort)ConnectionType.ReadNumber(data, offset, littleEndian, 2);
 		}
 
-		internal static int axg(byte[] data, int offset, bool littleEndian)
+		internal static int ReadInt32(byte[] data, int offset, bool littleEndian)
 		{
 			return (int)ConnectionType.ReadNumber(data, offset, littleEndian, 4);
 		}
 
-		internal static uint axh(byte[] data, int offset, bool littleEndian)
+		internal static uint ReadUInt32(byte[] data, int offset, bool littleEndian)
 		{
 			return (uint)ConnectionType.ReadNumber(data, offset, littleEndian, 4);
 		}
 
-		internal static ulong axi(byte[] data, int offset, bool littleEndian)
+		internal static ulong ReadUInt64(byte[] data, int offset, bool littleEndian)
 		{
 			return ConnectionType.ReadNumber(data, offset, littleEndian, 8);
 		}
@@ -38,12 +38,12 @@ namespace b
 			return value;
 		}
 
-		internal static string DisablePage(byte[] data, int offset, int count, string encodingName)
+		internal static string ReadString(byte[] data, int offset, int count, string encodingName)
 		{
 			return Encoding.GetEncoding(encodingName).GetString(data, offset, count);
 		}
 
-		internal static byte[] DisableQueue(byte[] first, byte[] second)
+		internal static byte[] Concat(byte[] first, byte[] second)
 		{
 			byte[] joined = new byte[first.Length + second.Length];
 			first.CopyTo(joined, 0);

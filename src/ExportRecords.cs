@@ -31,7 +31,7 @@ namespace b
         /// An empty static method. Calling it runs the static constructor first, so the handlers
         /// get set up at a chosen point.
         /// </summary>
-        internal static void DisablePage()
+        internal static void EnsureInitialized()
         {
             return;
         }
@@ -127,7 +127,7 @@ namespace b
         /// Builds one table line: the escaped fields joined by entry 6679, with entry 3053
         /// appended.
         /// </summary>
-        public static string DisablePage(string[] fields)
+        public static string FormatCsvRow(string[] fields)
         {
             return string.Concat(string.Join(ComponentSerializer.DisablePage(6679), DeploymentTable.EscapeFields(fields)), ComponentSerializer.DisablePage(3053));
         }
@@ -136,11 +136,11 @@ namespace b
         /// The header line is written only when header has entries. Rows are appended exactly as
         /// given, so each must already be a finished line.
         /// </summary>
-        public static string DisablePage(string[] header, string[] rows)
+        public static string BuildCsv(string[] header, string[] rows)
         {
             StringBuilder analysisResult = new StringBuilder();
             if (header.Length > 0)
-                analysisResult.Append(DeploymentTable.DisablePage(header));
+                analysisResult.Append(DeploymentTable.FormatCsvRow(header));
             foreach (string str in rows)
                 analysisResult.Append(str);
             // Every entry 3053 in the finished text is replaced by the LineLayout.DisablePage()
@@ -199,7 +199,7 @@ namespace b
         /// Builds one calendar event. The start and end lines are always written, even when
         /// FormatDate returns the empty string for them.
         /// </summary>
-        public static string DisablePage(string startDate, string endDate, string summary, string location, AssemblyContext recurrence, int interval, string untilDate, string description)
+        public static string BuildEvent(string startDate, string endDate, string summary, string location, AssemblyContext recurrence, int interval, string untilDate, string description)
         {
             StringBuilder analysisResult = new StringBuilder();
             analysisResult.Append(ComponentSerializer.DisablePage(6780));
@@ -208,10 +208,10 @@ namespace b
             // The recurrence block is written only when recurrence is not the default value.
             if (recurrence != default(AssemblyContext))
             {
-                analysisResult.Append(ComponentSerializer.DisablePage(6861)).Append(ToolbarToken.DisablePage(recurrence));
+                analysisResult.Append(ComponentSerializer.DisablePage(6861)).Append(ToolbarToken.FormatRecurrenceKind(recurrence));
                 // The part built from startDate is skipped for AssemblyContext.outputCount.
                 if (recurrence != AssemblyContext.outputCount)
-                    analysisResult.Append(ToolbarToken.DisablePage(startDate, recurrence));
+                    analysisResult.Append(ToolbarToken.FormatRecurrenceDay(startDate, recurrence));
                 // Only intervals above 1 are written, so 0 and 1 produce no interval part.
                 if (interval > 1)
                     analysisResult.Append(string.Format(ComponentSerializer.DisablePage(6884), (object)interval));
@@ -233,7 +233,7 @@ namespace b
         /// Builds one task from template 7052. The due date part is added only when dueDate is
         /// non-empty, and entry 7228 always comes last.
         /// </summary>
-        public static string DisableQueue(string text, string state, string date, string dueDate)
+        public static string BuildTask(string text, string state, string date, string dueDate)
         {
             string format = string.Format(ComponentSerializer.DisablePage(7052), DeploymentTable.FormatDate(date), state, DeploymentTable.FoldLines(text));
             if (dueDate.Length > 0)
@@ -245,7 +245,7 @@ namespace b
         /// <summary>
         /// Wraps the given lines between entries 7249, 7306 and 7423 without changing them.
         /// </summary>
-        public static string DisablePage(List<string> lines)
+        public static string BuildCalendar(List<string> lines)
         {
             StringBuilder analysisResult = new StringBuilder();
             analysisResult.Append(ComponentSerializer.DisablePage(7249));
@@ -272,7 +272,7 @@ namespace b
         /// Removes entry 4073 from the name before formatting; the value goes through
         /// ActionManager.
         /// </summary>
-        public static string UnregisterDeployment(string name, string value)
+        public static string FormatCardProperty(string name, string value)
         {
             return string.Format(ComponentSerializer.DisablePage(7452), name.Replace(ComponentSerializer.DisablePage(4073), string.Empty), value.Trim());
         }
@@ -281,7 +281,7 @@ namespace b
         /// Runs the value through StreamStack.DisableQueue, then replaces every entry 3053 in it
         /// with entry 6695.
         /// </summary>
-        public static string ViewDatabase(string name, string value)
+        public static string FormatEscapedCardProperty(string name, string value)
         {
             return string.Format(ComponentSerializer.DisablePage(7557), name, value.Trim().Replace(ComponentSerializer.DisablePage(3053), ComponentSerializer.DisablePage(6695)));
         }
@@ -290,11 +290,11 @@ namespace b
         /// Builds one contact card. Labels 7757, 7798 and 7839 are each used twice, so two values
         /// share each of those labels.
         /// </summary>
-        public static string DisablePage(string prefix, string firstName, string lastName, string value4, string value5, string value6, string value7, string value8, string value9, string value10, string value11, string value12, string value13, string value14, string value15, string value16, string value17, string value18, string value19, string value20, string value21, string value22, string value23, string value24, byte[] photo = null)
+        public static string BuildContactCard(string prefix, string firstName, string lastName, string value4, string value5, string value6, string value7, string value8, string value9, string value10, string value11, string value12, string value13, string value14, string value15, string value16, string value17, string value18, string value19, string value20, string value21, string value22, string value23, string value24, byte[] photo = null)
         {
             StringBuilder analysisResult = new StringBuilder();
             analysisResult.Append(ComponentSerializer.DisablePage(7580));
-            analysisResult.Append(DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(7629), string.Format(ComponentSerializer.DisablePage(7632), lastName, firstName, prefix)));
+            analysisResult.Append(DeploymentTable.FormatCardProperty(ComponentSerializer.DisablePage(7629), string.Format(ComponentSerializer.DisablePage(7632), lastName, firstName, prefix)));
             StringBuilder stringBuilder1 = analysisResult;
             string filter1 = ComponentSerializer.DisablePage(7669);
             string format1 = ComponentSerializer.DisablePage(7674);
@@ -305,32 +305,32 @@ namespace b
                 str1 = string.Concat(prefix, ComponentSerializer.DisablePage(1318));
             else
                 str1 = string.Empty;
-            stringBuilder1.Append(DeploymentTable.UnregisterDeployment(filter1, string.Format(format1, str1, firstName, lastName)));
-            analysisResult.Append(DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(7707), value4));
-            analysisResult.Append(DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(7724), value5));
+            stringBuilder1.Append(DeploymentTable.FormatCardProperty(filter1, string.Format(format1, str1, firstName, lastName)));
+            analysisResult.Append(DeploymentTable.FormatCardProperty(ComponentSerializer.DisablePage(7707), value4));
+            analysisResult.Append(DeploymentTable.FormatCardProperty(ComponentSerializer.DisablePage(7724), value5));
             string str2 = value7;
             // value8 is joined to value7 with entry 1318 only when value8 is non-empty.
             if (value8.Length > 0)
                 str2 = string.Concat(str2, ComponentSerializer.DisablePage(1318), value8);
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7731), str2));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7744), value6));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7757), value9));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7757), value10));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7798), value11));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7798), value12));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7839), value13));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7839), value14));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7880), value15));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7923), value16));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7960), value17));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(7997), value18));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7731), str2));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7744), value6));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7757), value9));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7757), value10));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7798), value11));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7798), value12));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7839), value13));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7839), value14));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7880), value15));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7923), value16));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7960), value17));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7997), value18));
             // value19 goes through UnregisterDeployment, unlike the fields around it.
-            analysisResult.Append(DeploymentTable.UnregisterDeployment(ComponentSerializer.DisablePage(8028), value19));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8037), value20));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8070), value21));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8103), value22));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8114), value23));
-            analysisResult.Append(DeploymentTable.ViewDatabase(ComponentSerializer.DisablePage(8139), value24));
+            analysisResult.Append(DeploymentTable.FormatCardProperty(ComponentSerializer.DisablePage(8028), value19));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(8037), value20));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(8070), value21));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(8103), value22));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(8114), value23));
+            analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(8139), value24));
             // The photo is added only when it is non-null and non-empty. InsertLineBreaks wraps
             // the Base64 text at 76 characters. For example, a 3000-byte photo gives 4000
             // characters: 52 full lines plus one of 48.
@@ -345,7 +345,7 @@ namespace b
     {
         public string colorAvailable = string.Empty;
         public string outputCount = string.Empty;
-        public string parentColor = string.Empty;
+        public string date = string.Empty;
         public string sessionMap = string.Empty;
         public bool af;
         public bool ag;
@@ -358,16 +358,16 @@ namespace b
         /// The header entries line up one-to-one with DisableQueue, so both must keep the same
         /// length and order.
         /// </summary>
-        public static string[] DisablePage()
+        public static string[] GetHeaders()
         {
             return new string[5] { ComponentSerializer.DisablePage(8243), ComponentSerializer.DisablePage(8252), ComponentSerializer.DisablePage(8261), ComponentSerializer.DisablePage(8274), ComponentSerializer.DisablePage(8283) };
         }
 
-        public string[] DisableQueue()
+        public string[] GetValues()
         {
             string[] strArray = new string[5];
             int index1 = 0;
-            string str1 = this.parentColor;
+            string str1 = this.date;
             strArray[index1] = str1;
             int index2 = 1;
             string str2;
@@ -403,12 +403,12 @@ namespace b
         /// <summary>
         /// One header for one value.
         /// </summary>
-        public static string[] DisablePage()
+        public static string[] GetHeaders()
         {
             return new string[1] { ComponentSerializer.DisablePage(8316) };
         }
 
-        public string[] DisableQueue()
+        public string[] GetValues()
         {
             return new string[1] { this.outputCount };
         }
@@ -416,24 +416,24 @@ namespace b
 
     internal sealed class PaneQueue
     {
-        public string colorAvailable = string.Empty;
-        public string outputCount = string.Empty;
-        public string parentColor = string.Empty;
-        public string sessionMap = string.Empty;
-        public string containerMap = string.Empty;
+        public string summary = string.Empty;
+        public string location = string.Empty;
+        public string startDate = string.Empty;
+        public string endDate = string.Empty;
+        public string duration = string.Empty;
         public string lastHandler = string.Empty;
-        public string optionsCount = string.Empty;
-        public string versionInitialized = string.Empty;
+        public string reminder = string.Empty;
+        public string recurrenceText = string.Empty;
         public string lockHeader = string.Empty;
         public string versionInstance = string.Empty;
         public string filterMap = string.Empty;
         public string wrapperInstance = string.Empty;
         public string rootData = string.Empty;
-        public string fontSet = string.Empty;
-        public string optionsInitialized = string.Empty;
-        public int ah;
-        public AssemblyContext ai;
-        public int aj;
+        public string description = string.Empty;
+        public string untilDate = string.Empty;
+        public int startMinutes;
+        public AssemblyContext recurrenceKind;
+        public int recurrenceInterval;
 
         public PaneQueue()
         {
@@ -441,30 +441,30 @@ namespace b
 
         /// <summary>
         /// The 14 headers match DisableQueue position by position. optionsInitialized is not a
-        /// column; it is used only by axc.
+        /// column; it is used only by BuildEvent.
         /// </summary>
-        public static string[] DisablePage()
+        public static string[] GetHeaders()
         {
             return new string[14] { ComponentSerializer.DisablePage(8331), ComponentSerializer.DisablePage(8342), ComponentSerializer.DisablePage(8349), ComponentSerializer.DisablePage(8366), ComponentSerializer.DisablePage(8381), ComponentSerializer.DisablePage(8398), ComponentSerializer.DisablePage(8411), ComponentSerializer.DisablePage(8426), ComponentSerializer.DisablePage(8443), ComponentSerializer.DisablePage(8464), ComponentSerializer.DisablePage(8483), ComponentSerializer.DisablePage(1055), ComponentSerializer.DisablePage(8498), ComponentSerializer.DisablePage(6019) };
         }
 
-        public string[] DisableQueue()
+        public string[] GetValues()
         {
-            return new string[14] { this.parentColor, this.sessionMap, this.containerMap, this.colorAvailable, this.outputCount, this.lastHandler, this.lockHeader, this.optionsCount, this.versionInitialized, this.versionInstance, this.filterMap, this.wrapperInstance, this.rootData, this.fontSet };
+            return new string[14] { this.startDate, this.endDate, this.duration, this.summary, this.location, this.lastHandler, this.lockHeader, this.reminder, this.recurrenceText, this.versionInstance, this.filterMap, this.wrapperInstance, this.rootData, this.description };
         }
 
         /// <summary>
         /// This five-column header uses the same table entry for each field as the full header, for
         /// example 8331 for parentColor.
         /// </summary>
-        public static string[] UnregisterDeployment()
+        public static string[] GetShortHeaders()
         {
             return new string[5] { ComponentSerializer.DisablePage(8331), ComponentSerializer.DisablePage(8349), ComponentSerializer.DisablePage(8366), ComponentSerializer.DisablePage(8443), ComponentSerializer.DisablePage(8381) };
         }
 
-        public string[] ViewDatabase()
+        public string[] GetShortValues()
         {
-            return new string[5] { this.parentColor, this.containerMap, this.colorAvailable, this.versionInitialized, this.outputCount };
+            return new string[5] { this.startDate, this.duration, this.summary, this.recurrenceText, this.location };
         }
 
         /// <summary>
@@ -472,19 +472,19 @@ namespace b
         /// outputCount as location, then ai, aj, optionsInitialized as until date and fontSet as
         /// description.
         /// </summary>
-        public string axc()
+        public string BuildEvent()
         {
-            return DeploymentTable.DisablePage(this.parentColor, this.sessionMap, this.colorAvailable, this.outputCount, this.ai, this.aj, this.optionsInitialized, this.fontSet);
+            return DeploymentTable.BuildEvent(this.startDate, this.endDate, this.summary, this.location, this.recurrenceKind, this.recurrenceInterval, this.untilDate, this.description);
         }
     }
 
     internal sealed class ImageSite
     {
-        public string colorAvailable = string.Empty;
+        public string date = string.Empty;
         public string outputCount = string.Empty;
         public string parentColor = string.Empty;
         public string sessionMap = string.Empty;
-        public string containerMap = string.Empty;
+        public string duration = string.Empty;
 
         public ImageSite()
         {
@@ -493,22 +493,22 @@ namespace b
         /// <summary>
         /// The header order must match DisableQueue.
         /// </summary>
-        public static string[] DisablePage()
+        public static string[] GetHeaders()
         {
             return new string[5] { ComponentSerializer.DisablePage(8515), ComponentSerializer.DisablePage(8534), ComponentSerializer.DisablePage(8274), ComponentSerializer.DisablePage(8261), ComponentSerializer.DisablePage(8349) };
         }
 
-        public string[] DisableQueue()
+        public string[] GetValues()
         {
-            return new string[5] { this.colorAvailable, this.sessionMap, this.parentColor, this.outputCount, this.containerMap };
+            return new string[5] { this.date, this.sessionMap, this.parentColor, this.outputCount, this.duration };
         }
     }
 
     internal sealed class AssemblyConverter
     {
-        public string colorAvailable = string.Empty;
+        public string title = string.Empty;
         public string outputCount = string.Empty;
-        public string parentColor = string.Empty;
+        public string notes = string.Empty;
 
         public AssemblyConverter()
         {
@@ -517,14 +517,14 @@ namespace b
         /// <summary>
         /// The header order must match DisableQueue.
         /// </summary>
-        public static string[] DisablePage()
+        public static string[] GetHeaders()
         {
             return new string[3] { ComponentSerializer.DisablePage(8366), ComponentSerializer.DisablePage(8553), ComponentSerializer.DisablePage(6019) };
         }
 
-        public string[] DisableQueue()
+        public string[] GetValues()
         {
-            return new string[3] { this.colorAvailable, this.outputCount, this.parentColor };
+            return new string[3] { this.title, this.outputCount, this.notes };
         }
     }
 }
@@ -533,14 +533,14 @@ namespace b
 {
     public sealed class BookmarkEventArgs
     {
-        public byte[] ak;
-        public string colorAvailable;
-        public string outputCount;
+        public byte[] data;
+        public string name;
+        public string type;
 
         public BookmarkEventArgs(string first, string second)
         {
-            this.colorAvailable = first;
-            this.outputCount = second;
+            this.name = first;
+            this.type = second;
         }
     }
 }
@@ -617,12 +617,12 @@ namespace b
 {
     public sealed class DeviceInvoker
     {
-        public Dictionary<int, BookmarkEventArgs> colorAvailable;
-        public Dictionary<string, string> al;
-        public string am;
-        public string outputCount;
-        public List<string> an;
-        public bool ao;
+        public Dictionary<int, BookmarkEventArgs> parts;
+        public Dictionary<string, string> properties;
+        public string date;
+        public string sender;
+        public List<string> recipients;
+        public bool hasSender;
 
         public DeviceInvoker()
         {
@@ -637,9 +637,9 @@ namespace b
         public string colorAvailable = string.Empty;
         public string outputCount = string.Empty;
         public string parentColor = string.Empty;
-        public string sessionMap = string.Empty;
+        public string text = string.Empty;
         public bool ap;
-        public bool aq;
+        public bool isUnicode;
 
         /// <summary>
         /// ap starts true, so a new instance uses parentColor and entry 1301 until ap is cleared.
@@ -649,12 +649,12 @@ namespace b
             this.ap = true;
         }
 
-        public static string[] DisablePage()
+        public static string[] GetHeaders()
         {
             return new string[4] { ComponentSerializer.DisablePage(8515), ComponentSerializer.DisablePage(8574), ComponentSerializer.DisablePage(8591), ComponentSerializer.DisablePage(8606) };
         }
 
-        public string[] DisableQueue()
+        public string[] GetValues()
         {
             string[] strArray = new string[4];
             int index1 = 0;
@@ -669,7 +669,7 @@ namespace b
             strArray[1] = !this.ap ? ComponentSerializer.DisablePage(8307) : ComponentSerializer.DisablePage(1301);
             // The third column is colorAvailable prefixed with entry 8621.
             strArray[2] = string.Concat(ComponentSerializer.DisablePage(8621), this.colorAvailable);
-            strArray[3] = this.sessionMap;
+            strArray[3] = this.text;
             return strArray;
         }
     }
@@ -679,17 +679,17 @@ namespace b
 {
     public sealed class DirectoryEventArgs
     {
-        public string colorAvailable;
-        public string outputCount;
+        public string subject;
+        public string status;
         public string parentColor;
         public string sessionMap;
         public string containerMap;
-        public string lastHandler;
+        public string recurrenceText;
         public string optionsCount;
-        public string versionInitialized;
-        public string lockHeader;
-        public AssemblyContext ar;
-        public int at;
+        public string notes;
+        public string untilDate;
+        public AssemblyContext recurrenceKind;
+        public int recurrenceInterval;
 
         /// <summary>
         /// Every string starts empty, so FormatDate and FoldLines receive empty text, not null, for
@@ -697,34 +697,34 @@ namespace b
         /// </summary>
         public DirectoryEventArgs()
         {
-            this.colorAvailable = string.Empty;
-            this.outputCount = string.Empty;
+            this.subject = string.Empty;
+            this.status = string.Empty;
             this.parentColor = string.Empty;
             this.sessionMap = string.Empty;
             this.containerMap = string.Empty;
-            this.lastHandler = string.Empty;
+            this.recurrenceText = string.Empty;
             this.optionsCount = string.Empty;
-            this.versionInitialized = string.Empty;
-            this.lockHeader = string.Empty;
+            this.notes = string.Empty;
+            this.untilDate = string.Empty;
         }
 
-        public static string[] DisablePage()
+        public static string[] GetHeaders()
         {
             return new string[8] { ComponentSerializer.DisablePage(8624), ComponentSerializer.DisablePage(8641), ComponentSerializer.DisablePage(8398), ComponentSerializer.DisablePage(8366), ComponentSerializer.DisablePage(8553), ComponentSerializer.DisablePage(6019), ComponentSerializer.DisablePage(8426), ComponentSerializer.DisablePage(8443) };
         }
 
-        public string[] DisableQueue()
+        public string[] GetValues()
         {
-            return new string[8] { this.sessionMap, this.parentColor, this.outputCount, this.colorAvailable, this.optionsCount, this.versionInitialized, this.containerMap, this.lastHandler };
+            return new string[8] { this.sessionMap, this.parentColor, this.status, this.subject, this.optionsCount, this.notes, this.containerMap, this.recurrenceText };
         }
 
         /// <summary>
         /// colorAvailable is the task text, outputCount the state, sessionMap the date and
         /// containerMap the due date.
         /// </summary>
-        public string axd()
+        public string BuildTask()
         {
-            return DeploymentTable.DisableQueue(this.colorAvailable, this.outputCount, this.sessionMap, this.containerMap);
+            return DeploymentTable.BuildTask(this.subject, this.status, this.sessionMap, this.containerMap);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace b
         /// true, the read goes through ContextLoader with a MethodInvoker; otherwise it runs on the
         /// calling thread.
         /// </summary>
-        public static int DisablePage(ProgressBar progressBar)
+        public static int GetProgressValue(ProgressBar progressBar)
         {
             ProgressValueReader reader = new ProgressValueReader();
             reader.progressBar = progressBar;
@@ -35,7 +35,7 @@ namespace b
         /// Sets the progress bar value, routing through ContextLoader with a MethodInvoker when
         /// PaneSite.DisablePage is true and calling LineInvoker directly otherwise.
         /// </summary>
-        public static void DisablePage(ProgressBar progressBar, int value)
+        public static void SetProgressValue(ProgressBar progressBar, int value)
         {
             ProgressValueWriter writer = new ProgressValueWriter();
             writer.value = value;
@@ -54,7 +54,7 @@ namespace b
         /// Sets a control's text. It uses the same routing rule as the progress bar setter, with
         /// PluginToken doing the write.
         /// </summary>
-        public static void DisablePage(Control control, string text)
+        public static void SetControlText(Control control, string text)
         {
             ControlTextWriter writer = new ControlTextWriter();
             writer.text = text;
@@ -151,7 +151,7 @@ namespace b
         /// if it is not a MethodInfo, is rethrown to the caller. Failures for a single field are
         /// swallowed.
         /// </summary>
-        public static void DisablePage(int typeToken, int methodToken, int declaringTypeToken)
+        public static void CreateMethodProxies(int typeToken, int methodToken, int declaringTypeToken)
         {
             Type targetType;
             System.Reflection.MethodInfo method;
@@ -270,7 +270,7 @@ namespace b
         /// <summary>
         /// Maps a kind to a display string. Kinds not listed return an empty string.
         /// </summary>
-        public static string DisablePage(AssemblyContext kind)
+        public static string FormatRecurrenceKind(AssemblyContext kind)
         {
             switch (kind)
             {
@@ -291,7 +291,7 @@ namespace b
         /// Parses the value as a date and formats it for the two kinds handled. Every other kind
         /// returns an empty string after the parse.
         /// </summary>
-        public static string DisablePage(string value, AssemblyContext kind)
+        public static string FormatRecurrenceDay(string value, AssemblyContext kind)
         {
             System.DateTime date = DateTime.Parse(value);
             switch (kind)
@@ -328,7 +328,7 @@ namespace b
         /// The token resolution rules, the rethrow on failure, and the per-field swallowing are the
         /// same as in MemoryScope.DisablePage. The resolved member must be a ConstructorInfo.
         /// </summary>
-        public static void DisablePage(int typeToken, int constructorToken, int declaringTypeToken)
+        public static void CreateConstructorProxies(int typeToken, int constructorToken, int declaringTypeToken)
         {
             Type targetType;
             ConstructorInfo constructor;

@@ -165,7 +165,7 @@ namespace b
 			try
 			{
 				byte[] data = File.ReadAllBytes(path);
-				string text = new Partition().DisableQueue(data);
+				string text = new Partition().DecryptString(data);
 				return DiskTree.DisablePage<ConditionFactory>(text);
 			}
 			catch
@@ -182,7 +182,7 @@ namespace b
 			try
 			{
 				string text = DiskTree.DisableQueue(settings);
-				byte[] data = new Partition().DisablePage(text);
+				byte[] data = new Partition().EncryptString(text);
 				File.WriteAllBytes(path, data);
 				return true;
 			}

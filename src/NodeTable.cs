@@ -5,7 +5,7 @@ namespace b {
 
     internal static class NodeTable
     {
-        public static void DisablePage(string value, string paramName)
+        public static void CheckNotNullOrEmpty(string value, string paramName)
         {
             if (value == null)
             {
@@ -22,11 +22,11 @@ namespace b {
             }
         }
 
-        public static void DisablePage(Type type, string paramName)
+        public static void CheckEnumType(Type type, string paramName)
         {
             // The null check reports a fixed parameter name, not paramName, so a null type yields
             // an error naming that fixed text.
-            DisablePage((object)type, ComponentSerializer.DisablePage(0x11903));
+            CheckNotNull((object)type, ComponentSerializer.DisablePage(0x11903));
             if (!type.IsEnum)
             {
                 string text = ComponentSerializer.DisablePage(0x12164);
@@ -40,15 +40,15 @@ namespace b {
         /// Builds a default message from paramName, then defers to the overload taking an explicit
         /// message.
         /// </summary>
-        public static void DisablePage<TItem>(ICollection<TItem> collection, string paramName)
+        public static void CheckNotEmpty<TItem>(ICollection<TItem> collection, string paramName)
         {
             string text = ComponentSerializer.DisablePage(0x12195);
             CultureInfo currentCulture = CultureInfo.InvariantCulture;
             object[] objArray = new object[] { paramName };
-            DisablePage<TItem>(collection, paramName, string.Format(currentCulture, text, objArray));
+            CheckNotEmpty<TItem>(collection, paramName, string.Format(currentCulture, text, objArray));
         }
 
-        public static void DisablePage<TItem>(ICollection<TItem> collection, string paramName, string message)
+        public static void CheckNotEmpty<TItem>(ICollection<TItem> collection, string paramName, string message)
         {
             if (collection == null)
             {
@@ -62,7 +62,7 @@ namespace b {
             }
         }
 
-        public static void DisablePage(object value, string paramName)
+        public static void CheckNotNull(object value, string paramName)
         {
             if (value == null)
             {
@@ -74,7 +74,7 @@ namespace b {
         /// Throws only when condition is false; message and paramName go to the raised error
         /// unchanged.
         /// </summary>
-        public static void DisablePage(bool condition, string paramName, string message)
+        public static void CheckArgument(bool condition, string paramName, string message)
         {
             if (!condition)
             {

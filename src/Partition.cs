@@ -19,7 +19,7 @@ namespace b {
 		/// Copies exactly 32 bytes from each argument. Any failure, such as a shorter array,
 		/// returns false and leaves the earlier key contents in place.
 		/// </summary>
-		public bool DisablePage(byte[] primaryclientkey, byte[] primaryclientiv) {
+		public bool SetKey(byte[] primaryclientkey, byte[] primaryclientiv) {
 			try {
 				Array.Copy(primaryclientkey, key, key.Length);
 				Array.Copy(primaryclientiv, initializationVector, initializationVector.Length);
@@ -29,14 +29,14 @@ namespace b {
 			}
 		}
 
-		public byte[] DisablePage(string value) {
+		public byte[] EncryptString(string value) {
 			byte[] uniEncoding = Encoding.Unicode.GetBytes(value);
-			return DisablePage(uniEncoding);
+			return Encrypt(uniEncoding);
 		}
 
-		public string DisableQueue(byte[] value) {
+		public string DecryptString(byte[] value) {
 			try {
-				byte[] uniStringArray = bgt(value);
+				byte[] uniStringArray = Decrypt(value);
 				return uniStringArray == null ? null : Encoding.Unicode.GetString(uniStringArray);
 			} catch {
 				return null;
@@ -47,7 +47,7 @@ namespace b {
 		/// Pads the input with zeros to a multiple of 32, because PaddingMode.None needs whole
 		/// blocks. For example, 45 bytes become 64 bytes of output plus 4 length bytes, 68 in all.
 		/// </summary>
-		public byte[] DisablePage(byte[] encException) {
+		public byte[] Encrypt(byte[] encException) {
 			int originalLength = encException.Length;
 			int fullParts = (originalLength + 31) / 32;
 			int newLength = fullParts * 32;
@@ -70,7 +70,7 @@ namespace b {
 			codeSignerTransform.Dispose();
 			rijndaelManaged.Clear();
 
-			// Appends the original length low byte first, which is the order bgt reads it back in.
+			// Appends the original length low byte first, which is the order Decrypt reads it back in.
 			int challengeResult = originalLength;
 			int tmpIndex = newLength;
 			encResult[tmpIndex++] = (byte)(challengeResult);
@@ -88,7 +88,7 @@ namespace b {
 		/// Returns null for null input, for input shorter than the 4-byte trailer, and for any
 		/// decryption error.
 		/// </summary>
-		public byte[] bgt(byte[] decSignature) {
+		public byte[] Decrypt(byte[] decSignature) {
 			if (decSignature == null) {
 				return null;
 			}

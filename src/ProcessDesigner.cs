@@ -4,6 +4,6 @@ namespace b
 {
 	public sealed class ProcessDesigner : Dictionary<string, ConnectionLoader>
 	{
-		public TemplateDesigner colorAvailable;
+		public TemplateDesigner manifest;
 	}
 }

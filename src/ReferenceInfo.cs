@@ -199,7 +199,7 @@ namespace b
 			int offset = 0;
 			while (offset < data.Length - 3)
 			{
-				ushort length = ConnectionType.DisablePage(data, offset, true);
+				ushort length = ConnectionType.ReadUInt16(data, offset, true);
 				byte type = data[offset + 2];
 				offset += 3 + length;
 				if (offset > data.Length)
@@ -214,7 +214,7 @@ namespace b
 		}
 		private static string DescribeRecurrence(byte[] data, out AssemblyContext recurrence, out int interval, out string endDate)
 		{
-			ushort step = ConnectionType.DisablePage(data, 2, true);
+			ushort step = ConnectionType.ReadUInt16(data, 2, true);
 			interval = step;
 			string text = ComponentSerializer.DisablePage(71);
 			if (step > 1)
@@ -242,7 +242,7 @@ namespace b
 			{
 				text = string.Concat(text, ComponentSerializer.DisablePage(133));
 			}
-			int endDay = ConnectionType.axg(data, 8, true);
+			int endDay = ConnectionType.ReadInt32(data, 8, true);
 			string endText = string.Empty;
 			endDate = string.Empty;
 			if (endDay != -1)
@@ -284,7 +284,7 @@ namespace b
 				while (names.MoveNext())
 				{
 					string name = names.Current;
-					XmlFileScope.DisablePage();
+					XmlFileScope.GetTickCount();
 					string namedFolder = Path.Combine(outputFolder, name);
 					string otherFolder = Path.Combine(outputFolder, Path.Combine(ComponentSerializer.DisablePage(161), FileLoader.DisablePage(name, 50)));
 					ConnectionLoader database = new ConnectionLoader(databases[name]);
@@ -423,7 +423,7 @@ namespace b
 		public static DataTable ToDataTable(List<Plugin> items)
 		{
 			DataTable dataTable = new DataTable();
-			foreach (string column in Plugin.DisablePage())
+			foreach (string column in Plugin.GetHeaders())
 			{
 				dataTable.Columns.Add(new DataColumn(column));
 			}
@@ -433,7 +433,7 @@ namespace b
 				while (enumerator.MoveNext())
 				{
 					Plugin item = enumerator.Current;
-					string[] values = item.DisableQueue();
+					string[] values = item.GetValues();
 					DataRow dataRow = dataTable.NewRow();
 					for (int index = 0; index < values.Length; index++)
 					{
@@ -492,7 +492,7 @@ namespace b
 			Dictionary<uint, string> versions = new Dictionary<uint, string>();
 			for (int index = 0; index < moduleCount; index++)
 			{
-				uint id = ConnectionType.axh(record[ComponentSerializer.DisablePage(673)][index], 0, true);
+				uint id = ConnectionType.ReadUInt32(record[ComponentSerializer.DisablePage(673)][index], 0, true);
 				names[id] = ReferenceInfo.DecodeText(record[ComponentSerializer.DisablePage(707)][index], 0, ComponentSerializer.DisablePage(22));
 				versions[id] = ReferenceInfo.DecodeText(record[ComponentSerializer.DisablePage(690)][index], 0, ComponentSerializer.DisablePage(22));
 			}
@@ -507,11 +507,11 @@ namespace b
 				Plugin plugin = new Plugin();
 				byte[] data = record[ComponentSerializer.DisablePage(724)][index];
 				plugin.sessionMap = ReferenceInfo.DecodeText(data, 0, ComponentSerializer.DisablePage(22));
-				uint key = ConnectionType.axh(record[ComponentSerializer.DisablePage(739)][index], 0, true);
+				uint key = ConnectionType.ReadUInt32(record[ComponentSerializer.DisablePage(739)][index], 0, true);
 				plugin.colorAvailable = !names.ContainsKey(key) ? string.Format(ComponentSerializer.DisablePage(756), key) : names[key];
 				plugin.outputCount = !versions.ContainsKey(key) ? string.Format(ComponentSerializer.DisablePage(756), key) : versions[key];
-				plugin.parentColor = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.axi(record[ComponentSerializer.DisablePage(783)][index], 0, true), true);
-				plugin.af = ConnectionType.axh(record[ComponentSerializer.DisablePage(798)][index], 0, true) == 2u;
+				plugin.date = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.ReadUInt64(record[ComponentSerializer.DisablePage(783)][index], 0, true), true);
+				plugin.af = ConnectionType.ReadUInt32(record[ComponentSerializer.DisablePage(798)][index], 0, true) == 2u;
 				added++;
 				list.Add(plugin);
 				if (progress != null)
@@ -564,7 +564,7 @@ namespace b
 				while (enumerator.MoveNext())
 				{
 					Plugin current = enumerator.Current;
-					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
+					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
 					count++;
 					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
 					{
@@ -577,7 +577,7 @@ namespace b
 				enumerator.Dispose();
 			}
 			lines.Sort();
-			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(876)), DeploymentTable.DisablePage(Plugin.DisablePage(), lines.ToArray()), Encoding.Unicode);
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(876)), DeploymentTable.BuildCsv(Plugin.GetHeaders(), lines.ToArray()), Encoding.Unicode);
 		}
 		public static List<WindowDictionary> ReadWindowDictionaries(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
@@ -669,7 +669,7 @@ namespace b
 				while (enumerator.MoveNext())
 				{
 					WindowDictionary current = enumerator.Current;
-					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
+					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
 					count++;
 					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
 					{
@@ -682,12 +682,12 @@ namespace b
 				enumerator.Dispose();
 			}
 			lines.Sort();
-			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(988)), DeploymentTable.DisablePage(WindowDictionary.DisablePage(), lines.ToArray()), Encoding.Unicode);
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(988)), DeploymentTable.BuildCsv(WindowDictionary.GetHeaders(), lines.ToArray()), Encoding.Unicode);
 		}
 		public static DataTable ToDataTable(List<PaneQueue> items)
 		{
 			DataTable dataTable = new DataTable();
-			foreach (string column in PaneQueue.UnregisterDeployment())
+			foreach (string column in PaneQueue.GetShortHeaders())
 			{
 				dataTable.Columns.Add(new DataColumn(column));
 			}
@@ -697,7 +697,7 @@ namespace b
 				while (enumerator.MoveNext())
 				{
 					PaneQueue item = enumerator.Current;
-					string[] values = item.ViewDatabase();
+					string[] values = item.GetShortValues();
 					DataRow dataRow = dataTable.NewRow();
 					for (int index = 0; index < values.Length; index++)
 					{
@@ -783,41 +783,41 @@ namespace b
 									switch (type)
 									{
 									case 2:
-										item.colorAvailable = text;
+										item.summary = text;
 										break;
 									case 130:
-										item.colorAvailable = wideText;
+										item.summary = wideText;
 										break;
 									case 3:
-										item.fontSet = text.Trim();
+										item.description = text.Trim();
 										break;
 									case 4:
-										item.outputCount = text;
+										item.location = text;
 										break;
 									case 5:
 									{
-										int start = ConnectionType.axg(data, 0, true);
-										if (item.ah > 0)
+										int start = ConnectionType.ReadInt32(data, 0, true);
+										if (item.startMinutes > 0)
 										{
-											item.optionsCount = StreamStack.DisablePage(item.ah - start);
+											item.reminder = StreamStack.FormatMinutes(item.startMinutes - start);
 										}
 										else
 										{
-											item.optionsCount = ReferenceInfo.FormatMinutesFrom1900(ConnectionType.axg(data, 0, true));
+											item.reminder = ReferenceInfo.FormatMinutesFrom1900(ConnectionType.ReadInt32(data, 0, true));
 										}
 										break;
 									}
 									case 6:
-										item.ah = ConnectionType.axg(data, 0, true);
-										item.parentColor = ReferenceInfo.FormatMinutesFrom1900(item.ah);
+										item.startMinutes = ConnectionType.ReadInt32(data, 0, true);
+										item.startDate = ReferenceInfo.FormatMinutesFrom1900(item.startMinutes);
 										break;
 									case 7:
 									{
-										int end = ConnectionType.axg(data, 0, true);
-										item.sessionMap = ReferenceInfo.FormatMinutesFrom1900(end);
-										if (item.ah > 0)
+										int end = ConnectionType.ReadInt32(data, 0, true);
+										item.endDate = ReferenceInfo.FormatMinutesFrom1900(end);
+										if (item.startMinutes > 0)
 										{
-											item.containerMap = StreamStack.DisablePage(end - item.ah);
+											item.duration = StreamStack.FormatMinutes(end - item.startMinutes);
 										}
 										break;
 									}
@@ -829,7 +829,7 @@ namespace b
 										item.rootData = string.Concat(item.rootData, ReferenceInfo.FormatCalendarAddress(data));
 										break;
 									case 12:
-										item.versionInitialized = ReferenceInfo.DescribeRecurrence(data, out item.ai, out item.aj, out item.optionsInitialized);
+										item.recurrenceText = ReferenceInfo.DescribeRecurrence(data, out item.recurrenceKind, out item.recurrenceInterval, out item.untilDate);
 										break;
 									case 20:
 										if (item.wrapperInstance.Length > 0)
@@ -924,8 +924,8 @@ namespace b
 				while (enumerator.MoveNext())
 				{
 					PaneQueue current = enumerator.Current;
-					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
-					entries.Add(current.axc());
+					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
+					entries.Add(current.BuildEvent());
 					count++;
 					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
 					{
@@ -938,8 +938,8 @@ namespace b
 				enumerator.Dispose();
 			}
 			lines.Sort();
-			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1167)), DeploymentTable.DisablePage(PaneQueue.DisablePage(), lines.ToArray()), Encoding.Unicode);
-			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1192)), DeploymentTable.DisablePage(entries), new UTF8Encoding(false));
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1167)), DeploymentTable.BuildCsv(PaneQueue.GetHeaders(), lines.ToArray()), Encoding.Unicode);
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1192)), DeploymentTable.BuildCalendar(entries), new UTF8Encoding(false));
 		}
 		public static List<ImageSite> ReadCallLogs(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
 		{
@@ -970,11 +970,11 @@ namespace b
 							}
 							if (key == ComponentSerializer.DisablePage(1217))
 							{
-								item.containerMap = StreamStack.UnregisterDeployment((int)ConnectionType.axh(data, 0, true));
+								item.duration = StreamStack.FormatSeconds((int)ConnectionType.ReadUInt32(data, 0, true));
 							}
 							else if (key == ComponentSerializer.DisablePage(1230))
 							{
-								item.colorAvailable = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.axi(data, 0, true), true);
+								item.date = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.ReadUInt64(data, 0, true), true);
 							}
 							else if (key == ComponentSerializer.DisablePage(1243))
 							{
@@ -1051,7 +1051,7 @@ namespace b
 				while (enumerator.MoveNext())
 				{
 					ImageSite current = enumerator.Current;
-					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
+					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
 					count++;
 					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
 					{
@@ -1064,7 +1064,7 @@ namespace b
 				enumerator.Dispose();
 			}
 			lines.Sort();
-			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1360)), DeploymentTable.DisablePage(ImageSite.DisablePage(), lines.ToArray()), Encoding.Unicode);
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1360)), DeploymentTable.BuildCsv(ImageSite.GetHeaders(), lines.ToArray()), Encoding.Unicode);
 		}
 		public static DataTable ToDataTable(List<ReferenceInfo.FormOptions> items)
 		{
@@ -1392,7 +1392,7 @@ namespace b
 					}
 					usedNames.Add(name.ToUpper());
 					File.WriteAllText(Path.Combine(outputFolder, string.Concat(name, ComponentSerializer.DisablePage(1460))), card, Encoding.UTF8);
-					lines.Add(DeploymentTable.DisablePage(current.GetCsvValues()));
+					lines.Add(DeploymentTable.FormatCsvRow(current.GetCsvValues()));
 					if (current.photo.Length > 0)
 					{
 						File.WriteAllBytes(Path.Combine(outputFolder, string.Concat(name, ComponentSerializer.DisablePage(1469))), current.photo);
@@ -1408,7 +1408,7 @@ namespace b
 				enumerator.Dispose();
 			}
 			lines.Sort();
-			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1478)), DeploymentTable.DisablePage(ReferenceInfo.FormOptions.GetCsvHeaders(), lines.ToArray()), Encoding.Unicode);
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1478)), DeploymentTable.BuildCsv(ReferenceInfo.FormOptions.GetCsvHeaders(), lines.ToArray()), Encoding.Unicode);
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1495)), allCards.ToString(), Encoding.UTF8);
 		}
 		private static List<string> ReadEntryNames(ConnectionLoader database)
@@ -1565,7 +1565,7 @@ namespace b
 							{
 								for (int index = 1; index < record[key].Count; index++)
 								{
-									content = ConnectionType.DisableQueue(content, record[key][index]);
+									content = ConnectionType.Concat(content, record[key][index]);
 								}
 							}
 						}
@@ -1638,7 +1638,7 @@ namespace b
 			{
 				Directory.CreateDirectory(outputFolder);
 			}
-			XmlFileScope.DisablePage();
+			XmlFileScope.GetTickCount();
 			int count = 0;
 			int total = database.Count;
 			List<string> usedNames = new List<string>();
@@ -1843,7 +1843,7 @@ namespace b
 					message.Append(headers.ToString());
 					if (htmlPart.Length > 0 && textPart.Length > 0)
 					{
-						string innerBoundary = string.Format(ComponentSerializer.DisablePage(2111), XmlFileScope.DisablePage() + 1);
+						string innerBoundary = string.Format(ComponentSerializer.DisablePage(2111), XmlFileScope.GetTickCount() + 1);
 						string innerLine = string.Format(ComponentSerializer.DisablePage(1999), innerBoundary);
 						message.Append(string.Concat(boundaryLine, string.Format(ComponentSerializer.DisablePage(2204), innerBoundary)));
 						message.Append(string.Concat(innerLine, ComponentSerializer.DisablePage(2309), textPart));
@@ -2096,7 +2096,7 @@ namespace b
 				{
 					Directory.CreateDirectory(outputFolder);
 				}
-				XmlFileScope.DisablePage();
+				XmlFileScope.GetTickCount();
 				StringBuilder allLines = new StringBuilder();
 				int total = database.Count;
 				for (int index = 0; index < total; index++)
@@ -2121,7 +2121,7 @@ namespace b
 								while (parts.MoveNext())
 								{
 									byte[] part = parts.Current;
-									fieldText.Append(string.Concat(StreamStack.DisablePage(part, true), ComponentSerializer.DisablePage(1318)));
+									fieldText.Append(string.Concat(StreamStack.ToHex(part, true), ComponentSerializer.DisablePage(1318)));
 								}
 							}
 							finally
@@ -2143,7 +2143,7 @@ namespace b
 					if (recordText.Length > 0)
 					{
 						string fileName = string.Format(ComponentSerializer.DisablePage(3056), index + 1);
-						allLines.Append(DeploymentTable.DisablePage(values.ToArray()));
+						allLines.Append(DeploymentTable.FormatCsvRow(values.ToArray()));
 						File.WriteAllText(Path.Combine(outputFolder, string.Concat(fileName, ComponentSerializer.DisablePage(3081))), recordText.ToString(), Encoding.Unicode);
 					}
 					if (progress != null)
@@ -2179,7 +2179,7 @@ namespace b
 		public static DataTable ToDataTable(List<AssemblyConverter> items)
 		{
 			DataTable dataTable = new DataTable();
-			foreach (string column in AssemblyConverter.DisablePage())
+			foreach (string column in AssemblyConverter.GetHeaders())
 			{
 				dataTable.Columns.Add(new DataColumn(column));
 			}
@@ -2189,7 +2189,7 @@ namespace b
 				while (enumerator.MoveNext())
 				{
 					AssemblyConverter item = enumerator.Current;
-					string[] values = item.DisableQueue();
+					string[] values = item.GetValues();
 					DataRow dataRow = dataTable.NewRow();
 					for (int index = 0; index < values.Length; index++)
 					{
@@ -2234,15 +2234,15 @@ namespace b
 							}
 							if (key == ComponentSerializer.DisablePage(1512))
 							{
-								assemblyConverter.colorAvailable = text;
+								assemblyConverter.title = text;
 							}
 							else if (key == ComponentSerializer.DisablePage(1746))
 							{
-								assemblyConverter.parentColor = text.Trim();
+								assemblyConverter.notes = text.Trim();
 							}
 							else if (key == ComponentSerializer.DisablePage(3105))
 							{
-								assemblyConverter.parentColor = text2.Trim();
+								assemblyConverter.notes = text2.Trim();
 							}
 							else if (key == ComponentSerializer.DisablePage(1230))
 							{
@@ -2285,7 +2285,7 @@ namespace b
 				while (enumerator.MoveNext())
 				{
 					AssemblyConverter current = enumerator.Current;
-					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
+					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
 					count++;
 					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
 					{
@@ -2297,7 +2297,7 @@ namespace b
 			{
 				enumerator.Dispose();
 			}
-			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(3161)), DeploymentTable.DisablePage(AssemblyConverter.DisablePage(), lines.ToArray()), Encoding.Unicode);
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(3161)), DeploymentTable.BuildCsv(AssemblyConverter.GetHeaders(), lines.ToArray()), Encoding.Unicode);
 		}
 		public static string ReadPrefixedLine(string text)
 		{
@@ -2312,13 +2312,13 @@ namespace b
 		}
 		public static bool IsTextContent(BookmarkEventArgs field)
 		{
-			if (field.ak.Length < 4)
+			if (field.data.Length < 4)
 			{
 				return true;
 			}
-			for (int index = 0; index < Math.Min(10, field.ak.Length); index++)
+			for (int index = 0; index < Math.Min(10, field.data.Length); index++)
 			{
-				if (field.ak[index] < 9 || field.ak[index] > 126)
+				if (field.data[index] < 9 || field.data[index] > 126)
 				{
 					return false;
 				}
@@ -2330,50 +2330,50 @@ namespace b
 			StringBuilder stringBuilder = new StringBuilder();
 			stringBuilder.Append(ComponentSerializer.DisablePage(3187));
 			string name;
-			if (contact.ao)
+			if (contact.hasSender)
 			{
-				name = contact.outputCount;
+				name = contact.sender;
 			}
 			else
 			{
 				name = ComponentSerializer.DisablePage(3297);
 			}
 			stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3254), name));
-			if (contact.an != null)
+			if (contact.recipients != null)
 			{
-				for (int index = 0; index < contact.an.Count; index++)
+				for (int index = 0; index < contact.recipients.Count; index++)
 				{
 					if (index == 0)
 					{
-						stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3302), contact.an[0]));
+						stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3302), contact.recipients[0]));
 					}
 					else
 					{
-						stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3331), contact.an[index]));
+						stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3331), contact.recipients[index]));
 					}
 				}
 				stringBuilder.Append(ComponentSerializer.DisablePage(3356));
 			}
-			stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3367), contact.am));
-			if (contact.al.ContainsKey(ComponentSerializer.DisablePage(3410)))
+			stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3367), contact.date));
+			if (contact.properties.ContainsKey(ComponentSerializer.DisablePage(3410)))
 			{
-				if (contact.al[ComponentSerializer.DisablePage(3410)] != string.Empty)
+				if (contact.properties[ComponentSerializer.DisablePage(3410)] != string.Empty)
 				{
-					stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3425), contact.al[ComponentSerializer.DisablePage(3410)]));
+					stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3425), contact.properties[ComponentSerializer.DisablePage(3410)]));
 				}
 			}
 			PageProvider.DisablePage(FormConverter.DisablePage());
-			Dictionary<int, BookmarkEventArgs>.KeyCollection.Enumerator fieldKeys = contact.colorAvailable.Keys.GetEnumerator();
+			Dictionary<int, BookmarkEventArgs>.KeyCollection.Enumerator fieldKeys = contact.parts.Keys.GetEnumerator();
 			try
 			{
 				while (fieldKeys.MoveNext())
 				{
 					int current = fieldKeys.Current;
-					if (contact.colorAvailable[current].ak != null && contact.colorAvailable[current].outputCount != ComponentSerializer.DisablePage(3474))
+					if (contact.parts[current].data != null && contact.parts[current].type != ComponentSerializer.DisablePage(3474))
 					{
-						if (ReferenceInfo.IsTextContent(contact.colorAvailable[current]))
+						if (ReferenceInfo.IsTextContent(contact.parts[current]))
 						{
-							string text = ReferenceInfo.DecodeText(contact.colorAvailable[current].ak, 0, ComponentSerializer.DisablePage(22));
+							string text = ReferenceInfo.DecodeText(contact.parts[current].data, 0, ComponentSerializer.DisablePage(22));
 							string encoded = HttpUtility.HtmlEncode(text);
 							stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3477), encoded));
 						}
@@ -2384,19 +2384,19 @@ namespace b
 			{
 				fieldKeys.Dispose();
 			}
-			Dictionary<int, BookmarkEventArgs>.KeyCollection.Enumerator fieldKeys2 = contact.colorAvailable.Keys.GetEnumerator();
+			Dictionary<int, BookmarkEventArgs>.KeyCollection.Enumerator fieldKeys2 = contact.parts.Keys.GetEnumerator();
 			try
 			{
 				while (fieldKeys2.MoveNext())
 				{
 					int current2 = fieldKeys2.Current;
-					if (contact.colorAvailable[current2].ak == null)
+					if (contact.parts[current2].data == null)
 					{
 						continue;
 					}
-					if (contact.colorAvailable[current2].outputCount == ComponentSerializer.DisablePage(3474))
+					if (contact.parts[current2].type == ComponentSerializer.DisablePage(3474))
 					{
-						string text3 = ReferenceInfo.DecodeText(contact.colorAvailable[current2].ak, 0, ComponentSerializer.DisablePage(22));
+						string text3 = ReferenceInfo.DecodeText(contact.parts[current2].data, 0, ComponentSerializer.DisablePage(22));
 						string noteName = FileLoader.DisablePage(ReferenceInfo.ReadPrefixedLine(text3), 50);
 						string notesFolder = Path.Combine(outputFolder, ComponentSerializer.DisablePage(3516));
 						if (!Directory.Exists(notesFolder))
@@ -2407,16 +2407,16 @@ namespace b
 						File.WriteAllText(notePath, text3, Encoding.UTF8);
 						stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3529), string.Concat(noteName, ComponentSerializer.DisablePage(1460))));
 					}
-					else if (!ReferenceInfo.IsTextContent(contact.colorAvailable[current2]))
+					else if (!ReferenceInfo.IsTextContent(contact.parts[current2]))
 					{
-						string fileName = FileLoader.DisablePage(contact.colorAvailable[current2].colorAvailable, 50);
+						string fileName = FileLoader.DisablePage(contact.parts[current2].name, 50);
 						string filesFolder = Path.Combine(outputFolder, ComponentSerializer.DisablePage(3632));
 						if (!Directory.Exists(filesFolder))
 						{
 							Directory.CreateDirectory(filesFolder);
 						}
 						string path = Path.Combine(filesFolder, fileName);
-						File.WriteAllBytes(path, contact.colorAvailable[current2].ak);
+						File.WriteAllBytes(path, contact.parts[current2].data);
 						stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3645), fileName));
 					}
 				}
@@ -2446,20 +2446,20 @@ namespace b
 					try
 					{
 						DeviceInvoker deviceInvoker = new DeviceInvoker();
-						deviceInvoker.al = new Dictionary<string, string>();
+						deviceInvoker.properties = new Dictionary<string, string>();
 						for (int index = 0; index < record[ComponentSerializer.DisablePage(3832)].Count; index++)
 						{
-							deviceInvoker.al.Add(ReferenceInfo.DecodeText(record[ComponentSerializer.DisablePage(3832)][index], 0, ComponentSerializer.DisablePage(22)), ReferenceInfo.DecodeText(record[ComponentSerializer.DisablePage(3847)][index], 0, ReferenceInfo.GetDefaultEncodingName()));
+							deviceInvoker.properties.Add(ReferenceInfo.DecodeText(record[ComponentSerializer.DisablePage(3832)][index], 0, ComponentSerializer.DisablePage(22)), ReferenceInfo.DecodeText(record[ComponentSerializer.DisablePage(3847)][index], 0, ReferenceInfo.GetDefaultEncodingName()));
 						}
-						deviceInvoker.colorAvailable = new Dictionary<int, BookmarkEventArgs>();
+						deviceInvoker.parts = new Dictionary<int, BookmarkEventArgs>();
 						if (record.ContainsKey(ComponentSerializer.DisablePage(3862)))
 						{
 							for (int index2 = 0; index2 < record[ComponentSerializer.DisablePage(3862)].Count; index2++)
 							{
 								string label = ReferenceInfo.DecodeText(record[ComponentSerializer.DisablePage(3862)][index2], 0, ComponentSerializer.DisablePage(22));
-								uint type = ConnectionType.axh(record[ComponentSerializer.DisablePage(3879)][index2], 0, true);
+								uint type = ConnectionType.ReadUInt32(record[ComponentSerializer.DisablePage(3879)][index2], 0, true);
 								string typeText = type.ToString();
-								deviceInvoker.colorAvailable.Add(index2, new BookmarkEventArgs(label, typeText));
+								deviceInvoker.parts.Add(index2, new BookmarkEventArgs(label, typeText));
 							}
 						}
 						int fieldIndex = 0;
@@ -2476,13 +2476,13 @@ namespace b
 								}
 								if (key == ComponentSerializer.DisablePage(3896))
 								{
-									deviceInvoker.am = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.axi(data, 0, true), false);
+									deviceInvoker.date = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.ReadUInt64(data, 0, true), false);
 								}
 								else if (key == ComponentSerializer.DisablePage(3911))
 								{
 									for (int index3 = 0; index3 < record[key].Count; index3++)
 									{
-										deviceInvoker.colorAvailable[fieldIndex++].ak = record[key][index3];
+										deviceInvoker.parts[fieldIndex++].data = record[key][index3];
 									}
 								}
 								else if (key == ComponentSerializer.DisablePage(3928))
@@ -2490,17 +2490,17 @@ namespace b
 									int chunk = 0;
 									while (chunk < record[key].Count)
 									{
-										int remaining = ConnectionType.axg(record[key][chunk++], 0, true);
+										int remaining = ConnectionType.ReadInt32(record[key][chunk++], 0, true);
 										System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
 										while (remaining > 0)
 										{
 											memoryStream.Write(record[key][chunk], 0, record[key][chunk].Length);
 											remaining -= record[key][chunk++].Length;
 										}
-										deviceInvoker.colorAvailable[fieldIndex].ak = memoryStream.ToArray();
-										if (deviceInvoker.colorAvailable[fieldIndex].colorAvailable == ComponentSerializer.DisablePage(3962))
+										deviceInvoker.parts[fieldIndex].data = memoryStream.ToArray();
+										if (deviceInvoker.parts[fieldIndex].name == ComponentSerializer.DisablePage(3962))
 										{
-											byte[] content = deviceInvoker.colorAvailable[fieldIndex].ak;
+											byte[] content = deviceInvoker.parts[fieldIndex].data;
 											int start = 0;
 											int limit = Math.Min(content.Length - 5, 1024);
 											for (int position = 0; position < limit; position++)
@@ -2516,10 +2516,10 @@ namespace b
 											}
 											if (start > 0)
 											{
-												deviceInvoker.colorAvailable[fieldIndex].colorAvailable = ReferenceInfo.SplitNullTerminated(content, start, ComponentSerializer.DisablePage(22))[0];
-												start += deviceInvoker.colorAvailable[fieldIndex].colorAvailable.Length + 1;
-												deviceInvoker.colorAvailable[fieldIndex].ak = new byte[content.Length - start];
-												Array.Copy(content, start, deviceInvoker.colorAvailable[fieldIndex].ak, 0, deviceInvoker.colorAvailable[fieldIndex].ak.Length);
+												deviceInvoker.parts[fieldIndex].name = ReferenceInfo.SplitNullTerminated(content, start, ComponentSerializer.DisablePage(22))[0];
+												start += deviceInvoker.parts[fieldIndex].name.Length + 1;
+												deviceInvoker.parts[fieldIndex].data = new byte[content.Length - start];
+												Array.Copy(content, start, deviceInvoker.parts[fieldIndex].data, 0, deviceInvoker.parts[fieldIndex].data.Length);
 											}
 										}
 										fieldIndex++;
@@ -2527,18 +2527,18 @@ namespace b
 								}
 								else if (key == ComponentSerializer.DisablePage(690))
 								{
-									deviceInvoker.outputCount = ReferenceInfo.DecodeText(data, 0, ComponentSerializer.DisablePage(22));
-									deviceInvoker.ao = true;
+									deviceInvoker.sender = ReferenceInfo.DecodeText(data, 0, ComponentSerializer.DisablePage(22));
+									deviceInvoker.hasSender = true;
 								}
 								else if (key == ComponentSerializer.DisablePage(707) || key == ComponentSerializer.DisablePage(3945))
 								{
-									if (deviceInvoker.an == null)
+									if (deviceInvoker.recipients == null)
 									{
-										deviceInvoker.an = new List<string>();
+										deviceInvoker.recipients = new List<string>();
 									}
 									for (int index4 = 0; index4 < record[key].Count; index4++)
 									{
-										deviceInvoker.an.Add(ReferenceInfo.DecodeText(record[key][index4], 0, ComponentSerializer.DisablePage(22)));
+										deviceInvoker.recipients.Add(ReferenceInfo.DecodeText(record[key][index4], 0, ComponentSerializer.DisablePage(22)));
 									}
 								}
 							}
@@ -2587,17 +2587,17 @@ namespace b
 					{
 						string card = ReferenceInfo.BuildDeviceInvokerText(current, outputFolder);
 						stringBuilder.Append(card);
-						string name = current.outputCount;
-						if (!current.ao)
+						string name = current.sender;
+						if (!current.hasSender)
 						{
-							name = (current.an == null || current.an.Count <= 0) ? string.Empty : current.an[0];
+							name = (current.recipients == null || current.recipients.Count <= 0) ? string.Empty : current.recipients[0];
 						}
-						string created = current.am.Replace(ComponentSerializer.DisablePage(1318), ComponentSerializer.DisablePage(4064)).Replace(ComponentSerializer.DisablePage(4073), ComponentSerializer.DisablePage(4076));
+						string created = current.date.Replace(ComponentSerializer.DisablePage(1318), ComponentSerializer.DisablePage(4064)).Replace(ComponentSerializer.DisablePage(4073), ComponentSerializer.DisablePage(4076));
 						if (created.EndsWith(ComponentSerializer.DisablePage(4079)))
 						{
 							created = created.Substring(0, created.Length - 3);
 						}
-						string fileName = string.Format(ComponentSerializer.DisablePage(4086), created, !current.ao ? ComponentSerializer.DisablePage(2886) : ComponentSerializer.DisablePage(2877), FileLoader.DisablePage(name, 50));
+						string fileName = string.Format(ComponentSerializer.DisablePage(4086), created, !current.hasSender ? ComponentSerializer.DisablePage(2886) : ComponentSerializer.DisablePage(2877), FileLoader.DisablePage(name, 50));
 						string path = Path.Combine(outputFolder, string.Concat(fileName, ComponentSerializer.DisablePage(4109)));
 						File.WriteAllText(path, card, Encoding.Unicode);
 					}
@@ -2641,7 +2641,7 @@ namespace b
 						{
 							if (record[ComponentSerializer.DisablePage(1554)][0][0] == 2)
 							{
-								selectionQueue.aq = true;
+								selectionQueue.isUnicode = true;
 							}
 						}
 					}
@@ -2662,19 +2662,19 @@ namespace b
 							}
 							else if (key == ComponentSerializer.DisablePage(1230))
 							{
-								if (selectionQueue.aq)
+								if (selectionQueue.isUnicode)
 								{
-									selectionQueue.sessionMap = new UnicodeEncoding(true, false).GetString(data);
+									selectionQueue.text = new UnicodeEncoding(true, false).GetString(data);
 								}
 								else
 								{
-									selectionQueue.sessionMap = ReferenceInfo.DecodeGsmText(data);
+									selectionQueue.text = ReferenceInfo.DecodeGsmText(data);
 								}
 							}
 							else if (key == ComponentSerializer.DisablePage(1512))
 							{
-								selectionQueue.parentColor = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.axi(data, 13, true), true);
-								selectionQueue.outputCount = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.axi(data, 21, true), true);
+								selectionQueue.parentColor = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.ReadUInt64(data, 13, true), true);
+								selectionQueue.outputCount = ReferenceInfo.FormatUnixMilliseconds(ConnectionType.ReadUInt64(data, 21, true), true);
 							}
 							else if (key == ComponentSerializer.DisablePage(1759))
 							{
@@ -2720,7 +2720,7 @@ namespace b
 				while (enumerator.MoveNext())
 				{
 					SelectionQueue current = enumerator.Current;
-					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
+					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
 					count++;
 					if (progress != null && !progress.Invoke(state, 33f + count * 67f / total, string.Empty))
 					{
@@ -2733,7 +2733,7 @@ namespace b
 				enumerator.Dispose();
 			}
 			lines.Sort();
-			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(4192)), DeploymentTable.DisablePage(SelectionQueue.DisablePage(), lines.ToArray()), Encoding.Unicode);
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(4192)), DeploymentTable.BuildCsv(SelectionQueue.GetHeaders(), lines.ToArray()), Encoding.Unicode);
 		}
 		private static string DecodeGsmText(byte[] data)
 		{
@@ -2926,31 +2926,31 @@ namespace b
 							switch (field)
 							{
 							case 0:
-								directoryEventArgs.colorAvailable = ReferenceInfo.DecodeText(data, 0, ReferenceInfo.GetDefaultEncodingName());
+								directoryEventArgs.subject = ReferenceInfo.DecodeText(data, 0, ReferenceInfo.GetDefaultEncodingName());
 								break;
 							case 1:
-								directoryEventArgs.versionInitialized = ReferenceInfo.DecodeText(data, 0, ReferenceInfo.GetDefaultEncodingName());
+								directoryEventArgs.notes = ReferenceInfo.DecodeText(data, 0, ReferenceInfo.GetDefaultEncodingName());
 								break;
 							case 2:
-								directoryEventArgs.sessionMap = ReferenceInfo.FormatMinutesFrom1900(ConnectionType.axg(data, 0, true));
+								directoryEventArgs.sessionMap = ReferenceInfo.FormatMinutesFrom1900(ConnectionType.ReadInt32(data, 0, true));
 								break;
 							case 3:
 								switch (data[0])
 								{
 								case 0:
-									directoryEventArgs.outputCount = ComponentSerializer.DisablePage(4235);
+									directoryEventArgs.status = ComponentSerializer.DisablePage(4235);
 									break;
 								case 1:
-									directoryEventArgs.outputCount = ComponentSerializer.DisablePage(4258);
+									directoryEventArgs.status = ComponentSerializer.DisablePage(4258);
 									break;
 								case 2:
-									directoryEventArgs.outputCount = ComponentSerializer.DisablePage(4281);
+									directoryEventArgs.status = ComponentSerializer.DisablePage(4281);
 									break;
 								case 3:
-									directoryEventArgs.outputCount = ComponentSerializer.DisablePage(4300);
+									directoryEventArgs.status = ComponentSerializer.DisablePage(4300);
 									break;
 								case 4:
-									directoryEventArgs.outputCount = ComponentSerializer.DisablePage(4315);
+									directoryEventArgs.status = ComponentSerializer.DisablePage(4315);
 									break;
 								}
 								break;
@@ -2969,10 +2969,10 @@ namespace b
 								}
 								break;
 							case 5:
-								directoryEventArgs.lastHandler = ReferenceInfo.DescribeRecurrence(data, out directoryEventArgs.ar, out directoryEventArgs.at, out directoryEventArgs.lockHeader);
+								directoryEventArgs.recurrenceText = ReferenceInfo.DescribeRecurrence(data, out directoryEventArgs.recurrenceKind, out directoryEventArgs.recurrenceInterval, out directoryEventArgs.untilDate);
 								break;
 							case 6:
-								directoryEventArgs.containerMap = ReferenceInfo.FormatMinutesFrom1900(ConnectionType.axg(data, 0, true));
+								directoryEventArgs.containerMap = ReferenceInfo.FormatMinutesFrom1900(ConnectionType.ReadInt32(data, 0, true));
 								break;
 							case 7:
 								directoryEventArgs.optionsCount = ReferenceInfo.DecodeText(data, 0, ComponentSerializer.DisablePage(22));
@@ -3016,8 +3016,8 @@ namespace b
 				while (enumerator.MoveNext())
 				{
 					DirectoryEventArgs current = enumerator.Current;
-					lines.Add(DeploymentTable.DisablePage(current.DisableQueue()));
-					entries.Add(current.axd());
+					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
+					entries.Add(current.BuildTask());
 					count++;
 					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
 					{
@@ -3030,8 +3030,8 @@ namespace b
 				enumerator.Dispose();
 			}
 			lines.Sort();
-			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(4400)), DeploymentTable.DisablePage(DirectoryEventArgs.DisablePage(), lines.ToArray()), Encoding.Unicode);
-			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(4419)), DeploymentTable.DisablePage(entries), new UTF8Encoding(false));
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(4400)), DeploymentTable.BuildCsv(DirectoryEventArgs.GetHeaders(), lines.ToArray()), Encoding.Unicode);
+			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(4419)), DeploymentTable.BuildCalendar(entries), new UTF8Encoding(false));
 		}
 		public static bool DetectBackupType(string path, out bool isArchive, out bool isEncrypted, out bool isUnsupported)
 		{
@@ -3055,10 +3055,10 @@ namespace b
 			byte[] header = new byte[50];
 			fileStream.Read(header, 0, header.Length);
 			fileStream.Close();
-			if (ConnectionType.DisablePage(header, 0, 2, ComponentSerializer.DisablePage(22)) == ComponentSerializer.DisablePage(4438))
+			if (ConnectionType.ReadString(header, 0, 2, ComponentSerializer.DisablePage(22)) == ComponentSerializer.DisablePage(4438))
 			{
 				isArchive = true;
-				string text = ConnectionType.DisablePage(header, 30, 20, ComponentSerializer.DisablePage(22));
+				string text = ConnectionType.ReadString(header, 30, 20, ComponentSerializer.DisablePage(22));
 				if (text.Contains(ComponentSerializer.DisablePage(4443)))
 				{
 					if (text.Contains(ComponentSerializer.DisablePage(4460)))
@@ -3068,11 +3068,11 @@ namespace b
 				}
 				return true;
 			}
-			if (ConnectionType.DisablePage(header, 0, 38, ComponentSerializer.DisablePage(22)) == ComponentSerializer.DisablePage(4469))
+			if (ConnectionType.ReadString(header, 0, 38, ComponentSerializer.DisablePage(22)) == ComponentSerializer.DisablePage(4469))
 			{
 				return true;
 			}
-			string text2 = ConnectionType.DisablePage(header, 0, 49, ComponentSerializer.DisablePage(22));
+			string text2 = ConnectionType.ReadString(header, 0, 49, ComponentSerializer.DisablePage(22));
 			if (text2 == ComponentSerializer.DisablePage(4546) || text2 == ComponentSerializer.DisablePage(4645))
 			{
 				isEncrypted = true;
@@ -3184,7 +3184,7 @@ namespace b
 		{
 			byte[] header = new byte[42];
 			input.Read(header, 0, header.Length);
-			string signature = ConnectionType.DisablePage(header, 0, 38, ComponentSerializer.DisablePage(22));
+			string signature = ConnectionType.ReadString(header, 0, 38, ComponentSerializer.DisablePage(22));
 			if (signature != ComponentSerializer.DisablePage(4469))
 			{
 				return !(ReferenceInfo.backupPassword == string.Empty) ? PartitionDesigner.outputCount : ComponentSerializer.DisablePage(5246);
@@ -3194,25 +3194,25 @@ namespace b
 			{
 				return ComponentSerializer.DisablePage(5293);
 			}
-			ushort databaseCount = ConnectionType.DisablePage(header, 39, false);
+			ushort databaseCount = ConnectionType.ReadUInt16(header, 39, false);
 			string[] names = new string[databaseCount + 1];
 			for (ushort index = 0; index < databaseCount; index++)
 			{
 				input.Read(ReferenceInfo.readBuffer, 0, 2);
-				ushort length = ConnectionType.DisablePage(ReferenceInfo.readBuffer, 0, true);
+				ushort length = ConnectionType.ReadUInt16(ReferenceInfo.readBuffer, 0, true);
 				if (length == 0)
 				{
 					return string.Format(ComponentSerializer.DisablePage(5380), new object[0]);
 				}
 				input.Read(ReferenceInfo.readBuffer, 0, length);
-				names[(int)index] = ConnectionType.DisablePage(ReferenceInfo.readBuffer, 0, length - 1, ComponentSerializer.DisablePage(22));
+				names[(int)index] = ConnectionType.ReadString(ReferenceInfo.readBuffer, 0, length - 1, ComponentSerializer.DisablePage(22));
 			}
 			names[(int)databaseCount] = ComponentSerializer.DisablePage(5463);
 			while (input.Position < input.Length - 13L)
 			{
 				input.Read(ReferenceInfo.readBuffer, 0, 13);
-				ushort databaseId = ConnectionType.DisablePage(ReferenceInfo.readBuffer, 0, true);
-				int recordLength = (int)ConnectionType.axh(ReferenceInfo.readBuffer, 2, true);
+				ushort databaseId = ConnectionType.ReadUInt16(ReferenceInfo.readBuffer, 0, true);
+				int recordLength = (int)ConnectionType.ReadUInt32(ReferenceInfo.readBuffer, 2, true);
 				if (recordLength == 0)
 				{
 					continue;
@@ -3220,12 +3220,12 @@ namespace b
 				if ((databaseId == 65535 && recordLength == 65538) || recordLength == 16777218)
 				{
 					Array.Copy(ReferenceInfo.readBuffer, 6, ReferenceInfo.readBuffer, 0, 7);
-					databaseId = ConnectionType.DisablePage(ReferenceInfo.readBuffer, 0, true);
-					recordLength = (int)ConnectionType.axh(ReferenceInfo.readBuffer, 2, true);
+					databaseId = ConnectionType.ReadUInt16(ReferenceInfo.readBuffer, 0, true);
+					recordLength = (int)ConnectionType.ReadUInt32(ReferenceInfo.readBuffer, 2, true);
 					input.Read(ReferenceInfo.readBuffer, 7, 6);
 				}
-				ConnectionType.DisablePage(ReferenceInfo.readBuffer, 7, true);
-				ConnectionType.axh(ReferenceInfo.readBuffer, 9, true);
+				ConnectionType.ReadUInt16(ReferenceInfo.readBuffer, 7, true);
+				ConnectionType.ReadUInt32(ReferenceInfo.readBuffer, 9, true);
 				if (names.Length == 2)
 				{
 					databaseId = 0;
@@ -3256,7 +3256,7 @@ namespace b
 				int offset = 0;
 				while (offset < recordLength - 3)
 				{
-					int fieldLength = ConnectionType.DisablePage(ReferenceInfo.readBuffer, offset, true);
+					int fieldLength = ConnectionType.ReadUInt16(ReferenceInfo.readBuffer, offset, true);
 					offset += 2;
 					byte fieldType = ReferenceInfo.readBuffer[offset];
 					offset++;
@@ -3325,7 +3325,7 @@ namespace b
 						return false;
 					}
 				}
-				manifest.bi = ResourceToken.ViewDatabase(ReferenceInfo.backupPassword, Convert.FromBase64String(key), 20000);
+				manifest.key = ResourceToken.DeriveKey(ReferenceInfo.backupPassword, Convert.FromBase64String(key), 20000);
 			}
 			return true;
 		}
@@ -3345,7 +3345,7 @@ namespace b
 				if (zipFile[index].FileName == ComponentSerializer.DisablePage(5564) || zipFile[index].FileName == ComponentSerializer.DisablePage(5589))
 				{
 					Stream manifestStream = zipFile[index].OpenReader();
-					if (!ReferenceInfo.ReadManifest(manifestStream, out databases.colorAvailable))
+					if (!ReferenceInfo.ReadManifest(manifestStream, out databases.manifest))
 					{
 						zipFile.Dispose();
 						return PartitionDesigner.outputCount;
@@ -3364,9 +3364,9 @@ namespace b
 				try
 				{
 					Stream stream = zipFile[index2].OpenReader();
-					if (databases.colorAvailable != null && databases.colorAvailable.bi != null)
+					if (databases.manifest != null && databases.manifest.key != null)
 					{
-						stream = new ResourceToken(stream, string.Empty, databases.colorAvailable.bi);
+						stream = new ResourceToken(stream, string.Empty, databases.manifest.key);
 					}
 					DiskService entryStatus;
 					if (manyEntries)
@@ -3463,14 +3463,14 @@ namespace b
 				{
 					if (array2[index].Trim().Length > 0)
 					{
-						list.Add(DeploymentTable.DisablePage(new string[]
+						list.Add(DeploymentTable.FormatCsvRow(new string[]
 						{
 							array[index],
 							array2[index]
 						}));
 					}
 				}
-				return DeploymentTable.DisablePage(new string[0], list.ToArray());
+				return DeploymentTable.BuildCsv(new string[0], list.ToArray());
 			}
 			public string DisableQueue()
 			{
@@ -3606,7 +3606,7 @@ namespace b
 			}
 			public string BuildVCard()
 			{
-				return DeploymentTable.DisablePage(this.namePrefix, this.firstName, this.lastName, this.sessionMap, this.containerMap, this.lastHandler, this.optionsCount, this.versionInitialized, this.rootData, this.fontSet, this.filterMap, this.wrapperInstance, this.lockHeader, this.versionInstance, this.optionsInitialized, this.optionsEnabled, this.lineHandle, this.currentOptions, this.colorInitialized, this.UnregisterDeployment(), this.DisableQueue(), this.rootOptions, this.cancelEnabled, this.rootReason, this.photo);
+				return DeploymentTable.BuildContactCard(this.namePrefix, this.firstName, this.lastName, this.sessionMap, this.containerMap, this.lastHandler, this.optionsCount, this.versionInitialized, this.rootData, this.fontSet, this.filterMap, this.wrapperInstance, this.lockHeader, this.versionInstance, this.optionsInitialized, this.optionsEnabled, this.lineHandle, this.currentOptions, this.colorInitialized, this.UnregisterDeployment(), this.DisableQueue(), this.rootOptions, this.cancelEnabled, this.rootReason, this.photo);
 			}
 		}
 		public delegate bool PcitureSerializer(object param, float percent, string text = "");

@@ -10,12 +10,12 @@ namespace b
 	/// </summary>
 	internal sealed class StreamStack
 	{
-		internal static string DisablePage(int minutes)
+		internal static string FormatMinutes(int minutes)
 		{
 			return TimeSpan.FromMinutes(minutes).ToString();
 		}
 
-		internal static string UnregisterDeployment(int seconds)
+		internal static string FormatSeconds(int seconds)
 		{
 			return TimeSpan.FromSeconds(seconds).ToString();
 		}
@@ -23,7 +23,7 @@ namespace b
 		/// <summary>
 		/// The bytes of a field as hexadecimal pairs, separated by spaces when spaced is set.
 		/// </summary>
-		internal static string DisablePage(byte[] data, bool spaced)
+		internal static string ToHex(byte[] data, bool spaced)
 		{
 			return BitConverter.ToString(data).Replace("-", spaced ? " " : string.Empty);
 		}

@@ -3,6 +3,6 @@ namespace b
 	public sealed class TemplateDesigner
 	{
 		public string colorAvailable;
-		public byte[] bi;
+		public byte[] key;
 	}
 }

@@ -8,7 +8,7 @@ namespace b
 		/// The tick count, which the exporters take as a number that changes between runs (the
 		/// mail exporter builds its part boundaries from it).
 		/// </summary>
-		internal static int DisablePage()
+		internal static int GetTickCount()
 		{
 			return Environment.TickCount;
 		}

@@ -45,15 +45,15 @@ public class BackupTests
 	public void ByteReadersTakeEitherByteOrder()
 	{
 		byte[] data = { 0xFF, 0x01, 0x02, 0x03, 0x04, 0x05, 0x06, 0x07, 0x08 };
-		Assert.Equal((ushort)0x0201, ConnectionType.DisablePage(data, 1, true));
-		Assert.Equal((ushort)0x0102, ConnectionType.DisablePage(data, 1, false));
-		Assert.Equal(0x04030201, ConnectionType.axg(data, 1, true));
-		Assert.Equal(unchecked((int)0xFF010203), ConnectionType.axg(data, 0, false));
-		Assert.Equal(0xFF010203u, ConnectionType.axh(data, 0, false));
-		Assert.Equal(0x0807060504030201uL, ConnectionType.axi(data, 1, true));
-		Assert.Equal(0x0102030405060708uL, ConnectionType.axi(data, 1, false));
-		Assert.Equal("AB", ConnectionType.DisablePage(new byte[] { 0, 65, 66, 0 }, 1, 2, "us-ascii"));
-		Assert.Equal(new byte[] { 1, 2, 3 }, ConnectionType.DisableQueue(new byte[] { 1 }, new byte[] { 2, 3 }));
+		Assert.Equal((ushort)0x0201, ConnectionType.ReadUInt16(data, 1, true));
+		Assert.Equal((ushort)0x0102, ConnectionType.ReadUInt16(data, 1, false));
+		Assert.Equal(0x04030201, ConnectionType.ReadInt32(data, 1, true));
+		Assert.Equal(unchecked((int)0xFF010203), ConnectionType.ReadInt32(data, 0, false));
+		Assert.Equal(0xFF010203u, ConnectionType.ReadUInt32(data, 0, false));
+		Assert.Equal(0x0807060504030201uL, ConnectionType.ReadUInt64(data, 1, true));
+		Assert.Equal(0x0102030405060708uL, ConnectionType.ReadUInt64(data, 1, false));
+		Assert.Equal("AB", ConnectionType.ReadString(new byte[] { 0, 65, 66, 0 }, 1, 2, "us-ascii"));
+		Assert.Equal(new byte[] { 1, 2, 3 }, ConnectionType.Concat(new byte[] { 1 }, new byte[] { 2, 3 }));
 	}
 
 	[Fact]
@@ -108,9 +108,9 @@ public class BackupTests
 			iv[i] = (byte)(200 - i);
 		}
 		byte[] key = new Rfc2898DeriveBytes("secret", salt, 20000).GetBytes(32);
-		Assert.Equal(key, ResourceToken.ViewDatabase("secret", salt, 20000));
-		byte[] entry = ConnectionType.DisableQueue(iv, Encipher(key, iv, plain));
-		byte[] file = ConnectionType.DisableQueue(ConnectionType.DisableQueue(Encoding.ASCII.GetBytes("locked backup\n"), salt), entry);
+		Assert.Equal(key, ResourceToken.DeriveKey("secret", salt, 20000));
+		byte[] entry = ConnectionType.Concat(iv, Encipher(key, iv, plain));
+		byte[] file = ConnectionType.Concat(ConnectionType.Concat(Encoding.ASCII.GetBytes("locked backup\n"), salt), entry);
 		ResourceToken stream = new ResourceToken(new MemoryStream(file), "secret", null);
 		Assert.Equal(64L, stream.Length);
 		Assert.Equal(plain, ReadAll(stream));

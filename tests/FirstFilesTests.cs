@@ -23,13 +23,13 @@ public class FirstFilesTests
 	[Fact]
 	public void ArgumentChecksRaiseDifferentErrorsForNullAndEmpty()
 	{
-		ArgumentNullException isNull = Assert.Throws<ArgumentNullException>(() => NodeTable.DisablePage((string)null, "name"));
+		ArgumentNullException isNull = Assert.Throws<ArgumentNullException>(() => NodeTable.CheckNotNullOrEmpty((string)null, "name"));
 		Assert.Equal("name", isNull.ParamName);
-		ArgumentException isEmpty = Assert.Throws<ArgumentException>(() => NodeTable.DisablePage(string.Empty, "name"));
+		ArgumentException isEmpty = Assert.Throws<ArgumentException>(() => NodeTable.CheckNotNullOrEmpty(string.Empty, "name"));
 		Assert.IsNotType<ArgumentNullException>(isEmpty);
 		Assert.Equal("name", isEmpty.ParamName);
-		Assert.Throws<ArgumentException>(() => NodeTable.DisablePage(new int[0], "list"));
-		NodeTable.DisablePage("value", "name");
+		Assert.Throws<ArgumentException>(() => NodeTable.CheckNotEmpty(new int[0], "list"));
+		NodeTable.CheckNotNullOrEmpty("value", "name");
 	}
 
 	[Fact]
@@ -49,16 +49,16 @@ public class FirstFilesTests
 			key[i] = (byte)i;
 			iv[i] = (byte)(100 + i);
 		}
-		Assert.True(cipher.DisablePage(key, iv));
+		Assert.True(cipher.SetKey(key, iv));
 		byte[] plain = Encoding.ASCII.GetBytes("forty-five bytes of settings data to encipher");
-		byte[] sealedData = cipher.DisablePage(plain);
+		byte[] sealedData = cipher.Encrypt(plain);
 		Assert.Equal(68, sealedData.Length);
 		byte[] head = new byte[plain.Length];
 		Array.Copy(sealedData, head, plain.Length);
 		Assert.NotEqual(plain, head);
-		Assert.Equal(plain, cipher.bgt(sealedData));
-		Assert.Equal("text", cipher.DisableQueue(cipher.DisablePage("text")));
-		Assert.False(cipher.DisablePage(new byte[3], iv));
-		Assert.Null(cipher.bgt(new byte[2]));
+		Assert.Equal(plain, cipher.Decrypt(sealedData));
+		Assert.Equal("text", cipher.DecryptString(cipher.EncryptString("text")));
+		Assert.False(cipher.SetKey(new byte[3], iv));
+		Assert.Null(cipher.Decrypt(new byte[2]));
 	}
 }
