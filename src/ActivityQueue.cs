@@ -40,7 +40,7 @@ namespace b
 		{
 			this.Dispose(true);
 		}
-		public static IntPtr DisablePage(ActivityQueue memory)
+		public static IntPtr GetHandle(ActivityQueue memory)
 		{
 			return memory.handle;
 		}

@@ -12,7 +12,7 @@ namespace b
 		/// <summary>
 		/// The process name of the window's process, or its file path when nameOnly is false.
 		/// </summary>
-		internal static string DisablePage(IntPtr window, bool nameOnly)
+		internal static string GetProcessNameOrPath(IntPtr window, bool nameOnly)
 		{
 			uint processId;
 			BookmarkLoader.GetWindowThreadProcessId(window, out processId);

@@ -6,13 +6,13 @@ namespace b
     internal sealed class ClientQueue
     {
         [DllImport("Wintrust.dll", EntryPoint = "WinVerifyTrust")]
-        internal static extern uint DisablePage(IntPtr windowHandle, IntPtr actionId, IntPtr data);
+        internal static extern uint WinVerifyTrust(IntPtr windowHandle, IntPtr actionId, IntPtr data);
 
         /// <summary>
         /// Asks WinVerifyTrust about filePath and returns its raw result code. Zero is the API's
         /// value for a trusted signature.
         /// </summary>
-        internal static uint DisablePage(string filePath)
+        internal static uint VerifyFileTrust(string filePath)
         {
             Guid action = default(Guid);
             action = new Guid(ComponentSerializer.DisablePage(92354));
@@ -27,12 +27,12 @@ namespace b
                 ActivityQueue dataMemory = new ActivityQueue(Marshal.AllocHGlobal(Marshal.SizeOf(typeof(DeviceManager))), ActivityLayout.colorAvailable);
                 try
                 {
-                    IntPtr actionPointer = ActivityQueue.DisablePage(actionMemory);
-                    IntPtr dataPointer = ActivityQueue.DisablePage(dataMemory);
+                    IntPtr actionPointer = ActivityQueue.GetHandle(actionMemory);
+                    IntPtr dataPointer = ActivityQueue.GetHandle(dataMemory);
                     Marshal.StructureToPtr(action, actionPointer, true);
                     // Marshaling with true first releases whatever the target block already holds.
                     Marshal.StructureToPtr(trustData, dataPointer, true);
-                    result = ClientQueue.DisablePage(IntPtr.Zero, actionPointer, dataPointer);
+                    result = ClientQueue.WinVerifyTrust(IntPtr.Zero, actionPointer, dataPointer);
                 }
                 finally
                 {

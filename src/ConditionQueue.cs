@@ -34,9 +34,9 @@ namespace b
 
 		private string shownExtractStatus;
 
-		public Label bw;
+		public Label cornerLabel;
 
-		public BackgroundWorker bx;
+		public BackgroundWorker backgroundWorker;
 
 		private LinkLabel aboutLink;
 
@@ -190,7 +190,7 @@ namespace b
 
 		private LinkLabel statusLink;
 
-		public Panel dw;
+		public Panel mainPanel;
 
 		private int reportedProgress = -1;
 
@@ -276,7 +276,7 @@ namespace b
 				}
 			}
 			// This runs after the dialog has been disposed, whatever the user chose.
-			RegistryList.bhw();
+			RegistryList.RefreshMainFormIcon();
 			if (dialogResult != DialogResult.OK)
 			{
 				return;
@@ -418,7 +418,7 @@ namespace b
 					folderBrowserDialog.Dispose();
 				}
 			}
-			RegistryList.bhw();
+			RegistryList.RefreshMainFormIcon();
 			if (dialogResult != DialogResult.OK)
 			{
 				return false;
@@ -438,7 +438,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(9966), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(9966), string.Empty, -1);
 			ReportExtractProgress(extractProgressBar, 0f, string.Empty);
 			workerThread = new Thread(ExtractAll);
 			workerThread.IsBackground = true;
@@ -502,25 +502,25 @@ namespace b
 			// The distance from the first count label to the last is the total height of the rows;
 			// OnExpandTimerTick divides it into steps.
 			rowsExtent = category15Count.Bottom - category1Count.Top;
-			List<Control[]> list = new List<Control[]>();
-			list.Add(new Control[3] { category1Panel, category1Link, category1Count });
-			list.Add(new Control[3] { category2Panel, category2Link, category2Count });
-			list.Add(new Control[3] { category3Panel, category3Link, category3Count });
-			list.Add(new Control[3] { category4Panel, category4Link, category4Count });
-			list.Add(new Control[3] { category5Panel, category5Link, category5Count });
-			list.Add(new Control[3] { category6Panel, category6Link, category6Count });
-			list.Add(new Control[3] { category7Panel, category7Link, category7Count });
-			list.Add(new Control[3] { category8Panel, category8Link, category8Count });
-			list.Add(new Control[3] { category9Panel, category9Link, category9Count });
-			list.Add(new Control[3] { category10Panel, category10Link, category10Count });
-			list.Add(new Control[3] { category11Panel, category11Link, category11Count });
-			list.Add(new Control[3] { category12Panel, category12Link, category12Count });
-			list.Add(new Control[3] { category13Panel, category13Link, category13Count });
-			list.Add(new Control[3] { category14Panel, category14Link, category14Count });
-			list.Add(new Control[3] { category15Panel, category15Link, category15Count });
+			List<Control[]> rows = new List<Control[]>();
+			rows.Add(new Control[3] { category1Panel, category1Link, category1Count });
+			rows.Add(new Control[3] { category2Panel, category2Link, category2Count });
+			rows.Add(new Control[3] { category3Panel, category3Link, category3Count });
+			rows.Add(new Control[3] { category4Panel, category4Link, category4Count });
+			rows.Add(new Control[3] { category5Panel, category5Link, category5Count });
+			rows.Add(new Control[3] { category6Panel, category6Link, category6Count });
+			rows.Add(new Control[3] { category7Panel, category7Link, category7Count });
+			rows.Add(new Control[3] { category8Panel, category8Link, category8Count });
+			rows.Add(new Control[3] { category9Panel, category9Link, category9Count });
+			rows.Add(new Control[3] { category10Panel, category10Link, category10Count });
+			rows.Add(new Control[3] { category11Panel, category11Link, category11Count });
+			rows.Add(new Control[3] { category12Panel, category12Link, category12Count });
+			rows.Add(new Control[3] { category13Panel, category13Link, category13Count });
+			rows.Add(new Control[3] { category14Panel, category14Link, category14Count });
+			rows.Add(new Control[3] { category15Panel, category15Link, category15Count });
 			// The order of this list defines the row indexes and the column arithmetic in
 			// OnExpandTimerTick. There must be 3 columns of equal length.
-			categoryRows = list;
+			categoryRows = rows;
 			ResetView(false);
 			int linkStart = 80;
 			LinkLabel.LinkCollection links = aboutLink.Links;
@@ -539,7 +539,7 @@ namespace b
 			progressTimer.Interval = 200;
 			progressTimer.Tick += OnStartupTimerTick;
 			progressTimer.Start();
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9973));
+			TemplateCollection.anr.QueueMessageReport(ComponentSerializer.DisablePage(9973));
 		}
 
 		private void OnDragEnter(object sender, DragEventArgs e)
@@ -557,16 +557,16 @@ namespace b
 		private void OnDragDrop(object sender, DragEventArgs e)
 		{
 			// Only the first dropped file is loaded, and any others are ignored.
-			string[] array = (string[])e.Data.GetData(DataFormats.FileDrop, false);
-			if (array.Length > 0)
+			string[] droppedFiles = (string[])e.Data.GetData(DataFormats.FileDrop, false);
+			if (droppedFiles.Length > 0)
 			{
-				LoadBackup(array[0]);
+				LoadBackup(droppedFiles[0]);
 			}
 		}
 
 		private void OnAboutLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			ResourceService.DisablePage();
+			ResourceService.OpenWebSite();
 		}
 
 		private bool CanExtract()
@@ -696,7 +696,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10059), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10059), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory1);
 			StartExtraction(ComponentSerializer.DisablePage(570), thread);
 		}
@@ -707,7 +707,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10076), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10076), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory2);
 			StartExtraction(ComponentSerializer.DisablePage(587), thread);
 		}
@@ -718,7 +718,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10087), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10087), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory3);
 			StartExtraction(ComponentSerializer.DisablePage(460), thread);
 		}
@@ -729,7 +729,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10094), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10094), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory4);
 			StartExtraction(ComponentSerializer.DisablePage(207), thread);
 		}
@@ -742,7 +742,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10101), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10101), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory5);
 			StartExtraction(ComponentSerializer.DisablePage(232), thread);
 		}
@@ -753,7 +753,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10108), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10108), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory6);
 			StartExtraction(ComponentSerializer.DisablePage(557), thread);
 		}
@@ -764,7 +764,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10121), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10121), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory7);
 			StartExtraction(ComponentSerializer.DisablePage(352), thread);
 		}
@@ -775,7 +775,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10138), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10138), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory8);
 			StartExtraction(ComponentSerializer.DisablePage(527), thread);
 		}
@@ -786,7 +786,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10149), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10149), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory9);
 			StartExtraction(ComponentSerializer.DisablePage(485), thread);
 		}
@@ -808,7 +808,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10160), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10160), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory11);
 			StartExtraction(ComponentSerializer.DisablePage(598), thread);
 		}
@@ -819,7 +819,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(5148), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(5148), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory12);
 			StartExtraction(ComponentSerializer.DisablePage(611), thread);
 		}
@@ -830,7 +830,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(5161), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(5161), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory13);
 			StartExtraction(ComponentSerializer.DisablePage(624), thread);
 		}
@@ -841,7 +841,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10173), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10173), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory14);
 			StartExtraction(ComponentSerializer.DisablePage(643), thread);
 		}
@@ -852,7 +852,7 @@ namespace b
 			{
 				return;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10190), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(9951), ComponentSerializer.DisablePage(10190), string.Empty, -1);
 			Thread thread = new Thread(ExtractCategory15);
 			StartExtraction(ComponentSerializer.DisablePage(658), thread);
 		}
@@ -880,7 +880,7 @@ namespace b
 		{
 			components = new System.ComponentModel.Container();
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(ConditionQueue));
-			dw = new Panel();
+			mainPanel = new Panel();
 			bottomLine = new PictureBox();
 			contentPanel = new Panel();
 			category10Count = new LinkLabel();
@@ -954,11 +954,11 @@ namespace b
 			category8Link = new LinkLabel();
 			titleLabel = new Label();
 			aboutLink = new LinkLabel();
-			bw = new Label();
+			cornerLabel = new Label();
 			headerLabel = new Label();
-			bx = new BackgroundWorker();
+			backgroundWorker = new BackgroundWorker();
 			expandTimer = new Timer(components);
-			dw.SuspendLayout();
+			mainPanel.SuspendLayout();
 			((ISupportInitialize)bottomLine).BeginInit();
 			contentPanel.SuspendLayout();
 			((ISupportInitialize)topLine).BeginInit();
@@ -995,18 +995,18 @@ namespace b
 			category8Panel.SuspendLayout();
 			((ISupportInitialize)category8Picture).BeginInit();
 			SuspendLayout();
-			dw.BackColor = Color.Transparent;
-			dw.Controls.Add(bottomLine);
-			dw.Controls.Add(contentPanel);
-			dw.Controls.Add(titleLabel);
-			dw.Controls.Add(aboutLink);
-			dw.Controls.Add(bw);
-			dw.Controls.Add(headerLabel);
-			dw.Dock = DockStyle.Fill;
-			dw.Location = new Point(0, 0);
-			dw.Name = ComponentSerializer.DisablePage(10205);
-			dw.Size = new Size(530, 298);
-			dw.TabIndex = 0;
+			mainPanel.BackColor = Color.Transparent;
+			mainPanel.Controls.Add(bottomLine);
+			mainPanel.Controls.Add(contentPanel);
+			mainPanel.Controls.Add(titleLabel);
+			mainPanel.Controls.Add(aboutLink);
+			mainPanel.Controls.Add(cornerLabel);
+			mainPanel.Controls.Add(headerLabel);
+			mainPanel.Dock = DockStyle.Fill;
+			mainPanel.Location = new Point(0, 0);
+			mainPanel.Name = ComponentSerializer.DisablePage(10205);
+			mainPanel.Size = new Size(530, 298);
+			mainPanel.TabIndex = 0;
 			bottomLine.BackColor = Color.Silver;
 			bottomLine.Location = new Point(0, 251);
 			bottomLine.Name = ComponentSerializer.DisablePage(10224);
@@ -1705,16 +1705,16 @@ namespace b
 			aboutLink.TabIndex = 11;
 			aboutLink.Text = ComponentSerializer.DisablePage(12104);
 			aboutLink.LinkClicked += OnAboutLinkClicked;
-			bw.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-			bw.AutoSize = true;
-			bw.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			bw.ForeColor = Color.Black;
-			bw.Location = new Point(477, 277);
-			bw.Name = ComponentSerializer.DisablePage(12308);
-			bw.Size = new Size(51, 15);
-			bw.TabIndex = 3;
-			bw.Text = ComponentSerializer.DisablePage(12329);
-			bw.TextAlign = ContentAlignment.BottomRight;
+			cornerLabel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+			cornerLabel.AutoSize = true;
+			cornerLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			cornerLabel.ForeColor = Color.Black;
+			cornerLabel.Location = new Point(477, 277);
+			cornerLabel.Name = ComponentSerializer.DisablePage(12308);
+			cornerLabel.Size = new Size(51, 15);
+			cornerLabel.TabIndex = 3;
+			cornerLabel.Text = ComponentSerializer.DisablePage(12329);
+			cornerLabel.TextAlign = ContentAlignment.BottomRight;
 			headerLabel.AutoSize = true;
 			headerLabel.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			headerLabel.ForeColor = Color.Black;
@@ -1728,7 +1728,7 @@ namespace b
 			AutoScaleMode = AutoScaleMode.Dpi;
 			BackColor = Color.White;
 			ClientSize = new Size(530, 298);
-			Controls.Add(dw);
+			Controls.Add(mainPanel);
 			Font = new Font(ComponentSerializer.DisablePage(10262), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			FormBorderStyle = FormBorderStyle.FixedSingle;
 			Icon = (System.Drawing.Icon)resources.GetObject(ComponentSerializer.DisablePage(12378));
@@ -1737,8 +1737,8 @@ namespace b
 			StartPosition = FormStartPosition.CenterScreen;
 			Text = ComponentSerializer.DisablePage(12022);
 			Load += OnFormLoad;
-			dw.ResumeLayout(false);
-			dw.PerformLayout();
+			mainPanel.ResumeLayout(false);
+			mainPanel.PerformLayout();
 			((ISupportInitialize)bottomLine).EndInit();
 			contentPanel.ResumeLayout(false);
 			contentPanel.PerformLayout();

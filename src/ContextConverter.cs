@@ -15,13 +15,13 @@ namespace b
         /// These four fields are thresholds on message length in characters, not pixel sizes,
         /// whatever their names say.
         /// </summary>
-        private int maxHeight = 70;
+        private int shrinkBelowLength = 70;
 
-        private int minHeight = 250;
+        private int enlargeAboveLength = 250;
 
-        private int ulModalHtmlToggle = 550;
+        private int enlargeAgainAboveLength = 550;
 
-        private int ulModalTxtToggle = 700;
+        private int scrollAboveLength = 700;
 
         private ProjectSerializer settings;
         private string acceptText;
@@ -40,9 +40,9 @@ namespace b
         private System.Windows.Forms.CheckBox dontShowCheckBox;
 
 
-        public ContextConverter(ProjectSerializer a)
+        public ContextConverter(ProjectSerializer messageSettings)
         {
-            this.settings = a;
+            this.settings = messageSettings;
             this.InitializeComponent();
         }
 
@@ -74,13 +74,13 @@ namespace b
         private void OnFormLoad(object a, System.EventArgs e)
         {
             this.Text = Application.ProductName;
-            this.titleLabel.Text = this.settings.colorAvailable;
-            switch (this.settings.avj)
+            this.titleLabel.Text = this.settings.title;
+            switch (this.settings.kind)
             {
                 case PaneScope.outputCount:
                     {
                         // With a countdown pending, this message type gets a different icon.
-                        this.iconPictureBox.Image = ((this.settings.avl > 0) ? IconContextIconToken.DisablePage() : EmulatorCollectionIconToken.DisablePage());
+                        this.iconPictureBox.Image = ((this.settings.countdown > 0) ? IconContextIconToken.DisablePage() : EmulatorCollectionIconToken.DisablePage());
                         break;
                     }
                 case PaneScope.parentColor:
@@ -123,43 +123,43 @@ namespace b
                         break;
                     }
             }
-            string message = this.settings.outputCount.Replace(ComponentSerializer.DisablePage(6687), string.Empty).Replace(ComponentSerializer.DisablePage(3053), ComponentSerializer.DisablePage(9418));
+            string message = this.settings.message.Replace(ComponentSerializer.DisablePage(6687), string.Empty).Replace(ComponentSerializer.DisablePage(3053), ComponentSerializer.DisablePage(9418));
             this.messageTextBox.Text = message;
             // Runs after the text is assigned, so the length passed matches the displayed message.
             this.messageTextBox.Select(this.messageTextBox.Text.Length, 0);
             // These checks are cumulative. Over 250 characters enlarges once, and over 550
             // enlarges a second time. Under 70 shrinks. From 70 to 250 the size stays as designed.
-            if (this.messageTextBox.Text.Length > this.minHeight)
+            if (this.messageTextBox.Text.Length > this.enlargeAboveLength)
             {
                 this.EnlargeForm();
             }
-            if (this.messageTextBox.Text.Length > this.ulModalHtmlToggle)
+            if (this.messageTextBox.Text.Length > this.enlargeAgainAboveLength)
             {
                 this.EnlargeForm();
             }
             else
             {
-                if (this.messageTextBox.Text.Length < this.maxHeight)
+                if (this.messageTextBox.Text.Length < this.shrinkBelowLength)
                 {
                     this.ShrinkForm();
                 }
             }
             if (this.Owner == null)
             {
-                MenuItemSet.DisablePage(this);
+                MenuItemSet.CenterOnScreen(this);
             }
-            // Long messages get a scrollbar and a resizable border. The avm check further down
+            // Long messages get a scrollbar and a resizable border. The resizable check further down
             // runs later and can replace this border with FixedDialog.
-            if (this.messageTextBox.Text.Length > this.ulModalTxtToggle)
+            if (this.messageTextBox.Text.Length > this.scrollAboveLength)
             {
                 this.messageTextBox.ScrollBars = ScrollBars.Vertical;
                 this.FormBorderStyle = FormBorderStyle.Sizable;
             }
-            if (this.settings.avn)
+            if (this.settings.showOptOut)
             {
                 this.dontShowCheckBox.Visible = true;
             }
-            switch (this.settings.avk)
+            switch (this.settings.buttons)
             {
                 case DomainInvoker.colorAvailable:
                     {
@@ -167,22 +167,22 @@ namespace b
                         // With a single button, the accept button is positioned from the cancel
                         // button's value.
                         this.acceptButton.Left = this.cancelButton.Left;
-                        this.acceptButton.Text = ((this.settings.parentColor == null) ? ComponentSerializer.DisablePage(76322) : this.settings.parentColor);
+                        this.acceptButton.Text = ((this.settings.acceptText == null) ? ComponentSerializer.DisablePage(76322) : this.settings.acceptText);
                         this.acceptButton.DialogResult = System.Windows.Forms.DialogResult.OK;
                         break;
                     }
                 case DomainInvoker.outputCount:
                     {
-                        this.acceptButton.Text = ((this.settings.parentColor == null) ? ComponentSerializer.DisablePage(86567) : this.settings.parentColor);
-                        this.cancelButton.Text = ((this.settings.sessionMap == null) ? ComponentSerializer.DisablePage(86576) : this.settings.sessionMap);
+                        this.acceptButton.Text = ((this.settings.acceptText == null) ? ComponentSerializer.DisablePage(86567) : this.settings.acceptText);
+                        this.cancelButton.Text = ((this.settings.cancelText == null) ? ComponentSerializer.DisablePage(86576) : this.settings.cancelText);
                         this.acceptButton.DialogResult = System.Windows.Forms.DialogResult.Yes;
                         this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.No;
                         break;
                     }
                 case DomainInvoker.parentColor:
                     {
-                        this.acceptButton.Text = ((this.settings.parentColor == null) ? ComponentSerializer.DisablePage(10021) : this.settings.parentColor);
-                        this.cancelButton.Text = ((this.settings.sessionMap == null) ? ComponentSerializer.DisablePage(10040) : this.settings.sessionMap);
+                        this.acceptButton.Text = ((this.settings.acceptText == null) ? ComponentSerializer.DisablePage(10021) : this.settings.acceptText);
+                        this.cancelButton.Text = ((this.settings.cancelText == null) ? ComponentSerializer.DisablePage(10040) : this.settings.cancelText);
                         this.acceptButton.DialogResult = System.Windows.Forms.DialogResult.Yes;
                         this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.No;
                         break;
@@ -193,28 +193,28 @@ namespace b
             this.acceptText = this.acceptButton.Text;
             this.cancelText = this.cancelButton.Text;
             // Empty colors mean "no override", so the per-type colors chosen above remain.
-            if (!this.settings.avp.IsEmpty)
+            if (!this.settings.acceptColor.IsEmpty)
             {
-                this.acceptButton.BackColor = this.settings.avp;
+                this.acceptButton.BackColor = this.settings.acceptColor;
             }
-            if (!this.settings.avq.IsEmpty)
+            if (!this.settings.cancelColor.IsEmpty)
             {
-                this.cancelButton.BackColor = this.settings.avq;
+                this.cancelButton.BackColor = this.settings.cancelColor;
             }
-            // A positive avl starts a countdown in seconds, because the interval is 1000 ms. The
+            // A positive countdown starts a countdown in seconds, because the interval is 1000 ms. The
             // cancel button stays disabled until it reaches zero.
-            if (this.settings.avl > 0)
+            if (this.settings.countdown > 0)
             {
                 System.Windows.Forms.Button countdownButton = this.cancelButton;
                 countdownButton.Enabled = false;
                 countdownButton.BackColor = Color.LightGray;
                 countdownButton.ForeColor = Color.Black;
-                countdownButton.Text = string.Format(ComponentSerializer.DisablePage(86583), (object)this.settings.avl);
+                countdownButton.Text = string.Format(ComponentSerializer.DisablePage(86583), (object)this.settings.countdown);
                 this.countdownTimer.Interval = 1000;
                 this.countdownTimer.Start();
             }
             // Applied last so it overrides the Sizable border chosen for long messages.
-            if (!this.settings.avm)
+            if (!this.settings.resizable)
             {
                 this.FormBorderStyle = FormBorderStyle.FixedDialog;
             }
@@ -224,17 +224,17 @@ namespace b
         {
             // The timer is never stopped here, so later ticks fall through this guard once the
             // count is spent.
-            if (this.settings.avl <= 0)
+            if (this.settings.countdown <= 0)
             {
                 return;
             }
             // Decrements the shared settings object itself, so the caller sees the remaining
-            // count. Example: avl 5 shows 4, 3, 2, 1, and on the tick that reaches 0 the button
+            // count. Example: countdown 5 shows 4, 3, 2, 1, and on the tick that reaches 0 the button
             // re-enables.
-            this.settings.avl--;
+            this.settings.countdown--;
             System.Windows.Forms.Button countdownButton = this.cancelButton;
-            countdownButton.Text = string.Format(ComponentSerializer.DisablePage(86583), (object)this.settings.avl);
-            if (this.settings.avl == 0)
+            countdownButton.Text = string.Format(ComponentSerializer.DisablePage(86583), (object)this.settings.countdown);
+            if (this.settings.countdown == 0)
             {
                 // Restores the label captured at load and the normal colors, undoing what the
                 // countdown set.

@@ -93,7 +93,7 @@ namespace b
 
 		private void DiskEventArgs_Load(object sender, EventArgs e)
 		{
-			this.websiteLinkLabel.LinkArea = MenuItemSet.DisablePage(this.websiteLinkLabel.Text, ComponentSerializer.DisablePage(83963));
+			this.websiteLinkLabel.LinkArea = MenuItemSet.FindLinkArea(this.websiteLinkLabel.Text, ComponentSerializer.DisablePage(83963));
 			int edition = TemplateCollection.bgb();
 			string editionName = TemplateCollection.DisableQueue(edition);
 			string productName = TemplateCollection.anq.colorAvailable;
@@ -181,24 +181,24 @@ namespace b
 				this.Height = this.Height - num2;
 				this.Top = this.Top + num2 / 2;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(84573));
+			TemplateCollection.anr.QueueMessageReport(ComponentSerializer.DisablePage(84573));
 		}
 
 		private void websiteLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(75731), ComponentSerializer.DisablePage(84602), "", -1);
-			ResourceService.DisablePage();
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(75731), ComponentSerializer.DisablePage(84602), "", -1);
+			ResourceService.OpenWebSite();
 		}
 
 		private void purchaseLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(75731), ComponentSerializer.DisablePage(84625), "", -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(75731), ComponentSerializer.DisablePage(84625), "", -1);
 			TemplateCollection.DisableQueue();
 		}
 
 		private void renewLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(75731), ComponentSerializer.DisablePage(84652), "", -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(75731), ComponentSerializer.DisablePage(84652), "", -1);
 			TemplateCollection.DisableQueue();
 		}
 
@@ -208,7 +208,7 @@ namespace b
 			// closes the dialog, so the dialog never shows a stale licence.
 			if (TemplateCollection.DisablePage(ComponentSerializer.DisablePage(84675), ComponentSerializer.DisablePage(84696), DomainInvoker.outputCount, PaneScope.lastHandler, 0, false, false) == DialogResult.Yes)
 			{
-				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(75731), ComponentSerializer.DisablePage(84815), "", -1);
+				TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(75731), ComponentSerializer.DisablePage(84815), "", -1);
 				TemplateCollection.ViewDatabase();
 				TemplateCollection.UnregisterDeployment();
 				this.Close();
@@ -217,7 +217,7 @@ namespace b
 
 		private void statusLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(75731), ComponentSerializer.DisablePage(84848), "", -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(75731), ComponentSerializer.DisablePage(84848), "", -1);
 			TemplateCollection.ExtractTreeNode();
 		}
 

@@ -9,7 +9,7 @@ namespace b
 		/// Parses data as XML and returns a node of the document. Null or empty data throws before
 		/// parsing.
 		/// </summary>
-		public static XmlNode DisablePage(byte[] data)
+		public static XmlNode ParseXml(byte[] data)
 		{
 			if (data == null || data.Length == 0)
 			{

@@ -9,26 +9,26 @@ namespace b {
 	public sealed class ImageInvoker : System.Windows.Forms.Form {
 		private IContainer components;
 		private PictureBox pageArrow;
-		public PictureBox outputCount;
-		public PictureBox parentColor;
-		public LinkLabel apj;
-		public LinkLabel apk;
-		public LinkLabel apl;
-		public Panel apm;
+		public PictureBox licenceArrow;
+		public PictureBox browserArrow;
+		public LinkLabel helpLink;
+		public LinkLabel browserLink;
+		public LinkLabel licenceLink;
+		public Panel stripPanel;
 
 		/// <summary>
-		/// Moves the strip panel into phaseOne and right-aligns it there at top 0. It then adds any
+		/// Moves the strip panel into hostPanel and right-aligns it there at top 0. It then adds any
 		/// extra pages.
 		/// </summary>
-		public ImageInvoker(Panel phaseOne, List<KeyValuePair<PictureBox, LinkLabel>> phaseTwo) {
+		public ImageInvoker(Panel hostPanel, List<KeyValuePair<PictureBox, LinkLabel>> extraLinks) {
 			InitializeComponent();
 
-			phaseOne.Controls.Add(apm);
-			apm.Left = phaseOne.Width - apm.Width;
-			apm.Top = 0;
+			hostPanel.Controls.Add(stripPanel);
+			stripPanel.Left = hostPanel.Width - stripPanel.Width;
+			stripPanel.Top = 0;
 
-			if (phaseTwo != null) {
-				AddPages(phaseTwo);
+			if (extraLinks != null) {
+				AddPages(extraLinks);
 			}
 		}
 
@@ -38,27 +38,27 @@ namespace b {
 				return;
 			}
 
-			int arrowDiff = parentColor.Left - (apl.Left + apl.Width);
-			int bookmarkDiff = apk.Left - (parentColor.Left + parentColor.Width);
-			int firstArrowLeft = outputCount.Left;
+			int arrowDiff = browserArrow.Left - (licenceLink.Left + licenceLink.Width);
+			int bookmarkDiff = browserLink.Left - (browserArrow.Left + browserArrow.Width);
+			int firstArrowLeft = licenceArrow.Left;
 
 			// The loop walks backwards so the list order reads left to right in the strip.
 			for (int index = linkLabels.Count - 1; index >= 0; index--) {
 				KeyValuePair<PictureBox, LinkLabel> bookmarkEntry = linkLabels[index];
 				LinkLabel bookmark = bookmarkEntry.Value;
 
-				apm.Controls.Add(bookmark);
+				stripPanel.Controls.Add(bookmark);
 				bookmark.Left = firstArrowLeft - arrowDiff - bookmark.Width;
 				// Each new link and arrow takes the vertical position of the existing link or
 				// arrow.
-				bookmark.Top = apl.Top;
+				bookmark.Top = licenceLink.Top;
 
 				KeyValuePair<PictureBox, LinkLabel> arrowEntry = linkLabels[index];
 				PictureBox arrow = arrowEntry.Key;
 
-				apm.Controls.Add(arrow);
+				stripPanel.Controls.Add(arrow);
 				arrow.Left = bookmark.Left - bookmarkDiff - arrow.Width;
-				arrow.Top = outputCount.Top;
+				arrow.Top = licenceArrow.Top;
 				// The next, earlier entry goes to the left of the arrow just placed.
 				firstArrowLeft = arrow.Left;
 			}
@@ -68,13 +68,13 @@ namespace b {
 			// The branch decides which dialog opens. Both branches log the click before showing
 			// it.
 			if (TemplateCollection.bgj()) {
-				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(83625), ComponentSerializer.DisablePage(75731), string.Empty);
+				TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(83625), ComponentSerializer.DisablePage(75731), string.Empty);
 
 				using (DiskEventArgs diskEventArgs = new DiskEventArgs(true)) {
 					diskEventArgs.ShowDialog();
 				}
 			} else {
-				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(83625), ComponentSerializer.DisablePage(83636), string.Empty);
+				TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(83625), ComponentSerializer.DisablePage(83636), string.Empty);
 
 				using (LineOptions lineOptions = new LineOptions(true)) {
 					lineOptions.ShowDialog();
@@ -83,7 +83,7 @@ namespace b {
 		}
 
 		private void OnBrowserLinkClicked(object objectSender, LinkLabelLinkClickedEventArgs linkClickEventArgs) {
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(83625), ComponentSerializer.DisablePage(83653), string.Empty);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(83625), ComponentSerializer.DisablePage(83653), string.Empty);
 
 			// If building the address fails, a fixed fallback address is opened instead.
 			try {
@@ -96,8 +96,8 @@ namespace b {
 			}
 		}
 
-		private void UnregisterDeployment(object objectSender, LinkLabelLinkClickedEventArgs linkClickEventArgs) {
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(83625), ComponentSerializer.DisablePage(83764), string.Empty);
+		private void OnHelpLinkClicked(object objectSender, LinkLabelLinkClickedEventArgs linkClickEventArgs) {
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(83625), ComponentSerializer.DisablePage(83764), string.Empty);
 
 			Process.Start(TemplateCollection.lastHandler);
 		}
@@ -113,72 +113,72 @@ namespace b {
 		}
 
 		private void InitializeComponent() {
-			this.apj = new LinkLabel();
-			this.apk = new LinkLabel();
-			this.apl = new LinkLabel();
+			this.helpLink = new LinkLabel();
+			this.browserLink = new LinkLabel();
+			this.licenceLink = new LinkLabel();
 
-			this.apm = new Panel();
+			this.stripPanel = new Panel();
 
 			this.pageArrow = new PictureBox();
-			this.outputCount = new PictureBox();
-			this.parentColor = new PictureBox();
+			this.licenceArrow = new PictureBox();
+			this.browserArrow = new PictureBox();
 
-			this.apm.SuspendLayout();
+			this.stripPanel.SuspendLayout();
 			((ISupportInitialize)this.pageArrow).BeginInit();
-			((ISupportInitialize)this.outputCount).BeginInit();
-			((ISupportInitialize)this.parentColor).BeginInit();
+			((ISupportInitialize)this.licenceArrow).BeginInit();
+			((ISupportInitialize)this.browserArrow).BeginInit();
 			this.SuspendLayout();
 
-			this.apj.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			this.apj.AutoSize = true;
-			this.apj.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.apj.LinkBehavior = LinkBehavior.HoverUnderline;
-			this.apj.LinkColor = Color.FromArgb(0, 50, 250);
-			this.apj.Location = new Point(268, 8);
-			this.apj.Name = ComponentSerializer.DisablePage(83773);
-			this.apj.Size = new Size(34, 15);
-			this.apj.TabIndex = 13;
-			this.apj.TabStop = true;
-			this.apj.Text = ComponentSerializer.DisablePage(83790);
-			this.apj.LinkClicked += new LinkLabelLinkClickedEventHandler(UnregisterDeployment);
+			this.helpLink.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.helpLink.AutoSize = true;
+			this.helpLink.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.helpLink.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.helpLink.LinkColor = Color.FromArgb(0, 50, 250);
+			this.helpLink.Location = new Point(268, 8);
+			this.helpLink.Name = ComponentSerializer.DisablePage(83773);
+			this.helpLink.Size = new Size(34, 15);
+			this.helpLink.TabIndex = 13;
+			this.helpLink.TabStop = true;
+			this.helpLink.Text = ComponentSerializer.DisablePage(83790);
+			this.helpLink.LinkClicked += new LinkLabelLinkClickedEventHandler(OnHelpLinkClicked);
 
-			this.apk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			this.apk.AutoSize = true;
-			this.apk.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.apk.LinkBehavior = LinkBehavior.HoverUnderline;
-			this.apk.LinkColor = Color.FromArgb(0, 50, 250);
-			this.apk.Location = new Point(183, 8);
-			this.apk.Name = ComponentSerializer.DisablePage(83799);
-			this.apk.Size = new Size(62, 15);
-			this.apk.TabIndex = 11;
-			this.apk.TabStop = true;
-			this.apk.Text = ComponentSerializer.DisablePage(83824);
-			this.apk.LinkClicked += new LinkLabelLinkClickedEventHandler(OnBrowserLinkClicked);
+			this.browserLink.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.browserLink.AutoSize = true;
+			this.browserLink.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.browserLink.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.browserLink.LinkColor = Color.FromArgb(0, 50, 250);
+			this.browserLink.Location = new Point(183, 8);
+			this.browserLink.Name = ComponentSerializer.DisablePage(83799);
+			this.browserLink.Size = new Size(62, 15);
+			this.browserLink.TabIndex = 11;
+			this.browserLink.TabStop = true;
+			this.browserLink.Text = ComponentSerializer.DisablePage(83824);
+			this.browserLink.LinkClicked += new LinkLabelLinkClickedEventHandler(OnBrowserLinkClicked);
 
-			this.apl.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			this.apl.AutoSize = true;
-			this.apl.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.apl.LinkBehavior = LinkBehavior.HoverUnderline;
-			this.apl.LinkColor = Color.FromArgb(0, 50, 250);
-			this.apl.Location = new Point(107, 8);
-			this.apl.Name = ComponentSerializer.DisablePage(83841);
-			this.apl.Size = new Size(52, 15);
-			this.apl.TabIndex = 10;
-			this.apl.TabStop = true;
-			this.apl.Text = ComponentSerializer.DisablePage(75841);
-			this.apl.LinkClicked += new LinkLabelLinkClickedEventHandler(OnDialogLinkClicked);
+			this.licenceLink.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.licenceLink.AutoSize = true;
+			this.licenceLink.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.licenceLink.LinkBehavior = LinkBehavior.HoverUnderline;
+			this.licenceLink.LinkColor = Color.FromArgb(0, 50, 250);
+			this.licenceLink.Location = new Point(107, 8);
+			this.licenceLink.Name = ComponentSerializer.DisablePage(83841);
+			this.licenceLink.Size = new Size(52, 15);
+			this.licenceLink.TabIndex = 10;
+			this.licenceLink.TabStop = true;
+			this.licenceLink.Text = ComponentSerializer.DisablePage(75841);
+			this.licenceLink.LinkClicked += new LinkLabelLinkClickedEventHandler(OnDialogLinkClicked);
 
-			this.apm.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			this.apm.Controls.Add(this.apj);
-			this.apm.Controls.Add(this.pageArrow);
-			this.apm.Controls.Add(this.apl);
-			this.apm.Controls.Add(this.outputCount);
-			this.apm.Controls.Add(this.apk);
-			this.apm.Controls.Add(this.parentColor);
-			this.apm.Location = new Point(219, 0);
-			this.apm.Name = ComponentSerializer.DisablePage(83866);
-			this.apm.Size = new Size(311, 28);
-			this.apm.TabIndex = 16;
+			this.stripPanel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.stripPanel.Controls.Add(this.helpLink);
+			this.stripPanel.Controls.Add(this.pageArrow);
+			this.stripPanel.Controls.Add(this.licenceLink);
+			this.stripPanel.Controls.Add(this.licenceArrow);
+			this.stripPanel.Controls.Add(this.browserLink);
+			this.stripPanel.Controls.Add(this.browserArrow);
+			this.stripPanel.Location = new Point(219, 0);
+			this.stripPanel.Name = ComponentSerializer.DisablePage(83866);
+			this.stripPanel.Size = new Size(311, 28);
+			this.stripPanel.TabIndex = 16;
 
 			this.pageArrow.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			this.pageArrow.Image = EmulatorCollectionIconToken.DisablePage();
@@ -189,41 +189,41 @@ namespace b {
 			this.pageArrow.TabIndex = 12;
 			this.pageArrow.TabStop = false;
 
-			this.outputCount.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			this.outputCount.Image = DockingPaneProviderIconToken.DisablePage();
-			this.outputCount.Location = new Point(92, 7);
-			this.outputCount.Name = ComponentSerializer.DisablePage(83902);
-			this.outputCount.Size = new Size(16, 16);
-			this.outputCount.SizeMode = PictureBoxSizeMode.StretchImage;
-			this.outputCount.TabIndex = 14;
-			this.outputCount.TabStop = false;
+			this.licenceArrow.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.licenceArrow.Image = DockingPaneProviderIconToken.DisablePage();
+			this.licenceArrow.Location = new Point(92, 7);
+			this.licenceArrow.Name = ComponentSerializer.DisablePage(83902);
+			this.licenceArrow.Size = new Size(16, 16);
+			this.licenceArrow.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.licenceArrow.TabIndex = 14;
+			this.licenceArrow.TabStop = false;
 
-			this.parentColor.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			this.parentColor.Image = MemorySetIconToken.DisablePage();
-			this.parentColor.Location = new Point(168, 7);
-			this.parentColor.Name = ComponentSerializer.DisablePage(83925);
-			this.parentColor.Size = new Size(16, 16);
-			this.parentColor.SizeMode = PictureBoxSizeMode.StretchImage;
-			this.parentColor.TabIndex = 15;
-			this.parentColor.TabStop = false;
+			this.browserArrow.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.browserArrow.Image = MemorySetIconToken.DisablePage();
+			this.browserArrow.Location = new Point(168, 7);
+			this.browserArrow.Name = ComponentSerializer.DisablePage(83925);
+			this.browserArrow.Size = new Size(16, 16);
+			this.browserArrow.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.browserArrow.TabIndex = 15;
+			this.browserArrow.TabStop = false;
 
 			this.AutoScaleDimensions = new SizeF(96F, 96F);
 			this.AutoScaleMode = AutoScaleMode.Dpi;
 			this.BackColor = Color.White;
 			this.ClientSize = new Size(530, 298);
 
-			this.Controls.Add(this.apm);
+			this.Controls.Add(this.stripPanel);
 
 			this.Font = new Font(ComponentSerializer.DisablePage(10262), 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.FormBorderStyle = FormBorderStyle.FixedSingle;
 			this.Name = ComponentSerializer.DisablePage(83948);
 			this.Text = ComponentSerializer.DisablePage(83948);
 
-			this.apm.ResumeLayout(false);
-			this.apm.PerformLayout();
+			this.stripPanel.ResumeLayout(false);
+			this.stripPanel.PerformLayout();
 			((ISupportInitialize)this.pageArrow).EndInit();
-			((ISupportInitialize)this.outputCount).EndInit();
-			((ISupportInitialize)this.parentColor).EndInit();
+			((ISupportInitialize)this.licenceArrow).EndInit();
+			((ISupportInitialize)this.browserArrow).EndInit();
 			this.ResumeLayout(false);
 		}
 	}

@@ -14,7 +14,7 @@ namespace b
 		/// Splits text into pieces of chunkLength; the last piece may be shorter. A chunkLength of
 		/// 0 or less never ends the loop.
 		/// </summary>
-		public static string[] DisablePage(string text, int chunkLength)
+		public static string[] SplitIntoChunks(string text, int chunkLength)
 		{
 			List<string> chunks = new List<string>();
 			for (int i = 0; i < text.Length; i += chunkLength)
@@ -32,7 +32,7 @@ namespace b
 		/// Reads two hex digits per byte, so an odd trailing digit is ignored, e.g. "0A1" gives
 		/// {0x0A}.
 		/// </summary>
-		public static byte[] DisablePage(string hex)
+		public static byte[] HexToBytes(string hex)
 		{
 			byte[] bytes = new byte[hex.Length / 2];
 			for (int i = 0; i < hex.Length - 1; i += 2)
@@ -45,7 +45,7 @@ namespace b
 		/// The link area is searched for in text after two markers are removed, so the indices
 		/// match the cleaned text. Not found gives an empty area.
 		/// </summary>
-		public static LinkArea DisablePage(string text, string linkText)
+		public static LinkArea FindLinkArea(string text, string linkText)
 		{
 			text = text.Replace(ComponentSerializer.DisablePage(6687), string.Empty).Replace(ComponentSerializer.DisablePage(3053), string.Empty);
 			int index = text.IndexOf(linkText);
@@ -78,7 +78,7 @@ namespace b
 			}
 			return false;
 		}
-		public static string DisablePage()
+		public static string GetBaseFolder()
 		{
 			return Environment.GetEnvironmentVariable(ComponentSerializer.DisablePage(92640));
 		}
@@ -87,23 +87,23 @@ namespace b
 		/// </summary>
 		public static string DisableQueue()
 		{
-			string folder = Path.Combine(MenuItemSet.DisablePage(), ComponentSerializer.DisablePage(92649));
+			string folder = Path.Combine(MenuItemSet.GetBaseFolder(), ComponentSerializer.DisablePage(92649));
 			if (!Directory.Exists(folder))
 			{
 				Directory.CreateDirectory(folder);
 			}
 			return folder;
 		}
-		public static string UnregisterDeployment()
+		public static string GetOldSettingsFolder()
 		{
-			string baseFolder = Path.Combine(MenuItemSet.DisablePage(), ComponentSerializer.DisablePage(92668));
+			string baseFolder = Path.Combine(MenuItemSet.GetBaseFolder(), ComponentSerializer.DisablePage(92668));
 			string appFolder = Path.Combine(baseFolder, ComponentSerializer.DisablePage(92687));
 			string folder = Path.Combine(appFolder, TemplateCollection.anq.colorAvailable);
 			return folder;
 		}
-		public static string DisableQueue(bool create)
+		public static string GetSettingsFolder(bool create)
 		{
-			string appFolder = Path.Combine(MenuItemSet.DisablePage(), ComponentSerializer.DisablePage(92687));
+			string appFolder = Path.Combine(MenuItemSet.GetBaseFolder(), ComponentSerializer.DisablePage(92687));
 			string folder = Path.Combine(appFolder, TemplateCollection.anq.colorAvailable);
 			if (create)
 			{
@@ -122,10 +122,10 @@ namespace b
 		/// Moves two files from the old settings folder to the new one unless the new one already
 		/// has them, then tries to delete the old parent folder recursively; failures are ignored.
 		/// </summary>
-		public static void bhu()
+		public static void MoveOldSettings()
 		{
-			string oldFolder = MenuItemSet.UnregisterDeployment();
-			string newFolder = MenuItemSet.DisableQueue(true);
+			string oldFolder = MenuItemSet.GetOldSettingsFolder();
+			string newFolder = MenuItemSet.GetSettingsFolder(true);
 			string oldFirst = Path.Combine(oldFolder, ComponentSerializer.DisablePage(75702));
 			string newFirst = Path.Combine(newFolder, ComponentSerializer.DisablePage(75702));
 			if (File.Exists(oldFirst) && !File.Exists(newFirst))
@@ -150,7 +150,7 @@ namespace b
 		/// <summary>
 		/// Centres the form in the area returned for the current screen.
 		/// </summary>
-		public static void DisablePage(System.Windows.Forms.Form form)
+		public static void CenterOnScreen(System.Windows.Forms.Form form)
 		{
 			Rectangle area = Screen.PrimaryScreen.WorkingArea;
 			form.Left = (area.Width - form.Width) / 2;
@@ -159,9 +159,9 @@ namespace b
 		/// <summary>
 		/// Loads settings; any read, decode or parse failure gives null instead of an exception.
 		/// </summary>
-		public static ConditionFactory bht(string fileName)
+		public static ConditionFactory LoadSettings(string fileName)
 		{
-			string path = Path.Combine(MenuItemSet.DisableQueue(false), fileName);
+			string path = Path.Combine(MenuItemSet.GetSettingsFolder(false), fileName);
 			try
 			{
 				byte[] data = File.ReadAllBytes(path);
@@ -176,9 +176,9 @@ namespace b
 		/// <summary>
 		/// Saves settings and creates the folder first; any failure gives false.
 		/// </summary>
-		public static bool DisablePage(string fileName, ConditionFactory settings)
+		public static bool SaveSettings(string fileName, ConditionFactory settings)
 		{
-			string path = Path.Combine(MenuItemSet.DisableQueue(true), fileName);
+			string path = Path.Combine(MenuItemSet.GetSettingsFolder(true), fileName);
 			try
 			{
 				string text = DiskTree.DisableQueue(settings);
@@ -191,7 +191,7 @@ namespace b
 			}
 			return false;
 		}
-		public static bool DisablePage(out List<string> versions)
+		public static bool GetInstalledVersions(out List<string> versions)
 		{
 			versions = new List<string>();
 			try

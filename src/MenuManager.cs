@@ -23,14 +23,14 @@ namespace b {
 		/// Queues a message report stamped with the current time. Nothing is queued when
 		/// emailAddress is null or the check against an empty string succeeds.
 		/// </summary>
-		public void DisablePage(string pvtPin) {
+		public void QueueMessageReport(string message) {
 			if (emailAddress == null || emailAddress == string.Empty) {
 				return;
 			}
 
 			ServerToken changeServerTokenReport = new ServerToken();
 			changeServerTokenReport.createdAt = DateTime.Now;
-			changeServerTokenReport.message = pvtPin;
+			changeServerTokenReport.message = message;
 
 			// Reports are only queued here; nothing is sent until the parameterless overload runs.
 			pendingReports.Add(new KeyValuePair<BookmarkAttribute, object>(BookmarkAttribute.Message, changeServerTokenReport));
@@ -40,7 +40,7 @@ namespace b {
 		/// Queues a progress report. An empty configStatus and a negative updatePercentComplete are
 		/// defaults that the sender leaves out of the request.
 		/// </summary>
-		public void DisablePage(string tokenId, string newPhase, string configStatus = "", int updatePercentComplete = -1) {
+		public void QueueProgressReport(string tokenId, string newPhase, string configStatus = "", int updatePercentComplete = -1) {
 			if (emailAddress == null || emailAddress == string.Empty) {
 				return;
 			}
@@ -59,7 +59,7 @@ namespace b {
 		/// Sends every queued report as its own request, in queue order, each with a fresh client
 		/// and the account fields.
 		/// </summary>
-		public void DisablePage() {
+		public void SendReports() {
 			if (emailAddress == null || emailAddress == string.Empty) {
 				return;
 			}
@@ -145,8 +145,8 @@ namespace b {
 		/// <summary>
 		/// Converts the gap between now and the given time into the string that is posted.
 		/// </summary>
-		private string GetElapsedValue(DateTime emailClearTime) {
-			TimeSpan timeDiff = DateTime.Now - emailClearTime;
+		private string GetElapsedValue(DateTime createdAt) {
+			TimeSpan timeDiff = DateTime.Now - createdAt;
 			return timeDiff.TotalSeconds.ToString();
 		}
 

@@ -9,7 +9,7 @@ namespace b
 		/// True only when other is a strictly higher dotted version than current. Null is treated
 		/// as empty text.
 		/// </summary>
-		public static bool DisablePage(string current, string other)
+		public static bool IsNewerVersion(string current, string other)
 		{
 			string[] currentParts = FileLoader.DisablePage((object)current).Split(new char[]
 			{

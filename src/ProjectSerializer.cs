@@ -9,16 +9,16 @@ namespace b
 	/// </summary>
 	public sealed class ProjectSerializer
 	{
-		public string colorAvailable;
-		public string outputCount;
-		public string parentColor;
-		public string sessionMap;
-		public PaneScope avj;
-		public DomainInvoker avk;
-		public int avl;
-		public bool avm;
-		public bool avn;
-		public Color avp;
-		public Color avq;
+		public string title;
+		public string message;
+		public string acceptText;
+		public string cancelText;
+		public PaneScope kind;
+		public DomainInvoker buttons;
+		public int countdown;
+		public bool resizable;
+		public bool showOptOut;
+		public Color acceptColor;
+		public Color cancelColor;
 	}
 }

@@ -3096,7 +3096,7 @@ namespace b
 			}
 			catch (Exception exception)
 			{
-				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), string.Concat(ComponentSerializer.DisablePage(4812), exception.GetType().ToString()), string.Empty, -1);
+				TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(4789), string.Concat(ComponentSerializer.DisablePage(4812), exception.GetType().ToString()), string.Empty, -1);
 				string message = string.Format(ComponentSerializer.DisablePage(4827), exception.Message);
 				status(message, 101);
 				return false;
@@ -3106,7 +3106,7 @@ namespace b
 			if (!ReferenceInfo.DetectBackupType(path, out isArchive, out encrypted, out isUnsupported))
 			{
 				string message2 = ComponentSerializer.DisablePage(4850);
-				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), message2, string.Empty, -1);
+				TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(4789), message2, string.Empty, -1);
 				status(message2, 101);
 				fileStream.Close();
 				return false;
@@ -3114,7 +3114,7 @@ namespace b
 			if (isUnsupported)
 			{
 				string message3 = ComponentSerializer.DisablePage(4923);
-				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), message3, string.Empty, -1);
+				TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(4789), message3, string.Empty, -1);
 				status(message3, 101);
 				fileStream.Close();
 				return false;
@@ -3148,15 +3148,15 @@ namespace b
 				if (ReferenceInfo.backupPassword != string.Empty)
 				{
 					string text = ComponentSerializer.DisablePage(5026);
-					TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), text, string.Empty, -1);
+					TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(4789), text, string.Empty, -1);
 					TemplateCollection.DisablePage(ComponentSerializer.DisablePage(5097), text, DomainInvoker.colorAvailable, PaneScope.containerMap, 0, false, false);
 					return ReferenceInfo.LoadBackup(path, ref databases, out encrypted, status);
 				}
-				TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), error, string.Empty, -1);
+				TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(4789), error, string.Empty, -1);
 				status(error, 101);
 				return false;
 			}
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(4789), string.Concat(ComponentSerializer.DisablePage(5108), Path.GetFileName(path), !encrypted ? string.Empty : ComponentSerializer.DisablePage(5127)), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(4789), string.Concat(ComponentSerializer.DisablePage(5108), Path.GetFileName(path), !encrypted ? string.Empty : ComponentSerializer.DisablePage(5127)), string.Empty, -1);
 			ReferenceInfo.otherFiles = ReferenceInfo.ReadFileList(databases, path);
 			ReferenceInfo.folder1Path = ReferenceInfo.FindFolder(ReferenceInfo.otherFiles, ComponentSerializer.DisablePage(2959));
 			ReferenceInfo.folder1Files = ReferenceInfo.GetPathsUnder(ReferenceInfo.otherFiles, ReferenceInfo.folder1Path);

@@ -17,11 +17,11 @@ namespace b
         /// Returns false when at most one process has this program's name; otherwise it raises
         /// every matching window and returns true, even if none matched.
         /// </summary>
-        public static bool DisablePage()
+        public static bool ActivateRunningInstance()
         {
             // -1 passed to AllowSetForegroundWindow grants every process the right to take the
             // foreground, so the earlier copy can come to the front.
-            bool result = DisablePage(-1);
+            bool result = AllowSetForegroundWindow(-1);
             string processName = Process.GetCurrentProcess().ProcessName;
             Process[] processes = Process.GetProcessesByName(processName);
             // Zero or one process means this copy is the only one running, so there is nothing to
@@ -31,9 +31,9 @@ namespace b
                 return false;
             }
             // A zero parent makes the search cover top-level windows.
-            List<IntPtr> windows = bhv(IntPtr.Zero);
+            List<IntPtr> windows = ListWindows(IntPtr.Zero);
             // Keeps only the windows whose process name equals the one found above.
-            windows = DisablePage(windows, processName);
+            windows = FilterByProcessName(windows, processName);
             List<IntPtr>.Enumerator enumerator = windows.GetEnumerator();
             try
             {
@@ -43,9 +43,9 @@ namespace b
                     // The buffer capacity is passed as the length limit, so class names longer
                     // than the buffer come back cut short.
                     StringBuilder className = new StringBuilder(256);
-                    int classNameLength = DisablePage(window, className, className.Capacity);
+                    int classNameLength = GetClassName(window, className, className.Capacity);
                     StringBuilder title = new StringBuilder(256);
-                    int titleLength = DisableQueue(window, title, title.Capacity);
+                    int titleLength = GetWindowText(window, title, title.Capacity);
                     if (className.ToString().StartsWith(ComponentSerializer.DisablePage(92795)))
                     {
                         // Windows with an empty title are skipped even when their class matches.
@@ -53,8 +53,8 @@ namespace b
                         {
                             // Show command 5 is SW_SHOW. The window is shown before it is brought
                             // to the foreground.
-                            DisablePage(window, 5);
-                            DisablePage(window);
+                            ShowWindow(window, 5);
+                            SetForegroundWindow(window);
                         }
                     }
                 }
@@ -70,7 +70,7 @@ namespace b
         /// <summary>
         /// Does nothing unless anq, its aox and its aow are all non-null.
         /// </summary>
-        public static void bhw()
+        public static void RefreshMainFormIcon()
         {
             if (TemplateCollection.anq != null && TemplateCollection.anq.aox != null && TemplateCollection.anq.aow != null)
             {
@@ -96,14 +96,14 @@ namespace b
 
         private static void ReactivateMainForm()
         {
-            b.RegistryList.bhw();
+            b.RegistryList.RefreshMainFormIcon();
         }
 
         /// <summary>
         /// Walks windows whose title is e under parent a, and returns the x-th one counting from 1.
         /// It returns IntPtr.Zero when fewer than x windows exist.
         /// </summary>
-        public static IntPtr DisablePage(IntPtr a, string e, int x)
+        public static IntPtr FindNthWindow(IntPtr parent, string title, int index)
         {
             int found = 0;
             IntPtr handle = IntPtr.Zero;
@@ -112,14 +112,14 @@ namespace b
             {
                 // Each call continues after the previous handle, so the windows are visited in
                 // order without repeats.
-                handle = DisablePage(a, handle, null, e);
+                handle = FindWindowEx(parent, handle, null, title);
                 if (handle != IntPtr.Zero)
                 {
                     found++;
                 }
                 // When x is 0 or 1, the first hit ends the loop. Both values therefore return the
                 // first window, or Zero when there is none.
-                if (found >= x)
+                if (found >= index)
                 {
                     break;
                 }
@@ -133,17 +133,17 @@ namespace b
         /// Builds a new list, in input order, of the handles whose process name matches e. The
         /// input list is left unchanged.
         /// </summary>
-        public static List<IntPtr> DisablePage(List<IntPtr> a, string e)
+        public static List<IntPtr> FilterByProcessName(List<IntPtr> windows, string processName)
         {
             List<IntPtr> list = new List<IntPtr>();
-            List<IntPtr>.Enumerator enumerator = a.GetEnumerator();
+            List<IntPtr>.Enumerator enumerator = windows.GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())
                 {
                     IntPtr intPtr = enumerator.Current;
-                    string text = BookmarkLoader.DisablePage(intPtr, true);
-                    if (text == e)
+                    string text = BookmarkLoader.GetProcessNameOrPath(intPtr, true);
+                    if (text == processName)
                     {
                         list.Add(intPtr);
                     }
@@ -160,14 +160,14 @@ namespace b
         /// Each index restarts the search from the beginning. For 100 windows that means about
         /// 5,000 FindWindowEx calls.
         /// </summary>
-        public static List<IntPtr> bhv(IntPtr a)
+        public static List<IntPtr> ListWindows(IntPtr parent)
         {
             List<IntPtr> list = new List<IntPtr>();
             int num = 1;
             for (;;)
             {
                 // A null title matches any window.
-                IntPtr intPtr = DisablePage(a, (string)null, num++);
+                IntPtr intPtr = FindNthWindow(parent, (string)null, num++);
                 // The first Zero handle ends the collection.
                 if (intPtr == IntPtr.Zero)
                 {
@@ -179,34 +179,34 @@ namespace b
         }
 
         [DllImport("user32.dll", EntryPoint = "AllowSetForegroundWindow")]
-        public static extern bool DisablePage(int p0);
+        public static extern bool AllowSetForegroundWindow(int p0);
 
         /// <summary>
         /// CharSet.Unicode binds to FindWindowExW, so the title string is passed as UTF-16.
         /// </summary>
         [DllImport("user32.dll", EntryPoint = "FindWindowEx", CharSet = CharSet.Unicode)]
-        public static extern IntPtr DisablePage(IntPtr p0, IntPtr p1, string p2, string p3);
+        public static extern IntPtr FindWindowEx(IntPtr p0, IntPtr p1, string p2, string p3);
 
         [DllImport("user32.dll", EntryPoint = "ShowWindow")]
-        public static extern bool DisablePage(IntPtr p0, int p1);
+        public static extern bool ShowWindow(IntPtr p0, int p1);
 
         [DllImport("user32.dll", EntryPoint = "SetForegroundWindow")]
-        public static extern IntPtr DisablePage(IntPtr p0);
+        public static extern IntPtr SetForegroundWindow(IntPtr p0);
 
         /// <summary>
         /// With no CharSet set, .NET Framework binds to the ANSI GetClassNameA.
         /// </summary>
         [DllImport("user32.dll", EntryPoint = "GetClassName")]
-        public static extern int DisablePage(IntPtr p0, StringBuilder p1, int p2);
+        public static extern int GetClassName(IntPtr p0, StringBuilder p1, int p2);
 
         [DllImport("user32.dll", EntryPoint = "GetWindowText")]
-        public static extern int DisableQueue(IntPtr p0, StringBuilder p1, int p2);
+        public static extern int GetWindowText(IntPtr p0, StringBuilder p1, int p2);
 
         [DllImport("user32.dll", EntryPoint = "SendMessage")]
-        public static extern int DisablePage(IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+        public static extern int SendMessage(IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
 
         /// <summary>
-        /// Shared by every call to bhw and set once.
+        /// Shared by every call to RefreshMainFormIcon and set once.
         /// </summary>
         private static System.Windows.Forms.MethodInvoker activateInvoker;
     }

@@ -48,10 +48,10 @@ namespace b
 
 		private void okButton_Click(object sender, System.EventArgs e)
 		{
-			string x = this.inputTextBox.Text.Trim();
+			string input = this.inputTextBox.Text.Trim();
 			// The input must pass both checks. If either fails, a message is shown and the method
 			// returns with the dialog still open and colorAvailable unchanged.
-			if (!x.Contains(ComponentSerializer.DisablePage(51406)) || !x.Contains(ComponentSerializer.DisablePage(15083)))
+			if (!input.Contains(ComponentSerializer.DisablePage(51406)) || !input.Contains(ComponentSerializer.DisablePage(15083)))
 			{
 				System.Windows.Forms.DialogResult dialogResult = TemplateCollection.DisablePage(ComponentSerializer.DisablePage(88868), ComponentSerializer.DisablePage(88911), DomainInvoker.colorAvailable, PaneScope.containerMap, 0, false, false);
 				bool flag = this.inputTextBox.Focus();
@@ -59,16 +59,16 @@ namespace b
 			}
 			// The value is stored and the dialog closed only if this further check also passes.
 			// Otherwise nothing is stored and the dialog stays open.
-			if (TemplateCollection.DisablePage(x))
+			if (TemplateCollection.DisablePage(input))
 			{
-				this.colorAvailable = x;
+				this.colorAvailable = input;
 				this.Close();
 			}
 		}
 
 		private void ResourceConverter_Load(object sender, System.EventArgs e)
 		{
-			TemplateCollection.anr.DisablePage(ComponentSerializer.DisablePage(89079));
+			TemplateCollection.anr.QueueMessageReport(ComponentSerializer.DisablePage(89079));
 		}
 
 		protected override void Dispose(bool disposing)

@@ -5,7 +5,7 @@ namespace b
 {
 	public sealed class ResourceService
 	{
-		public static void DisablePage()
+		public static void OpenWebSite()
 		{
 			try
 			{

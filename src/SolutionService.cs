@@ -45,7 +45,7 @@ namespace b
 
 		private void websiteLinkLabel_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			ResourceService.DisablePage();
+			ResourceService.OpenWebSite();
 		}
 
 		private void agreeCheckBox_CheckedChanged(object sender, System.EventArgs e)

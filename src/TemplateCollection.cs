@@ -48,7 +48,7 @@ namespace b
 		[STAThread]
 		public static void Main()
 		{
-			if (Environment.OSVersion.Platform == PlatformID.Win32NT && RegistryList.DisablePage())
+			if (Environment.OSVersion.Platform == PlatformID.Win32NT && RegistryList.ActivateRunningInstance())
 			{
 				return;
 			}
@@ -74,7 +74,7 @@ namespace b
 			}
 			ConditionQueue mainForm = new ConditionQueue();
 			TemplateCollection.anq.aox = mainForm;
-			new ImageInvoker(mainForm.dw, TemplateCollection.anq.apg);
+			new ImageInvoker(mainForm.mainPanel, TemplateCollection.anq.apg);
 			Application.Run(mainForm);
 		}
 
@@ -143,7 +143,7 @@ namespace b
 		/// </summary>
 		public static void DisableQueue()
 		{
-			ResourceService.DisablePage();
+			ResourceService.OpenWebSite();
 		}
 
 		/// <summary>
@@ -206,13 +206,13 @@ namespace b
 		public static DialogResult DisablePage(string title, string message, DomainInvoker buttons, PaneScope kind, int countdown, bool resizable, bool optOut)
 		{
 			ProjectSerializer settings = new ProjectSerializer();
-			settings.colorAvailable = title;
-			settings.outputCount = message;
-			settings.avk = buttons;
-			settings.avj = kind;
-			settings.avl = countdown;
-			settings.avm = resizable;
-			settings.avn = optOut;
+			settings.title = title;
+			settings.message = message;
+			settings.buttons = buttons;
+			settings.kind = kind;
+			settings.countdown = countdown;
+			settings.resizable = resizable;
+			settings.showOptOut = optOut;
 			return TemplateCollection.DisablePage(settings);
 		}
 
@@ -222,12 +222,12 @@ namespace b
 		public static DialogResult DisablePage(string title, string message, string yesText, string noText, int countdown)
 		{
 			ProjectSerializer settings = new ProjectSerializer();
-			settings.colorAvailable = title;
-			settings.outputCount = message;
-			settings.parentColor = yesText;
-			settings.sessionMap = noText;
-			settings.avk = DomainInvoker.parentColor;
-			settings.avl = countdown;
+			settings.title = title;
+			settings.message = message;
+			settings.acceptText = yesText;
+			settings.cancelText = noText;
+			settings.buttons = DomainInvoker.parentColor;
+			settings.countdown = countdown;
 			return TemplateCollection.DisablePage(settings);
 		}
 
@@ -249,7 +249,7 @@ namespace b
 
 		public static void DisablePage(Exception exception, string context)
 		{
-			TemplateCollection.anr.DisablePage(context + exception);
+			TemplateCollection.anr.QueueMessageReport(context + exception);
 		}
 	}
 }

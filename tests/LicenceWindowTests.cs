@@ -82,18 +82,18 @@ public class LicenceWindowTests
 		{
 			try
 			{
-				ImageInvoker strip = new ImageInvoker(main.dw, TemplateCollection.anq.apg);
-				Assert.Same(main.dw, strip.apm.Parent);
-				Assert.Equal(main.dw.Width, strip.apm.Right);
+				ImageInvoker strip = new ImageInvoker(main.mainPanel, TemplateCollection.anq.apg);
+				Assert.Same(main.mainPanel, strip.stripPanel.Parent);
+				Assert.Equal(main.mainPanel.Width, strip.stripPanel.Right);
 				List<KeyValuePair<PictureBox, LinkLabel>> pages = new List<KeyValuePair<PictureBox, LinkLabel>>();
 				for (int index = 0; index < 2; index++)
 				{
 					pages.Add(new KeyValuePair<PictureBox, LinkLabel>(new PictureBox { Width = 10 }, new LinkLabel { Width = 40 }));
 				}
-				new ImageInvoker(main.dw, pages);
+				new ImageInvoker(main.mainPanel, pages);
 				Assert.True(pages[0].Value.Right <= pages[1].Key.Left);
 				SetLicence("edition", 0);
-				Assert.Equal(new List<Type> { typeof(LineOptions) }, Answering(DialogResult.Cancel, () => MainWindowTests.Call(strip, "OnDialogLinkClicked", strip.apl, null)));
+				Assert.Equal(new List<Type> { typeof(LineOptions) }, Answering(DialogResult.Cancel, () => MainWindowTests.Call(strip, "OnDialogLinkClicked", strip.licenceLink, null)));
 			}
 			finally
 			{
