@@ -369,7 +369,7 @@ namespace b
 					category10Count.Text = GetRecordCount(ComponentSerializer.DisablePage(172)).ToString();
 				}
 				// Categories 11 to 15 come from ReferenceInfo and not from backup, so they are
-				// filled only when ReferenceInfo.g is set.
+				// filled only when ReferenceInfo.otherFiles is set.
 				if (ReferenceInfo.otherFiles != null)
 				{
 					category11Count.Text = ReferenceInfo.CountFiles(ReferenceInfo.folder1Files).ToString();

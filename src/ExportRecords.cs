@@ -143,8 +143,7 @@ namespace b
                 analysisResult.Append(DeploymentTable.FormatCsvRow(header));
             foreach (string str in rows)
                 analysisResult.Append(str);
-            // Every entry 3053 in the finished text is replaced by the LineLayout.DisablePage()
-            // result, so rows built elsewhere get the same line ending.
+            // Every entry 3053 in the finished text is replaced by Environment.NewLine, so rows built elsewhere get the same line ending.
             return analysisResult.ToString().Replace(ComponentSerializer.DisablePage(3053), Environment.NewLine);
         }
 
@@ -269,8 +268,7 @@ namespace b
         }
 
         /// <summary>
-        /// Removes entry 4073 from the name before formatting; the value goes through
-        /// ActionManager.
+        /// Removes entry 4073 from the name before formatting; the value is trimmed.
         /// </summary>
         public static string FormatCardProperty(string name, string value)
         {
@@ -278,8 +276,7 @@ namespace b
         }
 
         /// <summary>
-        /// Runs the value through StreamStack.DisableQueue, then replaces every entry 3053 in it
-        /// with entry 6695.
+        /// Trims the value, then replaces every entry 3053 in it with entry 6695.
         /// </summary>
         public static string FormatEscapedCardProperty(string name, string value)
         {
@@ -324,7 +321,7 @@ namespace b
             analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7923), value16));
             analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7960), value17));
             analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7997), value18));
-            // value19 goes through UnregisterDeployment, unlike the fields around it.
+            // value19 goes through FormatCardProperty, unlike the fields around it.
             analysisResult.Append(DeploymentTable.FormatCardProperty(ComponentSerializer.DisablePage(8028), value19));
             analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(8037), value20));
             analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(8070), value21));
@@ -355,7 +352,7 @@ namespace b
         }
 
         /// <summary>
-        /// The header entries line up one-to-one with DisableQueue, so both must keep the same
+        /// The header entries line up one-to-one with GetValues, so both must keep the same
         /// length and order.
         /// </summary>
         public static string[] GetHeaders()
@@ -440,7 +437,7 @@ namespace b
         }
 
         /// <summary>
-        /// The 14 headers match DisableQueue position by position. optionsInitialized is not a
+        /// The 14 headers match GetValues position by position. untilDate is not a
         /// column; it is used only by BuildEvent.
         /// </summary>
         public static string[] GetHeaders()
@@ -455,7 +452,7 @@ namespace b
 
         /// <summary>
         /// This five-column header uses the same table entry for each field as the full header, for
-        /// example 8331 for parentColor.
+        /// example 8331 for startDate.
         /// </summary>
         public static string[] GetShortHeaders()
         {
@@ -468,9 +465,8 @@ namespace b
         }
 
         /// <summary>
-        /// Argument order: parentColor as start, sessionMap as end, colorAvailable as summary,
-        /// outputCount as location, then ai, aj, optionsInitialized as until date and fontSet as
-        /// description.
+        /// Argument order: start, end, summary, location, recurrence kind and interval, until date
+        /// and description.
         /// </summary>
         public string BuildEvent()
         {
@@ -491,7 +487,7 @@ namespace b
         }
 
         /// <summary>
-        /// The header order must match DisableQueue.
+        /// The header order must match GetValues.
         /// </summary>
         public static string[] GetHeaders()
         {
@@ -515,7 +511,7 @@ namespace b
         }
 
         /// <summary>
-        /// The header order must match DisableQueue.
+        /// The header order must match GetValues.
         /// </summary>
         public static string[] GetHeaders()
         {
@@ -642,7 +638,7 @@ namespace b
         public bool isUnicode;
 
         /// <summary>
-        /// ap starts true, so a new instance uses parentColor and entry 1301 until ap is cleared.
+        /// ap starts true, so a new instance uses entry 1301 until ap is cleared.
         /// </summary>
         public SelectionQueue()
         {
@@ -719,7 +715,7 @@ namespace b
         }
 
         /// <summary>
-        /// colorAvailable is the task text, outputCount the state, sessionMap the date and
+        /// The subject is the task text and status the state; sessionMap is the date and
         /// containerMap the due date.
         /// </summary>
         public string BuildTask()

@@ -13,9 +13,8 @@ namespace b
         }
 
         /// <summary>
-        /// Returns the progress bar value read by Bitmap.DisablePage. When PaneSite.DisablePage is
-        /// true, the read goes through ContextLoader with a MethodInvoker; otherwise it runs on the
-        /// calling thread.
+        /// Returns the progress bar's value. When InvokeRequired is true, the read goes through
+        /// Invoke with a MethodInvoker; otherwise it runs on the calling thread.
         /// </summary>
         public static int GetProgressValue(ProgressBar progressBar)
         {
@@ -32,8 +31,8 @@ namespace b
         }
 
         /// <summary>
-        /// Sets the progress bar value, routing through ContextLoader with a MethodInvoker when
-        /// PaneSite.DisablePage is true and calling LineInvoker directly otherwise.
+        /// Sets the progress bar value, routing through Invoke with a MethodInvoker when
+        /// InvokeRequired is true and setting it directly otherwise.
         /// </summary>
         public static void SetProgressValue(ProgressBar progressBar, int value)
         {
@@ -51,8 +50,7 @@ namespace b
         }
 
         /// <summary>
-        /// Sets a control's text. It uses the same routing rule as the progress bar setter, with
-        /// PluginToken doing the write.
+        /// Sets a control's text. It uses the same routing rule as the progress bar setter.
         /// </summary>
         public static void SetControlText(Control control, string text)
         {
@@ -71,7 +69,7 @@ namespace b
 
         /// <summary>
         /// Holds the bar and the result so the parameterless MethodInvoker can hand the value back
-        /// to DisablePage.
+        /// to GetProgressValue.
         /// </summary>
         private sealed class ProgressValueReader
         {
@@ -129,7 +127,7 @@ namespace b
     internal sealed class MemoryScope
     {
         /// <summary>
-        /// Every token passed to DisablePage is resolved against this module only: the first module
+        /// Every token passed to CreateMethodProxies is resolved against this module only: the first module
         /// of the executing assembly.
         /// </summary>
         private static readonly ModuleHandle moduleHandle;
@@ -326,7 +324,7 @@ namespace b
 
         /// <summary>
         /// The token resolution rules, the rethrow on failure, and the per-field swallowing are the
-        /// same as in MemoryScope.DisablePage. The resolved member must be a ConstructorInfo.
+        /// same as in MemoryScope.CreateMethodProxies. The resolved member must be a ConstructorInfo.
         /// </summary>
         public static void CreateConstructorProxies(int typeToken, int constructorToken, int declaringTypeToken)
         {

@@ -19,7 +19,7 @@ namespace b
 		public static string outputCount = string.Empty;
 
 		/// <summary>
-		/// Shows the password prompt; OK stores the password in ReferenceInfo.sessionMap, Cancel
+		/// Shows the password prompt; OK stores the password in ReferenceInfo.backupPassword, Cancel
 		/// returns false and leaves it as it was.
 		/// </summary>
 		public static bool DisablePage()
