@@ -418,7 +418,7 @@ namespace b
 			ReferenceInfo.IconToken iconToken = (ReferenceInfo.IconToken)state;
 			float total = iconToken.stepsDone * 100f / iconToken.stepCount;
 			total += percent / iconToken.stepCount;
-			return iconToken.callback.Invoke(iconToken.callbackState, total, text);
+			return iconToken.callback(iconToken.callbackState, total, text);
 		}
 		public static DataTable ToDataTable(List<Plugin> items)
 		{
@@ -516,7 +516,7 @@ namespace b
 				list.Add(plugin);
 				if (progress != null)
 				{
-					if (!progress.Invoke(state, index * 50f / entryCount, string.Empty))
+					if (!progress(state, index * 50f / entryCount, string.Empty))
 					{
 						break;
 					}
@@ -549,7 +549,7 @@ namespace b
 		}
 		public static void ExportPlugins(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(813));
+			progress(state, 0f, ComponentSerializer.DisablePage(813));
 			List<Plugin> list = ReferenceInfo.ReadPlugins(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
@@ -566,7 +566,7 @@ namespace b
 					Plugin current = enumerator.Current;
 					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
 					count++;
-					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
+					if (progress != null && !progress(state, 50f + count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -640,7 +640,7 @@ namespace b
 					}
 					count++;
 					list.Add(item);
-					if (progress != null && !progress.Invoke(state, count * 50f / total, string.Empty))
+					if (progress != null && !progress(state, count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -654,7 +654,7 @@ namespace b
 		}
 		public static void ExportWindowDictionaries(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(941));
+			progress(state, 0f, ComponentSerializer.DisablePage(941));
 			List<WindowDictionary> list = ReferenceInfo.ReadWindowDictionaries(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
@@ -671,7 +671,7 @@ namespace b
 					WindowDictionary current = enumerator.Current;
 					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
 					count++;
-					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
+					if (progress != null && !progress(state, 50f + count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -894,7 +894,7 @@ namespace b
 					}
 					count++;
 					list.Add(item);
-					if (progress != null && !progress.Invoke(state, count * 50f / total, string.Empty))
+					if (progress != null && !progress(state, count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -908,7 +908,7 @@ namespace b
 		}
 		public static void ExportCalendar(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(1122));
+			progress(state, 0f, ComponentSerializer.DisablePage(1122));
 			List<PaneQueue> list = ReferenceInfo.ReadCalendarEntries(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
@@ -927,7 +927,7 @@ namespace b
 					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
 					entries.Add(current.BuildEvent());
 					count++;
-					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
+					if (progress != null && !progress(state, 50f + count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -1022,7 +1022,7 @@ namespace b
 					}
 					count++;
 					list.Add(item);
-					if (progress != null && !progress.Invoke(state, count * 50f / total, string.Empty))
+					if (progress != null && !progress(state, count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -1036,7 +1036,7 @@ namespace b
 		}
 		public static void ExportCallLogs(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(1321));
+			progress(state, 0f, ComponentSerializer.DisablePage(1321));
 			List<ImageSite> list = ReferenceInfo.ReadCallLogs(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
@@ -1053,7 +1053,7 @@ namespace b
 					ImageSite current = enumerator.Current;
 					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
 					count++;
-					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
+					if (progress != null && !progress(state, 50f + count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -1339,7 +1339,7 @@ namespace b
 					}
 					count++;
 					list.Add(item);
-					if (progress != null && !progress.Invoke(state, count * 33f / total, string.Empty))
+					if (progress != null && !progress(state, count * 33f / total, string.Empty))
 					{
 						break;
 					}
@@ -1353,7 +1353,7 @@ namespace b
 		}
 		public static void ExportContacts(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(1379));
+			progress(state, 0f, ComponentSerializer.DisablePage(1379));
 			List<ReferenceInfo.FormOptions> list = ReferenceInfo.ReadContacts(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
@@ -1397,7 +1397,7 @@ namespace b
 					{
 						File.WriteAllBytes(Path.Combine(outputFolder, string.Concat(name, ComponentSerializer.DisablePage(1469))), current.photo);
 					}
-					if (progress != null && !progress.Invoke(state, 33f + count * 67f / total, string.Empty))
+					if (progress != null && !progress(state, 33f + count * 67f / total, string.Empty))
 					{
 						break;
 					}
@@ -1575,7 +1575,7 @@ namespace b
 						keys.Dispose();
 					}
 					processed++;
-					if (progress != null && !progress.Invoke(state, processed * 100f / total, string.Empty))
+					if (progress != null && !progress(state, processed * 100f / total, string.Empty))
 					{
 						break;
 					}
@@ -1633,7 +1633,7 @@ namespace b
 		}
 		public static void ExportEmails(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(1692));
+			progress(state, 0f, ComponentSerializer.DisablePage(1692));
 			if (!File.Exists(outputFolder))
 			{
 				Directory.CreateDirectory(outputFolder);
@@ -1896,7 +1896,7 @@ namespace b
 					usedNames.Add(fileName.ToUpper());
 					string path = Path.Combine(outputFolder, string.Concat(fileName, ComponentSerializer.DisablePage(2891)));
 					File.WriteAllText(path, message.ToString(), Encoding.Unicode);
-					if (progress != null && !progress.Invoke(state, count * 100f / total, string.Empty))
+					if (progress != null && !progress(state, count * 100f / total, string.Empty))
 					{
 						break;
 					}
@@ -2076,7 +2076,7 @@ namespace b
 		}
 		public static void ExportFiles(ProcessDesigner databases, string sourcePath, List<string> names, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			progress.Invoke(state, 0f, string.Format(ComponentSerializer.DisablePage(3018), Path.GetFullPath(outputFolder).ToUpper()));
+			progress(state, 0f, string.Format(ComponentSerializer.DisablePage(3018), Path.GetFullPath(outputFolder).ToUpper()));
 			if (databases.ContainsKey(ComponentSerializer.DisablePage(325)))
 			{
 				ReferenceInfo.ExportFilesFromDatabase(databases[ComponentSerializer.DisablePage(325)], outputFolder, names, progress, state);
@@ -2088,7 +2088,7 @@ namespace b
 		}
 		private static void ExportRawDatabase(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			progress.Invoke(state, 0f, string.Format(ComponentSerializer.DisablePage(3018), Path.GetFullPath(outputFolder).ToUpper()));
+			progress(state, 0f, string.Format(ComponentSerializer.DisablePage(3018), Path.GetFullPath(outputFolder).ToUpper()));
 			Path.Combine(ComponentSerializer.DisablePage(161), Path.GetFullPath(outputFolder));
 			try
 			{
@@ -2148,7 +2148,7 @@ namespace b
 					}
 					if (progress != null)
 					{
-						if (!progress.Invoke(state, index * 100f / total, string.Empty))
+						if (!progress(state, index * 100f / total, string.Empty))
 						{
 							break;
 						}
@@ -2256,7 +2256,7 @@ namespace b
 					}
 					count++;
 					list.Add(assemblyConverter);
-					if (progress != null && !progress.Invoke(state, count * 50f / total, string.Empty))
+					if (progress != null && !progress(state, count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -2270,7 +2270,7 @@ namespace b
 		}
 		public static void ExportAssemblyConverters(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(3122));
+			progress(state, 0f, ComponentSerializer.DisablePage(3122));
 			List<AssemblyConverter> list = ReferenceInfo.ReadAssemblyConverters(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
@@ -2287,7 +2287,7 @@ namespace b
 					AssemblyConverter current = enumerator.Current;
 					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
 					count++;
-					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
+					if (progress != null && !progress(state, 50f + count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -2554,7 +2554,7 @@ namespace b
 					{
 						TemplateCollection.DisablePage(exception);
 					}
-					if (progress != null && !progress.Invoke(state, count * 33f / total, string.Empty))
+					if (progress != null && !progress(state, count * 33f / total, string.Empty))
 					{
 						break;
 					}
@@ -2568,7 +2568,7 @@ namespace b
 		}
 		public static void ExportDeviceInvokers(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(4011));
+			progress(state, 0f, ComponentSerializer.DisablePage(4011));
 			List<DeviceInvoker> list = ReferenceInfo.ReadDeviceInvokers(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
@@ -2606,7 +2606,7 @@ namespace b
 						TemplateCollection.DisablePage(exception);
 					}
 					count++;
-					if (progress != null && !progress.Invoke(state, 33f + count * 67f / total, string.Empty))
+					if (progress != null && !progress(state, 33f + count * 67f / total, string.Empty))
 					{
 						break;
 					}
@@ -2691,7 +2691,7 @@ namespace b
 					}
 					count++;
 					list.Add(selectionQueue);
-					if (progress != null && !progress.Invoke(state, count * 33f / total, string.Empty))
+					if (progress != null && !progress(state, count * 33f / total, string.Empty))
 					{
 						break;
 					}
@@ -2705,7 +2705,7 @@ namespace b
 		}
 		public static void ExportSmsMessages(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(4139));
+			progress(state, 0f, ComponentSerializer.DisablePage(4139));
 			List<SelectionQueue> list = ReferenceInfo.ReadSmsMessages(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
@@ -2722,7 +2722,7 @@ namespace b
 					SelectionQueue current = enumerator.Current;
 					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
 					count++;
-					if (progress != null && !progress.Invoke(state, 33f + count * 67f / total, string.Empty))
+					if (progress != null && !progress(state, 33f + count * 67f / total, string.Empty))
 					{
 						break;
 					}
@@ -2848,7 +2848,7 @@ namespace b
 				{
 					break;
 				}
-				if (progress != null && !progress.Invoke(state, (index + 1) * 100f / zipFile.Count, string.Empty))
+				if (progress != null && !progress(state, (index + 1) * 100f / zipFile.Count, string.Empty))
 				{
 					break;
 				}
@@ -2986,7 +2986,7 @@ namespace b
 					}
 					count++;
 					list.Add(directoryEventArgs);
-					if (progress != null && !progress.Invoke(state, count * 50f / total, string.Empty))
+					if (progress != null && !progress(state, count * 50f / total, string.Empty))
 					{
 						break;
 					}
@@ -3000,7 +3000,7 @@ namespace b
 		}
 		public static void ExportTasks(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
 		{
-			progress.Invoke(state, 0f, ComponentSerializer.DisablePage(4361));
+			progress(state, 0f, ComponentSerializer.DisablePage(4361));
 			List<DirectoryEventArgs> list = ReferenceInfo.ReadTaskRecords(database, progress, state);
 			if (!File.Exists(outputFolder))
 			{
@@ -3019,7 +3019,7 @@ namespace b
 					lines.Add(DeploymentTable.FormatCsvRow(current.GetValues()));
 					entries.Add(current.BuildTask());
 					count++;
-					if (progress != null && !progress.Invoke(state, 50f + count * 50f / total, string.Empty))
+					if (progress != null && !progress(state, 50f + count * 50f / total, string.Empty))
 					{
 						break;
 					}
