@@ -423,7 +423,7 @@ namespace b
 			{
 				return false;
 			}
-			outputLink.Text = string.Concat(ComponentSerializer.DisablePage(9920), Path.GetFullPath(folder));
+			outputLink.Text = ComponentSerializer.DisablePage(9920) + Path.GetFullPath(folder);
 			// The link starts at character 15, so the leading prefix text stays plain and only the
 			// path part is clickable.
 			outputLink.LinkArea = new LinkArea(15, -1);
@@ -682,7 +682,7 @@ namespace b
 			// reported value was.
 			progressTimer.Stop();
 			extractProgressBar.Value = extractProgressBar.Maximum;
-			outputLink.Text = string.Concat(ComponentSerializer.DisablePage(9920), Path.GetFullPath(ReferenceInfo.selectedOutputFolder));
+			outputLink.Text = ComponentSerializer.DisablePage(9920) + Path.GetFullPath(ReferenceInfo.selectedOutputFolder);
 			outputLink.LinkArea = new LinkArea(15, -1);
 			if (Directory.Exists(ReferenceInfo.lastExportFolder))
 			{

@@ -102,24 +102,24 @@ namespace b
 			// A zero expiry date (DateTime.MinValue) means no expiry is recorded; the licence rows
 			// are then hidden and the form shrinks.
 			bool noExpiry = expiryDate.Day == minValue.Day;
-			this.Text = string.Concat(productName, ComponentSerializer.DisablePage(1318), this.Text);
+			this.Text = productName + ComponentSerializer.DisablePage(1318) + this.Text;
 			this.iconPictureBox.Image = new System.Drawing.Icon(TemplateCollection.anq.aow, 64, 64).ToBitmap();
 			this.productNameLinkLabel.Text = productName;
 			this.editionNameLinkLabel.Text = editionName;
 			this.detailsLinkLabel.Text = TemplateCollection.anq.outputCount;
-			this.editionLabel.Text = string.Concat(ComponentSerializer.DisablePage(83974), editionName, ComponentSerializer.DisablePage(84031));
+			this.editionLabel.Text = ComponentSerializer.DisablePage(83974) + editionName + ComponentSerializer.DisablePage(84031);
 			// The purchase link stays visible only for edition 2 when the count read from apc is
 			// above 1. Every other edition of 2 or more hides it.
 			if (TemplateCollection.anq.apc.Count > 1 && edition == 2)
 			{
 				Label label = this.editionLabel;
-				label.Text = string.Concat(label.Text, TemplateCollection.anq.containerMap);
+				label.Text += TemplateCollection.anq.containerMap;
 				this.purchaseLinkLabel.Visible = true;
 			}
 			else if (edition >= 2)
 			{
 				Label label2 = this.editionLabel;
-				label2.Text = string.Concat(label2.Text, ComponentSerializer.DisablePage(84070));
+				label2.Text += ComponentSerializer.DisablePage(84070);
 				this.purchaseLinkLabel.Visible = false;
 				// Non-purchase editions drop 15 pixels of height and move down 8 so the dialog
 				// still looks centred.
@@ -129,7 +129,7 @@ namespace b
 			else
 			{
 				Label label3 = this.editionLabel;
-				label3.Text = string.Concat(label3.Text, ComponentSerializer.DisablePage(84169));
+				label3.Text += ComponentSerializer.DisablePage(84169);
 				this.Height = this.Height - 15;
 			}
 			// The purchase link is aligned to the edition name link, so it follows that label
@@ -141,8 +141,8 @@ namespace b
 				this.licenseName = TemplateCollection.bgl();
 				this.licenseNameLabel.Text = this.licenseName;
 				string s = expiryDate.ToString(ComponentSerializer.DisablePage(84296));
-				this.expiryLabel.Text = string.Concat(ComponentSerializer.DisablePage(84319), s);
-				this.expiryNoteLabel.Text = string.Concat(ComponentSerializer.DisablePage(84348), s, ComponentSerializer.DisablePage(84441));
+				this.expiryLabel.Text = ComponentSerializer.DisablePage(84319) + s;
+				this.expiryNoteLabel.Text = ComponentSerializer.DisablePage(84348) + s + ComponentSerializer.DisablePage(84441);
 				// The renew link is placed against the expiry label, which now holds the formatted
 				// date text.
 				this.renewLinkLabel.Left = this.expiryLabel.Right;

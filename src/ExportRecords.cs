@@ -63,7 +63,7 @@ namespace b
             int length = str.IndexOf(',');
             if (length >= 0)
                 str = str.Substring(0, length);
-            return string.Concat(str, (object)'&');
+            return str + '&';
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace b
         {
             // The value is split at each double quote and rejoined with entry 6674, then wrapped
             // in entry 6671 on both sides.
-            return string.Concat(ComponentSerializer.DisablePage(6671), string.Join(ComponentSerializer.DisablePage(6674), value.Split(new char[1] { '"' })), ComponentSerializer.DisablePage(6671));
+            return ComponentSerializer.DisablePage(6671) + string.Join(ComponentSerializer.DisablePage(6674), value.Split(new char[1] { '"' })) + ComponentSerializer.DisablePage(6671);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace b
         /// </summary>
         public static string FormatCsvRow(string[] fields)
         {
-            return string.Concat(string.Join(ComponentSerializer.DisablePage(6679), DeploymentTable.EscapeFields(fields)), ComponentSerializer.DisablePage(3053));
+            return string.Join(ComponentSerializer.DisablePage(6679), DeploymentTable.EscapeFields(fields)) + ComponentSerializer.DisablePage(3053);
         }
 
         /// <summary>
@@ -236,8 +236,8 @@ namespace b
         {
             string format = string.Format(ComponentSerializer.DisablePage(7052), DeploymentTable.FormatDate(date), state, DeploymentTable.FoldLines(text));
             if (dueDate.Length > 0)
-                format = string.Concat(format, string.Format(ComponentSerializer.DisablePage(7151), DeploymentTable.FormatDate(dueDate)));
-            format = string.Concat(format, ComponentSerializer.DisablePage(7228));
+                format += string.Format(ComponentSerializer.DisablePage(7151), DeploymentTable.FormatDate(dueDate));
+            format += ComponentSerializer.DisablePage(7228);
             return format;
         }
 
@@ -299,7 +299,7 @@ namespace b
             // The prefix and its 1318 separator are added only when a prefix exists, so the field
             // never starts with a bare separator.
             if (prefix.Length > 0)
-                str1 = string.Concat(prefix, ComponentSerializer.DisablePage(1318));
+                str1 = prefix + ComponentSerializer.DisablePage(1318);
             else
                 str1 = string.Empty;
             stringBuilder1.Append(DeploymentTable.FormatCardProperty(filter1, string.Format(format1, str1, firstName, lastName)));
@@ -308,7 +308,7 @@ namespace b
             string str2 = value7;
             // value8 is joined to value7 with entry 1318 only when value8 is non-empty.
             if (value8.Length > 0)
-                str2 = string.Concat(str2, ComponentSerializer.DisablePage(1318), value8);
+                str2 = str2 + ComponentSerializer.DisablePage(1318) + value8;
             analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7731), str2));
             analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7744), value6));
             analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7757), value9));
@@ -332,7 +332,7 @@ namespace b
             // the Base64 text at 76 characters. For example, a 3000-byte photo gives 4000
             // characters: 52 full lines plus one of 48.
             if (photo != null && photo.Length > 0)
-                analysisResult.Append(string.Concat(ComponentSerializer.DisablePage(8148), Convert.ToBase64String(photo, 0, photo.Length, Base64FormattingOptions.InsertLineBreaks).Replace(ComponentSerializer.DisablePage(3053), ComponentSerializer.DisablePage(8217)), ComponentSerializer.DisablePage(3053)));
+                analysisResult.Append(ComponentSerializer.DisablePage(8148) + Convert.ToBase64String(photo, 0, photo.Length, Base64FormattingOptions.InsertLineBreaks).Replace(ComponentSerializer.DisablePage(3053), ComponentSerializer.DisablePage(8217)) + ComponentSerializer.DisablePage(3053));
             analysisResult.Append(ComponentSerializer.DisablePage(8222));
             return analysisResult.ToString();
         }
@@ -664,7 +664,7 @@ namespace b
             strArray[index1] = str1;
             strArray[1] = !this.ap ? ComponentSerializer.DisablePage(8307) : ComponentSerializer.DisablePage(1301);
             // The third column is colorAvailable prefixed with entry 8621.
-            strArray[2] = string.Concat(ComponentSerializer.DisablePage(8621), this.colorAvailable);
+            strArray[2] = ComponentSerializer.DisablePage(8621) + this.colorAvailable;
             strArray[3] = this.text;
             return strArray;
         }

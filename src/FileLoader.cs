@@ -48,7 +48,7 @@ namespace b
 			if (extensionLength > 0)
 			{
 				path = path.Substring(0, path.Length - extensionLength - 1);
-				suffix = string.Concat(ComponentSerializer.DisablePage(15083), suffix);
+				suffix = ComponentSerializer.DisablePage(15083) + suffix;
 			}
 			int dashIndex = path.LastIndexOf('-');
 			// A trailing dash has no number after it, so a fixed text goes in its place.
@@ -117,7 +117,7 @@ namespace b
 			{
 				if (upper == reservedNames[i])
 				{
-					result = string.Concat(result, ComponentSerializer.DisablePage(9404));
+					result += ComponentSerializer.DisablePage(9404);
 					break;
 				}
 			}

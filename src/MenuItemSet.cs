@@ -66,7 +66,7 @@ namespace b
 			{
 				return false;
 			}
-			string arguments = string.Concat(ComponentSerializer.DisablePage(92576), path, ComponentSerializer.DisablePage(92601));
+			string arguments = ComponentSerializer.DisablePage(92576) + path + ComponentSerializer.DisablePage(92601);
 			try
 			{
 				Process.Start(new ProcessStartInfo(program, arguments));

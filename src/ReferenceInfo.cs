@@ -219,28 +219,28 @@ namespace b
 			string text = ComponentSerializer.DisablePage(71);
 			if (step > 1)
 			{
-				text = string.Concat(text, string.Format(ComponentSerializer.DisablePage(84), step));
+				text += string.Format(ComponentSerializer.DisablePage(84), step);
 			}
 			byte kind = data[0];
 			recurrence = ReferenceInfo.ToRecurrenceKind(kind);
 			switch (recurrence)
 			{
 			case AssemblyContext.outputCount:
-				text = string.Concat(text, ComponentSerializer.DisablePage(97));
+				text += ComponentSerializer.DisablePage(97);
 				break;
 			case AssemblyContext.parentColor:
-				text = string.Concat(text, ComponentSerializer.DisablePage(104));
+				text += ComponentSerializer.DisablePage(104);
 				break;
 			case AssemblyContext.sessionMap:
-				text = string.Concat(text, ComponentSerializer.DisablePage(113));
+				text += ComponentSerializer.DisablePage(113);
 				break;
 			case AssemblyContext.containerMap:
-				text = string.Concat(text, ComponentSerializer.DisablePage(124));
+				text += ComponentSerializer.DisablePage(124);
 				break;
 			}
 			if (step > 1)
 			{
-				text = string.Concat(text, ComponentSerializer.DisablePage(133));
+				text += ComponentSerializer.DisablePage(133);
 			}
 			int endDay = ConnectionType.ReadInt32(data, 8, true);
 			string endText = string.Empty;
@@ -249,7 +249,7 @@ namespace b
 			{
 				endDate = ReferenceInfo.FormatMinutesFrom1900(endDay);
 				endText = string.Format(ComponentSerializer.DisablePage(136), endDate);
-				text = string.Concat(text, endText);
+				text += endText;
 			}
 			return text;
 		}
@@ -824,9 +824,9 @@ namespace b
 									case 11:
 										if (item.rootData.Length > 0)
 										{
-											item.rootData = string.Concat(item.rootData, ComponentSerializer.DisablePage(1041));
+											item.rootData += ComponentSerializer.DisablePage(1041);
 										}
-										item.rootData = string.Concat(item.rootData, ReferenceInfo.FormatCalendarAddress(data));
+										item.rootData += ReferenceInfo.FormatCalendarAddress(data);
 										break;
 									case 12:
 										item.recurrenceText = ReferenceInfo.DescribeRecurrence(data, out item.recurrenceKind, out item.recurrenceInterval, out item.untilDate);
@@ -834,23 +834,23 @@ namespace b
 									case 20:
 										if (item.wrapperInstance.Length > 0)
 										{
-											item.wrapperInstance = string.Concat(item.wrapperInstance, ComponentSerializer.DisablePage(1041));
+											item.wrapperInstance += ComponentSerializer.DisablePage(1041);
 										}
-										item.wrapperInstance = string.Concat(item.wrapperInstance, ReferenceInfo.FormatCalendarAddress(data));
+										item.wrapperInstance += ReferenceInfo.FormatCalendarAddress(data);
 										break;
 									case 21:
 										if (item.filterMap.Length > 0)
 										{
-											item.filterMap = string.Concat(item.filterMap, ComponentSerializer.DisablePage(1041));
+											item.filterMap += ComponentSerializer.DisablePage(1041);
 										}
-										item.filterMap = string.Concat(item.filterMap, ReferenceInfo.FormatCalendarAddress(data));
+										item.filterMap += ReferenceInfo.FormatCalendarAddress(data);
 										break;
 									case 22:
 										if (item.versionInstance.Length > 0)
 										{
-											item.versionInstance = string.Concat(item.versionInstance, ComponentSerializer.DisablePage(1041));
+											item.versionInstance += ComponentSerializer.DisablePage(1041);
 										}
-										item.versionInstance = string.Concat(item.versionInstance, ReferenceInfo.FormatCalendarAddress(data));
+										item.versionInstance += ReferenceInfo.FormatCalendarAddress(data);
 										break;
 									case 28:
 										switch (data[0])
@@ -1004,9 +1004,9 @@ namespace b
 										byte[] value = values.Current;
 										if (item.parentColor.Length > 0)
 										{
-											item.parentColor = string.Concat(item.parentColor, ComponentSerializer.DisablePage(1318));
+											item.parentColor += ComponentSerializer.DisablePage(1318);
 										}
-										item.parentColor = string.Concat(item.parentColor, ReferenceInfo.DecodeText(value, 0, ComponentSerializer.DisablePage(22)));
+										item.parentColor += ReferenceInfo.DecodeText(value, 0, ComponentSerializer.DisablePage(22));
 									}
 								}
 								finally
@@ -1221,9 +1221,9 @@ namespace b
 										{
 											if (item.lastName.Length > 0)
 											{
-												item.lastName = string.Concat(item.lastName, ComponentSerializer.DisablePage(1318));
+												item.lastName += ComponentSerializer.DisablePage(1318);
 											}
-											item.lastName = string.Concat(item.lastName, text);
+											item.lastName += text;
 										}
 										break;
 									case 160:
@@ -1235,9 +1235,9 @@ namespace b
 										{
 											if (item.lastName.Length > 0)
 											{
-												item.lastName = string.Concat(item.lastName, ComponentSerializer.DisablePage(1318));
+												item.lastName += ComponentSerializer.DisablePage(1318);
 											}
-											item.lastName = string.Concat(item.lastName, prefixed);
+											item.lastName += prefixed;
 										}
 										break;
 									case 161:
@@ -1371,7 +1371,7 @@ namespace b
 				{
 					ReferenceInfo.FormOptions current = enumerator.Current;
 					count++;
-					string name = FileLoader.DisablePage(string.Concat(current.firstName, ComponentSerializer.DisablePage(1318), current.lastName), 50);
+					string name = FileLoader.DisablePage(current.firstName + ComponentSerializer.DisablePage(1318) + current.lastName, 50);
 					if (name.Length == 0)
 					{
 						name = FileLoader.DisablePage(current.containerMap, 50);
@@ -1391,11 +1391,11 @@ namespace b
 						name = FileLoader.DisableQueue(name);
 					}
 					usedNames.Add(name.ToUpper());
-					File.WriteAllText(Path.Combine(outputFolder, string.Concat(name, ComponentSerializer.DisablePage(1460))), card, Encoding.UTF8);
+					File.WriteAllText(Path.Combine(outputFolder, name + ComponentSerializer.DisablePage(1460)), card, Encoding.UTF8);
 					lines.Add(DeploymentTable.FormatCsvRow(current.GetCsvValues()));
 					if (current.photo.Length > 0)
 					{
-						File.WriteAllBytes(Path.Combine(outputFolder, string.Concat(name, ComponentSerializer.DisablePage(1469))), current.photo);
+						File.WriteAllBytes(Path.Combine(outputFolder, name + ComponentSerializer.DisablePage(1469)), current.photo);
 					}
 					if (progress != null && !progress(state, 33f + count * 67f / total, string.Empty))
 					{
@@ -1456,7 +1456,7 @@ namespace b
 						{
 							if (!name.EndsWith(ComponentSerializer.DisablePage(1551)))
 							{
-								name = string.Concat(name, ComponentSerializer.DisablePage(1551));
+								name += ComponentSerializer.DisablePage(1551);
 							}
 						}
 						list.Add(name.Replace('\\', '/'));
@@ -1845,18 +1845,18 @@ namespace b
 					{
 						string innerBoundary = string.Format(ComponentSerializer.DisablePage(2111), XmlFileScope.GetTickCount() + 1);
 						string innerLine = string.Format(ComponentSerializer.DisablePage(1999), innerBoundary);
-						message.Append(string.Concat(boundaryLine, string.Format(ComponentSerializer.DisablePage(2204), innerBoundary)));
-						message.Append(string.Concat(innerLine, ComponentSerializer.DisablePage(2309), textPart));
-						message.Append(string.Concat(innerLine, ComponentSerializer.DisablePage(2392), htmlPart));
+						message.Append(boundaryLine + string.Format(ComponentSerializer.DisablePage(2204), innerBoundary));
+						message.Append(innerLine + ComponentSerializer.DisablePage(2309) + textPart);
+						message.Append(innerLine + ComponentSerializer.DisablePage(2392) + htmlPart);
 						message.Append(string.Format(ComponentSerializer.DisablePage(2473), innerBoundary));
 					}
 					else if (htmlPart.Length > 0)
 					{
-						message.Append(string.Concat(boundaryLine, ComponentSerializer.DisablePage(2392), htmlPart));
+						message.Append(boundaryLine + ComponentSerializer.DisablePage(2392) + htmlPart);
 					}
 					else if (textPart.Length > 0)
 					{
-						message.Append(string.Concat(boundaryLine, ComponentSerializer.DisablePage(2309), textPart));
+						message.Append(boundaryLine + ComponentSerializer.DisablePage(2309) + textPart);
 					}
 					if (attachments.Count > 0)
 					{
@@ -1866,7 +1866,7 @@ namespace b
 							while (attachmentEnumerator.MoveNext())
 							{
 								string attachment = attachmentEnumerator.Current;
-								message.Append(string.Concat(boundaryLine, string.Format(ComponentSerializer.DisablePage(2496), attachment)));
+								message.Append(boundaryLine + string.Format(ComponentSerializer.DisablePage(2496), attachment));
 							}
 						}
 						finally
@@ -1894,7 +1894,7 @@ namespace b
 						fileName = FileLoader.DisableQueue(fileName);
 					}
 					usedNames.Add(fileName.ToUpper());
-					string path = Path.Combine(outputFolder, string.Concat(fileName, ComponentSerializer.DisablePage(2891)));
+					string path = Path.Combine(outputFolder, fileName + ComponentSerializer.DisablePage(2891));
 					File.WriteAllText(path, message.ToString(), Encoding.Unicode);
 					if (progress != null && !progress(state, count * 100f / total, string.Empty))
 					{
@@ -1964,15 +1964,15 @@ namespace b
 		public static string FindFolder(List<string> paths, string folderName)
 		{
 			string root = ReferenceInfo.FindRootFolder(paths);
-			if (paths.Contains(string.Concat(root, folderName, ComponentSerializer.DisablePage(1551))))
+			if (paths.Contains(root + folderName + ComponentSerializer.DisablePage(1551)))
 			{
-				return string.Concat(root, folderName, ComponentSerializer.DisablePage(1551));
+				return root + folderName + ComponentSerializer.DisablePage(1551);
 			}
 			if (folderName == ComponentSerializer.DisablePage(2959))
 			{
-				if (paths.Contains(string.Concat(root, ComponentSerializer.DisablePage(2976))))
+				if (paths.Contains(root + ComponentSerializer.DisablePage(2976)))
 				{
-					return string.Concat(root, ComponentSerializer.DisablePage(2976));
+					return root + ComponentSerializer.DisablePage(2976);
 				}
 			}
 			return string.Empty;
@@ -2121,7 +2121,7 @@ namespace b
 								while (parts.MoveNext())
 								{
 									byte[] part = parts.Current;
-									fieldText.Append(string.Concat(StreamStack.ToHex(part, true), ComponentSerializer.DisablePage(1318)));
+									fieldText.Append(StreamStack.ToHex(part, true) + ComponentSerializer.DisablePage(1318));
 								}
 							}
 							finally
@@ -2132,7 +2132,7 @@ namespace b
 							values.Add(text);
 							if (text.Length > 0)
 							{
-								recordText.Append(string.Concat(text, ComponentSerializer.DisablePage(3053)));
+								recordText.Append(text + ComponentSerializer.DisablePage(3053));
 							}
 						}
 					}
@@ -2144,7 +2144,7 @@ namespace b
 					{
 						string fileName = string.Format(ComponentSerializer.DisablePage(3056), index + 1);
 						allLines.Append(DeploymentTable.FormatCsvRow(values.ToArray()));
-						File.WriteAllText(Path.Combine(outputFolder, string.Concat(fileName, ComponentSerializer.DisablePage(3081))), recordText.ToString(), Encoding.Unicode);
+						File.WriteAllText(Path.Combine(outputFolder, fileName + ComponentSerializer.DisablePage(3081)), recordText.ToString(), Encoding.Unicode);
 					}
 					if (progress != null)
 					{
@@ -2403,9 +2403,9 @@ namespace b
 						{
 							Directory.CreateDirectory(notesFolder);
 						}
-						string notePath = Path.Combine(notesFolder, string.Concat(noteName, ComponentSerializer.DisablePage(1460)));
+						string notePath = Path.Combine(notesFolder, noteName + ComponentSerializer.DisablePage(1460));
 						File.WriteAllText(notePath, text3, Encoding.UTF8);
-						stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3529), string.Concat(noteName, ComponentSerializer.DisablePage(1460))));
+						stringBuilder.Append(string.Format(ComponentSerializer.DisablePage(3529), noteName + ComponentSerializer.DisablePage(1460)));
 					}
 					else if (!ReferenceInfo.IsTextContent(contact.parts[current2]))
 					{
@@ -2598,7 +2598,7 @@ namespace b
 							created = created.Substring(0, created.Length - 3);
 						}
 						string fileName = string.Format(ComponentSerializer.DisablePage(4086), created, !current.hasSender ? ComponentSerializer.DisablePage(2886) : ComponentSerializer.DisablePage(2877), FileLoader.DisablePage(name, 50));
-						string path = Path.Combine(outputFolder, string.Concat(fileName, ComponentSerializer.DisablePage(4109)));
+						string path = Path.Combine(outputFolder, fileName + ComponentSerializer.DisablePage(4109));
 						File.WriteAllText(path, card, Encoding.Unicode);
 					}
 					catch (Exception exception)
@@ -2750,20 +2750,20 @@ namespace b
 					}
 					if (ReferenceInfo.escapeMap.ContainsKey(c))
 					{
-						text = string.Concat(text, ReferenceInfo.escapeMap[c]);
+						text += ReferenceInfo.escapeMap[c];
 					}
 					else
 					{
-						text = string.Concat(text, c);
+						text += c;
 					}
 				}
 				else if (c < ReferenceInfo.gsmAlphabet.Length)
 				{
-					text = string.Concat(text, ReferenceInfo.gsmAlphabet[c]);
+					text += ReferenceInfo.gsmAlphabet[c];
 				}
 				else
 				{
-					text = string.Concat(text, c);
+					text += c;
 				}
 			}
 			return text;
@@ -2803,7 +2803,7 @@ namespace b
 					{
 						if (!text.EndsWith(ComponentSerializer.DisablePage(1551)))
 						{
-							text = string.Concat(text, '/');
+							text += '/';
 						}
 					}
 					list.Add(text.Replace('\\', '/'));
@@ -3096,7 +3096,7 @@ namespace b
 			}
 			catch (Exception exception)
 			{
-				TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(4789), string.Concat(ComponentSerializer.DisablePage(4812), exception.GetType().ToString()), string.Empty, -1);
+				TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(4789), ComponentSerializer.DisablePage(4812) + exception.GetType().ToString(), string.Empty, -1);
 				string message = string.Format(ComponentSerializer.DisablePage(4827), exception.Message);
 				status(message, 101);
 				return false;
@@ -3156,7 +3156,7 @@ namespace b
 				status(error, 101);
 				return false;
 			}
-			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(4789), string.Concat(ComponentSerializer.DisablePage(5108), Path.GetFileName(path), !encrypted ? string.Empty : ComponentSerializer.DisablePage(5127)), string.Empty, -1);
+			TemplateCollection.anr.QueueProgressReport(ComponentSerializer.DisablePage(4789), ComponentSerializer.DisablePage(5108) + Path.GetFileName(path) + (!encrypted ? string.Empty : ComponentSerializer.DisablePage(5127)), string.Empty, -1);
 			ReferenceInfo.otherFiles = ReferenceInfo.ReadFileList(databases, path);
 			ReferenceInfo.folder1Path = ReferenceInfo.FindFolder(ReferenceInfo.otherFiles, ComponentSerializer.DisablePage(2959));
 			ReferenceInfo.folder1Files = ReferenceInfo.GetPathsUnder(ReferenceInfo.otherFiles, ReferenceInfo.folder1Path);
@@ -3172,11 +3172,11 @@ namespace b
 			ReferenceInfo.otherFiles = ReferenceInfo.ExcludePaths(ReferenceInfo.otherFiles, ReferenceInfo.folder4Files);
 			if (databases.Count == 0 && ReferenceInfo.otherFiles.Count == 0)
 			{
-				status(string.Concat(ComponentSerializer.DisablePage(5180), Path.GetFullPath(path)), 101);
+				status(ComponentSerializer.DisablePage(5180) + Path.GetFullPath(path), 101);
 			}
 			else
 			{
-				status(string.Concat(ComponentSerializer.DisablePage(5219), Path.GetFullPath(path)), 101);
+				status(ComponentSerializer.DisablePage(5219) + Path.GetFullPath(path), 101);
 			}
 			return true;
 		}

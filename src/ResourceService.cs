@@ -15,7 +15,7 @@ namespace b
 			}
 			catch
 			{
-				TemplateCollection.DisablePage(ComponentSerializer.DisablePage(92431), string.Concat(ComponentSerializer.DisablePage(92470), TemplateCollection.sessionMap), DomainInvoker.colorAvailable, PaneScope.outputCount, 0, false, false);
+				TemplateCollection.DisablePage(ComponentSerializer.DisablePage(92431), ComponentSerializer.DisablePage(92470) + TemplateCollection.sessionMap, DomainInvoker.colorAvailable, PaneScope.outputCount, 0, false, false);
 			}
 		}
 	}
