@@ -14,8 +14,7 @@ namespace b
         /// </summary>
         internal static uint VerifyFileTrust(string filePath)
         {
-            Guid action = default(Guid);
-            action = new Guid(ComponentSerializer.DisablePage(92354));
+            Guid action = new Guid(ComponentSerializer.DisablePage(92354));
             OutlineSettings fileInfo = new OutlineSettings(filePath, Guid.Empty);
             DeviceManager trustData = new DeviceManager(fileInfo);
             uint result = 0u;

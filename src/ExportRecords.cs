@@ -363,10 +363,7 @@ namespace b
         public string[] GetValues()
         {
             string[] strArray = new string[5];
-            int index1 = 0;
-            string str1 = this.date;
-            strArray[index1] = str1;
-            int index2 = 1;
+            strArray[0] = this.date;
             string str2;
             // ag takes precedence over af. The column is 8292 when ag is set, else 1301 when af is
             // set, else 8307.
@@ -374,16 +371,10 @@ namespace b
                 str2 = ComponentSerializer.DisablePage(8292);
             else
                 str2 = !this.af ? ComponentSerializer.DisablePage(8307) : ComponentSerializer.DisablePage(1301);
-            strArray[index2] = str2;
-            int index3 = 2;
-            string str3 = this.colorAvailable;
-            strArray[index3] = str3;
-            int index4 = 3;
-            string str4 = this.outputCount;
-            strArray[index4] = str4;
-            int index5 = 4;
-            string str5 = this.sessionMap;
-            strArray[index5] = str5;
+            strArray[1] = str2;
+            strArray[2] = this.colorAvailable;
+            strArray[3] = this.outputCount;
+            strArray[4] = this.sessionMap;
             return strArray;
         }
     }
@@ -653,7 +644,6 @@ namespace b
         public string[] GetValues()
         {
             string[] strArray = new string[4];
-            int index1 = 0;
             string str1;
             // ap selects both the first column's source and the second column's entry, so the two
             // columns always agree.
@@ -661,7 +651,7 @@ namespace b
                 str1 = this.parentColor;
             else
                 str1 = this.outputCount;
-            strArray[index1] = str1;
+            strArray[0] = str1;
             strArray[1] = !this.ap ? ComponentSerializer.DisablePage(8307) : ComponentSerializer.DisablePage(1301);
             // The third column is colorAvailable prefixed with entry 8621.
             strArray[2] = ComponentSerializer.DisablePage(8621) + this.colorAvailable;

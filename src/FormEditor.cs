@@ -26,7 +26,7 @@ namespace b
             }
             // Starts at -1, so the caller gets -1 if the invoked delegate never runs Read.
             reader.value = -1;
-            object result = reader.progressBar.Invoke(new System.Windows.Forms.MethodInvoker(reader.Read));
+            reader.progressBar.Invoke(new System.Windows.Forms.MethodInvoker(reader.Read));
             return reader.value;
         }
 
@@ -41,7 +41,7 @@ namespace b
             writer.progressBar = progressBar;
             if (writer.progressBar.InvokeRequired)
             {
-                object result = writer.progressBar.Invoke(new System.Windows.Forms.MethodInvoker(writer.Write));
+                writer.progressBar.Invoke(new System.Windows.Forms.MethodInvoker(writer.Write));
             }
             else
             {
@@ -59,7 +59,7 @@ namespace b
             writer.control = control;
             if (writer.control.InvokeRequired)
             {
-                object result = writer.control.Invoke(new System.Windows.Forms.MethodInvoker(writer.Write));
+                writer.control.Invoke(new System.Windows.Forms.MethodInvoker(writer.Write));
             }
             else
             {

@@ -125,14 +125,13 @@ namespace b {
         [DebuggerHidden()]
         public override string ToString()
         {
-            // Appends fixed text around each field into one builder; the intermediate builder
-            // locals are unused.
+            // Appends fixed text around each field into one builder.
             StringBuilder value = new StringBuilder();
-            StringBuilder builder2 = value.Append(ComponentSerializer.DisablePage(0x121D8));
-            StringBuilder builder3 = value.Append((object)count);
-            StringBuilder builder4 = value.Append(ComponentSerializer.DisablePage(0x121ED));
-            StringBuilder builder5 = value.Append((object)members);
-            StringBuilder builder6 = value.Append(ComponentSerializer.DisablePage(0x12206));
+            value.Append(ComponentSerializer.DisablePage(0x121D8));
+            value.Append((object)count);
+            value.Append(ComponentSerializer.DisablePage(0x121ED));
+            value.Append((object)members);
+            value.Append(ComponentSerializer.DisablePage(0x12206));
             return value.ToString();
         }
 

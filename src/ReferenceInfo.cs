@@ -170,8 +170,7 @@ namespace b
 		private static string FormatUnixMilliseconds(ulong milliseconds, bool full = true)
 		{
 			uint minutes = (uint)(milliseconds / 1000uL / 60uL);
-			DateTime epoch = default(DateTime);
-			epoch = new DateTime(1970, 1, 1);
+			DateTime epoch = new DateTime(1970, 1, 1);
 			DateTime utcTime = epoch.AddMinutes(minutes);
 			DateTime dateTime = utcTime.ToLocalTime();
 			string result = string.Format(ComponentSerializer.DisablePage(60), dateTime);
@@ -187,8 +186,7 @@ namespace b
 			{
 				return string.Empty;
 			}
-			DateTime epoch = default(DateTime);
-			epoch = new DateTime(1900, 1, 1);
+			DateTime epoch = new DateTime(1900, 1, 1);
 			DateTime utcTime = epoch.AddMinutes(days);
 			DateTime dateTime = utcTime.ToLocalTime();
 			return string.Format(ComponentSerializer.DisablePage(60), dateTime);

@@ -21,7 +21,7 @@ namespace b
         {
             // -1 passed to AllowSetForegroundWindow grants every process the right to take the
             // foreground, so the earlier copy can come to the front.
-            bool result = AllowSetForegroundWindow(-1);
+            AllowSetForegroundWindow(-1);
             string processName = Process.GetCurrentProcess().ProcessName;
             Process[] processes = Process.GetProcessesByName(processName);
             // Zero or one process means this copy is the only one running, so there is nothing to
@@ -43,9 +43,9 @@ namespace b
                     // The buffer capacity is passed as the length limit, so class names longer
                     // than the buffer come back cut short.
                     StringBuilder className = new StringBuilder(256);
-                    int classNameLength = GetClassName(window, className, className.Capacity);
+                    GetClassName(window, className, className.Capacity);
                     StringBuilder title = new StringBuilder(256);
-                    int titleLength = GetWindowText(window, title, title.Capacity);
+                    GetWindowText(window, title, title.Capacity);
                     if (className.ToString().StartsWith(ComponentSerializer.DisablePage(92795)))
                     {
                         // Windows with an empty title are skipped even when their class matches.
