@@ -180,14 +180,14 @@ namespace b
 			}
 			return result;
 		}
-		public static string FormatMinutesFrom1900(int days)
+		public static string FormatMinutesFrom1900(int minutes)
 		{
-			if (days < 0)
+			if (minutes < 0)
 			{
 				return string.Empty;
 			}
 			DateTime epoch = new DateTime(1900, 1, 1);
-			DateTime utcTime = epoch.AddMinutes(days);
+			DateTime utcTime = epoch.AddMinutes(minutes);
 			DateTime dateTime = utcTime.ToLocalTime();
 			return string.Format(ComponentSerializer.DisablePage(60), dateTime);
 		}
