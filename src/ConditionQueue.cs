@@ -317,7 +317,7 @@ namespace b
 			// This reads which visual line the current extent has reached. Past the collapsed
 			// height, each step of growth reveals one more line of rows in every column.
 			int first = (this.Height - collapsed) / step;
-			this.Height = this.Height + step;
+			this.Height += step;
 			int row = first;
 			while (row < categoryRows.Count)
 			{

@@ -51,11 +51,11 @@ namespace b
             // Step is one eighth of the value read. Example: 400 gives a step of 50, so the paired
             // value drops by 50 and this one rises by 100, twice the step.
             int step = this.Width / 8;
-            this.Left = this.Left - step;
-            this.Width = this.Width + step * 2;
+            this.Left -= step;
+            this.Width += step * 2;
             int secondStep = this.Height / 8;
-            this.Top = this.Top - secondStep;
-            this.Height = this.Height + secondStep * 2;
+            this.Top -= secondStep;
+            this.Height += secondStep * 2;
         }
 
         private void ShrinkForm()
@@ -64,11 +64,11 @@ namespace b
             // of 40, so the paired value rises by 40 and this one drops by 80. One call does not
             // exactly undo one EnlargeForm.
             int step = this.Width / 10;
-            this.Left = this.Left + step;
-            this.Width = this.Width - step * 2;
+            this.Left += step;
+            this.Width -= step * 2;
             int secondStep = this.Height / 10;
-            this.Top = this.Top + secondStep;
-            this.Height = this.Height - secondStep * 2;
+            this.Top += secondStep;
+            this.Height -= secondStep * 2;
         }
 
         private void OnFormLoad(object a, System.EventArgs e)

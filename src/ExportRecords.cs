@@ -308,7 +308,7 @@ namespace b
             string str2 = value7;
             // value8 is joined to value7 with entry 1318 only when value8 is non-empty.
             if (value8.Length > 0)
-                str2 = str2 + ComponentSerializer.DisablePage(1318) + value8;
+                str2 += ComponentSerializer.DisablePage(1318) + value8;
             analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7731), str2));
             analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7744), value6));
             analysisResult.Append(DeploymentTable.FormatEscapedCardProperty(ComponentSerializer.DisablePage(7757), value9));
