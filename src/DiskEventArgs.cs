@@ -101,7 +101,7 @@ namespace b
 			DateTime minValue = DateTime.MinValue;
 			// A zero expiry date (DateTime.MinValue) means no expiry is recorded; the licence rows
 			// are then hidden and the form shrinks.
-			bool noExpiry = expiryDate.Day == minValue.Day;
+			bool noExpiry = ContextQueue.DisablePage(ref expiryDate) == ContextQueue.DisablePage(ref minValue);
 			this.Text = productName + ComponentSerializer.DisablePage(1318) + this.Text;
 			this.iconPictureBox.Image = new System.Drawing.Icon(TemplateCollection.anq.aow, 64, 64).ToBitmap();
 			this.productNameLinkLabel.Text = productName;
@@ -110,7 +110,7 @@ namespace b
 			this.editionLabel.Text = ComponentSerializer.DisablePage(83974) + editionName + ComponentSerializer.DisablePage(84031);
 			// The purchase link stays visible only for edition 2 when the count read from apc is
 			// above 1. Every other edition of 2 or more hides it.
-			if (TemplateCollection.anq.apc.Count > 1 && edition == 2)
+			if (ComponentSettingsIconToken.DisablePage(TemplateCollection.anq.apc) > 1 && edition == 2)
 			{
 				Label label = this.editionLabel;
 				label.Text += TemplateCollection.anq.containerMap;
@@ -226,7 +226,7 @@ namespace b
 			// This runs on the worker thread. The dialog closes only when the nullable result has
 			// a value and that value is true, so null and false both leave it open.
 			bool? result = TemplateCollection.bfy();
-			if (result.HasValue && result.Value)
+			if (DialogOptions.DisablePage(ref result) && ResourceDesigner.DisablePage(ref result))
 			{
 				this.Close();
 			}

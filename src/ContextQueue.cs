@@ -1,0 +1,7 @@
+namespace b
+{
+    internal sealed class ContextQueue
+    {
+        internal static int DisablePage(ref System.DateTime date) { return date.Day; }
+    }
+}
