@@ -209,7 +209,7 @@ namespace b
                 countdownButton.Enabled = false;
                 countdownButton.BackColor = Color.LightGray;
                 countdownButton.ForeColor = Color.Black;
-                countdownButton.Text = string.Format(ComponentSerializer.DisablePage(86583), (object)this.settings.countdown);
+                countdownButton.Text = string.Format(ComponentSerializer.DisablePage(86583), this.settings.countdown);
                 this.countdownTimer.Interval = 1000;
                 this.countdownTimer.Start();
             }
@@ -233,7 +233,7 @@ namespace b
             // re-enables.
             this.settings.countdown--;
             System.Windows.Forms.Button countdownButton = this.cancelButton;
-            countdownButton.Text = string.Format(ComponentSerializer.DisablePage(86583), (object)this.settings.countdown);
+            countdownButton.Text = string.Format(ComponentSerializer.DisablePage(86583), this.settings.countdown);
             if (this.settings.countdown == 0)
             {
                 // Restores the label captured at load and the normal colors, undoing what the

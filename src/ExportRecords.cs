@@ -213,7 +213,7 @@ namespace b
                     analysisResult.Append(ToolbarToken.FormatRecurrenceDay(startDate, recurrence));
                 // Only intervals above 1 are written, so 0 and 1 produce no interval part.
                 if (interval > 1)
-                    analysisResult.Append(string.Format(ComponentSerializer.DisablePage(6884), (object)interval));
+                    analysisResult.Append(string.Format(ComponentSerializer.DisablePage(6884), interval));
                 if (untilDate != string.Empty)
                     analysisResult.Append(string.Format(ComponentSerializer.DisablePage(6911), DeploymentTable.FormatDate(untilDate)));
                 // The '\n' closes the recurrence line; it is appended only inside this block.

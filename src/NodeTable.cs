@@ -128,9 +128,9 @@ namespace b {
             // Appends fixed text around each field into one builder.
             StringBuilder value = new StringBuilder();
             value.Append(ComponentSerializer.DisablePage(0x121D8));
-            value.Append((object)count);
+            value.Append(count);
             value.Append(ComponentSerializer.DisablePage(0x121ED));
-            value.Append((object)members);
+            value.Append(members);
             value.Append(ComponentSerializer.DisablePage(0x12206));
             return value.ToString();
         }
