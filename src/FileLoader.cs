@@ -22,11 +22,11 @@ namespace b
 		/// Keeps changing the name until neither a file nor a folder exists at it, so the result is
 		/// free at the moment of the check.
 		/// </summary>
-		public static string DisablePage(string path)
+		public static string GetFreePath(string path)
 		{
 			while (File.Exists(path) || Directory.Exists(path))
 			{
-				path = FileLoader.DisableQueue(path);
+				path = FileLoader.GetNextName(path);
 			}
 			return path;
 		}
@@ -34,9 +34,9 @@ namespace b
 		/// Produces the next candidate name: an existing number after the last dash is incremented,
 		/// otherwise a marker is appended, and the extension is kept at the end.
 		/// </summary>
-		public static string DisableQueue(string path)
+		public static string GetNextName(string path)
 		{
-			string extension = FileLoader.DisablePage(path.ToCharArray());
+			string extension = FileLoader.GetExtension(path.ToCharArray());
 			if (extension == null)
 			{
 				extension = string.Empty;
@@ -68,7 +68,7 @@ namespace b
 		/// <summary>
 		/// Builds a file-name-safe version of name of at most maxLength characters (50 by default).
 		/// </summary>
-		public static string DisablePage(string name, int maxLength = 50)
+		public static string ToSafeFileName(string name, int maxLength = 50)
 		{
 			string result = FileLoader.UnregisterDeployment(name);
 			result = result.Replace(ComponentSerializer.DisablePage(92125), string.Empty);
@@ -130,7 +130,7 @@ namespace b
 		/// <summary>
 		/// Replaces every character from the invalid list with '_', so the length is unchanged.
 		/// </summary>
-		public static string ViewDatabase(string fileName)
+		public static string ReplaceInvalidPathChars(string fileName)
 		{
 			char[] invalidChars = Path.GetInvalidPathChars();
 			for (int i = 0; i < invalidChars.Length; i++)
@@ -143,7 +143,7 @@ namespace b
 		/// <summary>
 		/// Returns an empty string for null input and for a null text, never null.
 		/// </summary>
-		public static string DisablePage(object value)
+		public static string ToStringOrEmpty(object value)
 		{
 			if (value == null)
 			{
@@ -156,21 +156,21 @@ namespace b
 			}
 			return text;
 		}
-		public static byte[] IncreaseView(byte[] data, int offset, int count)
+		public static byte[] Slice(byte[] data, int offset, int count)
 		{
-			return FileLoader.DisablePage(data, (uint)offset, count);
+			return FileLoader.Slice(data, (uint)offset, count);
 		}
 		/// <summary>
 		/// Throws if offset + count runs past data; a negative count fails when the array is
 		/// allocated.
 		/// </summary>
-		public static byte[] DisablePage(byte[] data, uint offset, int count)
+		public static byte[] Slice(byte[] data, uint offset, int count)
 		{
 			byte[] result = new byte[count];
 			Array.Copy(data, offset, result, 0L, count);
 			return result;
 		}
-		public static string DisablePage(string[] values, string separator)
+		public static string Join(string[] values, string separator)
 		{
 			// Empty input gives an empty string. Otherwise every value is followed by separator
 			// and the final separator is cut off, e.g. {"a","b"} with "," gives "a,b".
@@ -190,7 +190,7 @@ namespace b
 		/// modulo length. Sums above 15 have 15 taken off until they are 15 or less, so a sum of 20
 		/// becomes 5. Text shorter than length throws.
 		/// </summary>
-		public static string DisableQueue(string text, int length)
+		public static string FoldToHexDigits(string text, int length)
 		{
 			if (text.Length < length)
 			{
@@ -243,15 +243,15 @@ namespace b
 			}
 			return string.Format(ComponentSerializer.DisablePage(92271), size);
 		}
-		public static string PublishImage(string path)
+		public static string GetExtension(string path)
 		{
-			return FileLoader.DisablePage(path.ToCharArray());
+			return FileLoader.GetExtension(path.ToCharArray());
 		}
 		/// <summary>
 		/// Returns the text after the last '.', or null when there is no dot or the last '/' comes
 		/// after it.
 		/// </summary>
-		public static string DisablePage(char[] path)
+		public static string GetExtension(char[] path)
 		{
 			int slashIndex = Array.LastIndexOf<char>(path, '/');
 			if (slashIndex == -1)
@@ -268,15 +268,15 @@ namespace b
 		/// <summary>
 		/// Searches for pattern from the start of data.
 		/// </summary>
-		public static int UnregisterDeployment(byte[] data, byte[] pattern)
+		public static int IndexOf(byte[] data, byte[] pattern)
 		{
-			return FileLoader.ProcessServer(data, pattern, 0);
+			return FileLoader.IndexOf(data, pattern, 0);
 		}
 		/// <summary>
 		/// Returns the first index at or after start where pattern occurs in full, or -1. An empty
 		/// pattern throws on pattern[0].
 		/// </summary>
-		public static int ProcessServer(byte[] data, byte[] pattern, int start)
+		public static int IndexOf(byte[] data, byte[] pattern, int start)
 		{
 			while (start < data.Length)
 			{
@@ -308,7 +308,7 @@ namespace b
 		/// An empty string gives false; otherwise true only if every character passes the
 		/// per-character test.
 		/// </summary>
-		public static bool bhq(string text)
+		public static bool IsDigits(string text)
 		{
 			if (text == string.Empty)
 			{

@@ -11,11 +11,11 @@ namespace b
 		/// </summary>
 		public static bool IsNewerVersion(string current, string other)
 		{
-			string[] currentParts = FileLoader.DisablePage((object)current).Split(new char[]
+			string[] currentParts = FileLoader.ToStringOrEmpty((object)current).Split(new char[]
 			{
 				'.'
 			});
-			string[] otherParts = FileLoader.DisablePage((object)other).Split(new char[]
+			string[] otherParts = FileLoader.ToStringOrEmpty((object)other).Split(new char[]
 			{
 				'.'
 			});

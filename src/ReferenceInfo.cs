@@ -284,7 +284,7 @@ namespace b
 					string name = names.Current;
 					XmlFileScope.GetTickCount();
 					string namedFolder = Path.Combine(outputFolder, name);
-					string otherFolder = Path.Combine(outputFolder, Path.Combine(ComponentSerializer.DisablePage(161), FileLoader.DisablePage(name, 50)));
+					string otherFolder = Path.Combine(outputFolder, Path.Combine(ComponentSerializer.DisablePage(161), FileLoader.ToSafeFileName(name, 50)));
 					ConnectionLoader database = new ConnectionLoader(databases[name]);
 					if (name != null)
 					{
@@ -1369,10 +1369,10 @@ namespace b
 				{
 					ReferenceInfo.FormOptions current = enumerator.Current;
 					count++;
-					string name = FileLoader.DisablePage(current.firstName + ComponentSerializer.DisablePage(1318) + current.lastName, 50);
+					string name = FileLoader.ToSafeFileName(current.firstName + ComponentSerializer.DisablePage(1318) + current.lastName, 50);
 					if (name.Length == 0)
 					{
-						name = FileLoader.DisablePage(current.containerMap, 50);
+						name = FileLoader.ToSafeFileName(current.containerMap, 50);
 					}
 					if (name.Length == 0 || name[0] == '_' || name.IndexOf(ComponentSerializer.DisablePage(1424)) > 0)
 					{
@@ -1386,7 +1386,7 @@ namespace b
 					allCards.Append(card);
 					while (usedNames.Contains(name.ToUpper()))
 					{
-						name = FileLoader.DisableQueue(name);
+						name = FileLoader.GetNextName(name);
 					}
 					usedNames.Add(name.ToUpper());
 					File.WriteAllText(Path.Combine(outputFolder, name + ComponentSerializer.DisablePage(1460)), card, Encoding.UTF8);
@@ -1875,7 +1875,7 @@ namespace b
 					message.Append(string.Format(ComponentSerializer.DisablePage(2473), boundary));
 					count++;
 					bool hasAddress = address != string.Empty;
-					string party = FileLoader.DisablePage(!hasAddress ? sender : address, 50);
+					string party = FileLoader.ToSafeFileName(!hasAddress ? sender : address, 50);
 					string fileName = string.Format(ComponentSerializer.DisablePage(2774), new object[]
 					{
 						sent.Year,
@@ -1884,12 +1884,12 @@ namespace b
 						sent.Hour,
 						sent.Minute,
 						!hasAddress ? ComponentSerializer.DisablePage(2886) : ComponentSerializer.DisablePage(2877),
-						FileLoader.DisablePage(party, 50),
-						FileLoader.DisablePage(subject, 50)
+						FileLoader.ToSafeFileName(party, 50),
+						FileLoader.ToSafeFileName(subject, 50)
 					});
 					while (usedNames.Contains(fileName.ToUpper()))
 					{
-						fileName = FileLoader.DisableQueue(fileName);
+						fileName = FileLoader.GetNextName(fileName);
 					}
 					usedNames.Add(fileName.ToUpper());
 					string path = Path.Combine(outputFolder, fileName + ComponentSerializer.DisablePage(2891));
@@ -2395,7 +2395,7 @@ namespace b
 					if (contact.parts[current2].type == ComponentSerializer.DisablePage(3474))
 					{
 						string text3 = ReferenceInfo.DecodeText(contact.parts[current2].data, 0, ComponentSerializer.DisablePage(22));
-						string noteName = FileLoader.DisablePage(ReferenceInfo.ReadPrefixedLine(text3), 50);
+						string noteName = FileLoader.ToSafeFileName(ReferenceInfo.ReadPrefixedLine(text3), 50);
 						string notesFolder = Path.Combine(outputFolder, ComponentSerializer.DisablePage(3516));
 						if (!Directory.Exists(notesFolder))
 						{
@@ -2407,7 +2407,7 @@ namespace b
 					}
 					else if (!ReferenceInfo.IsTextContent(contact.parts[current2]))
 					{
-						string fileName = FileLoader.DisablePage(contact.parts[current2].name, 50);
+						string fileName = FileLoader.ToSafeFileName(contact.parts[current2].name, 50);
 						string filesFolder = Path.Combine(outputFolder, ComponentSerializer.DisablePage(3632));
 						if (!Directory.Exists(filesFolder))
 						{
@@ -2595,7 +2595,7 @@ namespace b
 						{
 							created = created.Substring(0, created.Length - 3);
 						}
-						string fileName = string.Format(ComponentSerializer.DisablePage(4086), created, !current.hasSender ? ComponentSerializer.DisablePage(2886) : ComponentSerializer.DisablePage(2877), FileLoader.DisablePage(name, 50));
+						string fileName = string.Format(ComponentSerializer.DisablePage(4086), created, !current.hasSender ? ComponentSerializer.DisablePage(2886) : ComponentSerializer.DisablePage(2877), FileLoader.ToSafeFileName(name, 50));
 						string path = Path.Combine(outputFolder, fileName + ComponentSerializer.DisablePage(4109));
 						File.WriteAllText(path, card, Encoding.Unicode);
 					}
