@@ -1780,82 +1780,82 @@ namespace b
 
 		private void ExtractAll()
 		{
-			ReferenceInfo.ExportAll(backup, ReferenceInfo.selectedOutputFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportAll(backup, ReferenceInfo.selectedOutputFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory1()
 		{
-			ReferenceInfo.ExportContacts(backup[ComponentSerializer.DisablePage(423)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportContacts(backup[ComponentSerializer.DisablePage(423)], ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory2()
 		{
-			ReferenceInfo.ExportCallLogs(backup[ComponentSerializer.DisablePage(496)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportCallLogs(backup[ComponentSerializer.DisablePage(496)], ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory3()
 		{
-			ReferenceInfo.ExportSmsMessages(backup[ComponentSerializer.DisablePage(460)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportSmsMessages(backup[ComponentSerializer.DisablePage(460)], ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory4()
 		{
-			ReferenceInfo.ExportDeviceInvokers(backup[ComponentSerializer.DisablePage(207)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportDeviceInvokers(backup[ComponentSerializer.DisablePage(207)], ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory5()
 		{
-			ReferenceInfo.ExportPlugins(backup[ComponentSerializer.DisablePage(232)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportPlugins(backup[ComponentSerializer.DisablePage(232)], ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory6()
 		{
-			ReferenceInfo.ExportEmails(backup[ComponentSerializer.DisablePage(267)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportEmails(backup[ComponentSerializer.DisablePage(267)], ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory7()
 		{
-			ReferenceInfo.ExportCalendar(backup[ComponentSerializer.DisablePage(369)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportCalendar(backup[ComponentSerializer.DisablePage(369)], ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory8()
 		{
-			ReferenceInfo.ExportTasks(backup[ComponentSerializer.DisablePage(527)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportTasks(backup[ComponentSerializer.DisablePage(527)], ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory9()
 		{
-			ReferenceInfo.ExportAssemblyConverters(backup[ComponentSerializer.DisablePage(485)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportAssemblyConverters(backup[ComponentSerializer.DisablePage(485)], ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory10()
 		{
-			ReferenceInfo.ExportWindowDictionaries(backup[ComponentSerializer.DisablePage(172)], ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportWindowDictionaries(backup[ComponentSerializer.DisablePage(172)], ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory11()
 		{
-			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.folder1Files, ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.folder1Files, ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory12()
 		{
-			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.folder2Files, ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.folder2Files, ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory13()
 		{
-			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.folder3Files, ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.folder3Files, ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory14()
 		{
-			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.folder4Files, ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.folder4Files, ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 
 		private void ExtractCategory15()
 		{
-			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.otherFiles, ReferenceInfo.lastExportFolder, new ReferenceInfo.PcitureSerializer(ReportExtractProgress), extractProgressBar);
+			ReferenceInfo.ExportFiles(backup, ReferenceInfo.backupPath, ReferenceInfo.otherFiles, ReferenceInfo.lastExportFolder, new ReferenceInfo.ProgressCallback(ReportExtractProgress), extractProgressBar);
 		}
 	}
 }

@@ -267,7 +267,7 @@ namespace b
 				return AssemblyContext.colorAvailable;
 			}
 		}
-		public static void ExportAll(ProcessDesigner databases, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportAll(ProcessDesigner databases, string outputFolder, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			ReferenceInfo.totalExportSteps = databases.Count;
 			ReferenceInfo.totalExportSteps += 5;
@@ -315,28 +315,28 @@ namespace b
 							case 0:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.ExportWindowDictionaries(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(538)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+									ReferenceInfo.ExportWindowDictionaries(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(538)), new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
 								iconToken.stepsDone++;
 								continue;
 							case 1:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.ExportDeviceInvokers(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+									ReferenceInfo.ExportDeviceInvokers(database, namedFolder, new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
 								iconToken.stepsDone++;
 								continue;
 							case 2:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.ExportPlugins(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+									ReferenceInfo.ExportPlugins(database, namedFolder, new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
 								iconToken.stepsDone++;
 								continue;
 							case 3:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.ExportEmails(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(557)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+									ReferenceInfo.ExportEmails(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(557)), new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
 								iconToken.stepsDone++;
 								continue;
@@ -346,42 +346,42 @@ namespace b
 							case 5:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.ExportCalendar(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(352)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+									ReferenceInfo.ExportCalendar(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(352)), new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
 								iconToken.stepsDone++;
 								continue;
 							case 6:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.ExportContacts(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(570)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+									ReferenceInfo.ExportContacts(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(570)), new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
 								iconToken.stepsDone++;
 								continue;
 							case 7:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.ExportSmsMessages(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+									ReferenceInfo.ExportSmsMessages(database, namedFolder, new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
 								iconToken.stepsDone++;
 								continue;
 							case 8:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.ExportAssemblyConverters(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+									ReferenceInfo.ExportAssemblyConverters(database, namedFolder, new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
 								iconToken.stepsDone++;
 								continue;
 							case 9:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.ExportCallLogs(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(587)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+									ReferenceInfo.ExportCallLogs(database, Path.Combine(outputFolder, ComponentSerializer.DisablePage(587)), new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
 								iconToken.stepsDone++;
 								continue;
 							case 10:
 								if (database.Count > 0)
 								{
-									ReferenceInfo.ExportTasks(database, namedFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+									ReferenceInfo.ExportTasks(database, namedFolder, new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 								}
 								iconToken.stepsDone++;
 								continue;
@@ -390,7 +390,7 @@ namespace b
 					}
 					if (database.Count > 0)
 					{
-						ReferenceInfo.ExportRawDatabase(database, otherFolder, new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+						ReferenceInfo.ExportRawDatabase(database, otherFolder, new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 					}
 					iconToken.stepsDone++;
 				}
@@ -399,15 +399,15 @@ namespace b
 			{
 				names.Dispose();
 			}
-			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.folder1Files, Path.Combine(outputFolder, ComponentSerializer.DisablePage(598)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.folder1Files, Path.Combine(outputFolder, ComponentSerializer.DisablePage(598)), new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 			iconToken.stepsDone++;
-			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.folder2Files, Path.Combine(outputFolder, ComponentSerializer.DisablePage(611)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.folder2Files, Path.Combine(outputFolder, ComponentSerializer.DisablePage(611)), new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 			iconToken.stepsDone++;
-			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.folder3Files, Path.Combine(outputFolder, ComponentSerializer.DisablePage(624)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.folder3Files, Path.Combine(outputFolder, ComponentSerializer.DisablePage(624)), new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 			iconToken.stepsDone++;
-			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.folder4Files, Path.Combine(outputFolder, ComponentSerializer.DisablePage(643)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.folder4Files, Path.Combine(outputFolder, ComponentSerializer.DisablePage(643)), new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 			iconToken.stepsDone++;
-			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.otherFiles, Path.Combine(outputFolder, ComponentSerializer.DisablePage(658)), new ReferenceInfo.PcitureSerializer(ReferenceInfo.ReportOverallProgress), iconToken);
+			ReferenceInfo.ExportFiles(databases, ReferenceInfo.backupPath, ReferenceInfo.otherFiles, Path.Combine(outputFolder, ComponentSerializer.DisablePage(658)), new ReferenceInfo.ProgressCallback(ReferenceInfo.ReportOverallProgress), iconToken);
 			iconToken.stepsDone++;
 			ReferenceInfo.lastExportFolder = outputFolder;
 		}
@@ -481,7 +481,7 @@ namespace b
 			}
 			return count;
 		}
-		public static List<Plugin> ReadPlugins(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<Plugin> ReadPlugins(ConnectionLoader database, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			List<Plugin> list = new List<Plugin>();
 			Dictionary<string, List<byte[]>> record = database[0];
@@ -545,7 +545,7 @@ namespace b
 			}
 			return list;
 		}
-		public static void ExportPlugins(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportPlugins(ConnectionLoader database, string outputFolder, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			progress(state, 0f, ComponentSerializer.DisablePage(813));
 			List<Plugin> list = ReferenceInfo.ReadPlugins(database, progress, state);
@@ -577,7 +577,7 @@ namespace b
 			lines.Sort();
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(876)), DeploymentTable.BuildCsv(Plugin.GetHeaders(), lines.ToArray()), Encoding.Unicode);
 		}
-		public static List<WindowDictionary> ReadWindowDictionaries(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<WindowDictionary> ReadWindowDictionaries(ConnectionLoader database, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			List<WindowDictionary> list = new List<WindowDictionary>();
 			int count = 0;
@@ -650,7 +650,7 @@ namespace b
 			}
 			return list;
 		}
-		public static void ExportWindowDictionaries(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportWindowDictionaries(ConnectionLoader database, string outputFolder, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			progress(state, 0f, ComponentSerializer.DisablePage(941));
 			List<WindowDictionary> list = ReferenceInfo.ReadWindowDictionaries(database, progress, state);
@@ -710,7 +710,7 @@ namespace b
 			}
 			return dataTable;
 		}
-		public static List<PaneQueue> ReadCalendarEntries(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<PaneQueue> ReadCalendarEntries(ConnectionLoader database, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			List<PaneQueue> list = new List<PaneQueue>();
 			int count = 0;
@@ -904,7 +904,7 @@ namespace b
 			}
 			return list;
 		}
-		public static void ExportCalendar(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportCalendar(ConnectionLoader database, string outputFolder, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			progress(state, 0f, ComponentSerializer.DisablePage(1122));
 			List<PaneQueue> list = ReferenceInfo.ReadCalendarEntries(database, progress, state);
@@ -939,7 +939,7 @@ namespace b
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1167)), DeploymentTable.BuildCsv(PaneQueue.GetHeaders(), lines.ToArray()), Encoding.Unicode);
 			File.WriteAllText(Path.Combine(outputFolder, ComponentSerializer.DisablePage(1192)), DeploymentTable.BuildCalendar(entries), new UTF8Encoding(false));
 		}
-		public static List<ImageSite> ReadCallLogs(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<ImageSite> ReadCallLogs(ConnectionLoader database, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			List<ImageSite> list = new List<ImageSite>();
 			int count = 0;
@@ -1032,7 +1032,7 @@ namespace b
 			}
 			return list;
 		}
-		public static void ExportCallLogs(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportCallLogs(ConnectionLoader database, string outputFolder, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			progress(state, 0f, ComponentSerializer.DisablePage(1321));
 			List<ImageSite> list = ReferenceInfo.ReadCallLogs(database, progress, state);
@@ -1092,7 +1092,7 @@ namespace b
 			}
 			return dataTable;
 		}
-		public static List<ReferenceInfo.FormOptions> ReadContacts(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<ReferenceInfo.FormOptions> ReadContacts(ConnectionLoader database, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			List<ReferenceInfo.FormOptions> list = new List<FormOptions>();
 			int count = 0;
@@ -1349,7 +1349,7 @@ namespace b
 			}
 			return list;
 		}
-		public static void ExportContacts(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportContacts(ConnectionLoader database, string outputFolder, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			progress(state, 0f, ComponentSerializer.DisablePage(1379));
 			List<ReferenceInfo.FormOptions> list = ReferenceInfo.ReadContacts(database, progress, state);
@@ -1518,7 +1518,7 @@ namespace b
 			}
 			return prefix;
 		}
-		private static void ExportFilesFromDatabase(ConnectionLoader database, string outputFolder, List<string> names, ReferenceInfo.PcitureSerializer progress, object state)
+		private static void ExportFilesFromDatabase(ConnectionLoader database, string outputFolder, List<string> names, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			string prefix = ReferenceInfo.GetCommonFolder(names);
 			int processed = 0;
@@ -1629,7 +1629,7 @@ namespace b
 			}
 			return builder.ToString();
 		}
-		public static void ExportEmails(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportEmails(ConnectionLoader database, string outputFolder, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			progress(state, 0f, ComponentSerializer.DisablePage(1692));
 			if (!File.Exists(outputFolder))
@@ -2072,7 +2072,7 @@ namespace b
 			}
 			return list;
 		}
-		public static void ExportFiles(ProcessDesigner databases, string sourcePath, List<string> names, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportFiles(ProcessDesigner databases, string sourcePath, List<string> names, string outputFolder, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			progress(state, 0f, string.Format(ComponentSerializer.DisablePage(3018), Path.GetFullPath(outputFolder).ToUpper()));
 			if (databases.ContainsKey(ComponentSerializer.DisablePage(325)))
@@ -2084,7 +2084,7 @@ namespace b
 				ReferenceInfo.ExportFilesFromZip(sourcePath, outputFolder, names, progress, state);
 			}
 		}
-		private static void ExportRawDatabase(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		private static void ExportRawDatabase(ConnectionLoader database, string outputFolder, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			progress(state, 0f, string.Format(ComponentSerializer.DisablePage(3018), Path.GetFullPath(outputFolder).ToUpper()));
 			Path.Combine(ComponentSerializer.DisablePage(161), Path.GetFullPath(outputFolder));
@@ -2202,7 +2202,7 @@ namespace b
 			}
 			return dataTable;
 		}
-		public static List<AssemblyConverter> ReadAssemblyConverters(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<AssemblyConverter> ReadAssemblyConverters(ConnectionLoader database, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			List<AssemblyConverter> list = new List<AssemblyConverter>();
 			int count = 0;
@@ -2266,7 +2266,7 @@ namespace b
 			}
 			return list;
 		}
-		public static void ExportAssemblyConverters(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportAssemblyConverters(ConnectionLoader database, string outputFolder, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			progress(state, 0f, ComponentSerializer.DisablePage(3122));
 			List<AssemblyConverter> list = ReferenceInfo.ReadAssemblyConverters(database, progress, state);
@@ -2426,7 +2426,7 @@ namespace b
 			stringBuilder.Append(ComponentSerializer.DisablePage(3809));
 			return stringBuilder.ToString();
 		}
-		public static List<DeviceInvoker> ReadDeviceInvokers(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<DeviceInvoker> ReadDeviceInvokers(ConnectionLoader database, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			List<DeviceInvoker> list = new List<DeviceInvoker>();
 			int count = 0;
@@ -2564,7 +2564,7 @@ namespace b
 			}
 			return list;
 		}
-		public static void ExportDeviceInvokers(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportDeviceInvokers(ConnectionLoader database, string outputFolder, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			progress(state, 0f, ComponentSerializer.DisablePage(4011));
 			List<DeviceInvoker> list = ReferenceInfo.ReadDeviceInvokers(database, progress, state);
@@ -2617,7 +2617,7 @@ namespace b
 			string allPath = Path.Combine(outputFolder, ComponentSerializer.DisablePage(4120));
 			File.WriteAllText(allPath, stringBuilder.ToString(), Encoding.Unicode);
 		}
-		public static List<SelectionQueue> ReadSmsMessages(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		public static List<SelectionQueue> ReadSmsMessages(ConnectionLoader database, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			List<SelectionQueue> list = new List<SelectionQueue>();
 			int count = 0;
@@ -2701,7 +2701,7 @@ namespace b
 			}
 			return list;
 		}
-		public static void ExportSmsMessages(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportSmsMessages(ConnectionLoader database, string outputFolder, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			progress(state, 0f, ComponentSerializer.DisablePage(4139));
 			List<SelectionQueue> list = ReferenceInfo.ReadSmsMessages(database, progress, state);
@@ -2812,7 +2812,7 @@ namespace b
 			list.Sort();
 			return list;
 		}
-		private static void ExportFilesFromZip(string sourcePath, string outputFolder, List<string> names, ReferenceInfo.PcitureSerializer progress, object state)
+		private static void ExportFilesFromZip(string sourcePath, string outputFolder, List<string> names, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			if (!File.Exists(sourcePath))
 			{
@@ -2876,7 +2876,7 @@ namespace b
 			zipFile.Dispose();
 			fileStream.Close();
 		}
-		private static List<DirectoryEventArgs> ReadTaskRecords(ConnectionLoader database, ReferenceInfo.PcitureSerializer progress, object state)
+		private static List<DirectoryEventArgs> ReadTaskRecords(ConnectionLoader database, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			List<DirectoryEventArgs> list = new List<DirectoryEventArgs>();
 			int count = 0;
@@ -2996,7 +2996,7 @@ namespace b
 			}
 			return list;
 		}
-		public static void ExportTasks(ConnectionLoader database, string outputFolder, ReferenceInfo.PcitureSerializer progress, object state)
+		public static void ExportTasks(ConnectionLoader database, string outputFolder, ReferenceInfo.ProgressCallback progress, object state)
 		{
 			progress(state, 0f, ComponentSerializer.DisablePage(4361));
 			List<DirectoryEventArgs> list = ReferenceInfo.ReadTaskRecords(database, progress, state);
@@ -3397,7 +3397,7 @@ namespace b
 		}
 		public sealed class IconToken
 		{
-			public ReferenceInfo.PcitureSerializer callback;
+			public ReferenceInfo.ProgressCallback callback;
 			public object callbackState;
 			public int stepCount;
 			public int stepsDone;
@@ -3607,6 +3607,6 @@ namespace b
 				return DeploymentTable.BuildContactCard(this.namePrefix, this.firstName, this.lastName, this.sessionMap, this.containerMap, this.lastHandler, this.optionsCount, this.versionInitialized, this.rootData, this.fontSet, this.filterMap, this.wrapperInstance, this.lockHeader, this.versionInstance, this.optionsInitialized, this.optionsEnabled, this.lineHandle, this.currentOptions, this.colorInitialized, this.UnregisterDeployment(), this.DisableQueue(), this.rootOptions, this.cancelEnabled, this.rootReason, this.photo);
 			}
 		}
-		public delegate bool PcitureSerializer(object param, float percent, string text = "");
+		public delegate bool ProgressCallback(object param, float percent, string text = "");
 	}
 }
