@@ -9,7 +9,7 @@ namespace b
 		/// any existing file. Both streams are closed afterwards, so the caller must not use source
 		/// again.
 		/// </summary>
-		public static void DisablePage(Stream source, string path)
+		public static void CopyToFile(Stream source, string path)
 		{
 			System.IO.FileStream output = File.Open(path, FileMode.Create, FileAccess.ReadWrite);
 			byte[] buffer = new byte[16384];

@@ -525,8 +525,8 @@ namespace b
 			int linkStart = 80;
 			LinkLabel.LinkCollection links = aboutLink.Links;
 			// The link start moves back by 2 characters depending on the result of
-			// FunctionScope.DisableQueue(). The link covers 20 characters.
-			links.Add(FunctionScope.DisableQueue() ? linkStart - 2 : linkStart, 20, TemplateCollection.sessionMap);
+			// FunctionScope.IsGermanCulture(). The link covers 20 characters.
+			links.Add(FunctionScope.IsGermanCulture() ? linkStart - 2 : linkStart, 20, TemplateCollection.sessionMap);
 			extractButton.Enabled = false;
 			extractButton.BackColor = Color.LightGray;
 			extractButton.ForeColor = Color.DarkGray;

@@ -8,7 +8,7 @@ namespace b
 		/// Whether the program runs in German, the language of its own assembly texts; the about
 		/// text's link then starts two characters earlier.
 		/// </summary>
-		internal static bool DisableQueue()
+		internal static bool IsGermanCulture()
 		{
 			return CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "de";
 		}

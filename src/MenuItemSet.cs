@@ -166,7 +166,7 @@ namespace b
 			{
 				byte[] data = File.ReadAllBytes(path);
 				string text = new Partition().DecryptString(data);
-				return DiskTree.DisablePage<ConditionFactory>(text);
+				return DiskTree.Deserialize<ConditionFactory>(text);
 			}
 			catch
 			{
@@ -181,7 +181,7 @@ namespace b
 			string path = Path.Combine(MenuItemSet.GetSettingsFolder(true), fileName);
 			try
 			{
-				string text = DiskTree.DisableQueue(settings);
+				string text = DiskTree.Serialize(settings);
 				byte[] data = new Partition().EncryptString(text);
 				File.WriteAllBytes(path, data);
 				return true;

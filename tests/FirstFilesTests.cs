@@ -14,7 +14,7 @@ public class FirstFilesTests
 		File.WriteAllText(path, "old content that is longer");
 		MemoryStream source = new MemoryStream(Encoding.ASCII.GetBytes("skip:kept"));
 		source.Position = 5;
-		ActivatorAttribute.DisablePage(source, path);
+		ActivatorAttribute.CopyToFile(source, path);
 		Assert.Equal("kept", File.ReadAllText(path));
 		Assert.Throws<ObjectDisposedException>(() => { source.ReadByte(); });
 		File.Delete(path);
